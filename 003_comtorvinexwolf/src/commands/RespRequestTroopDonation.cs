@@ -1,0 +1,20 @@
+using ProtoBuf;
+using System;
+
+namespace com.torvinex.wolf.commands
+{
+  /// <summary>
+  /// No fields; the message carries no data and any unknown fields it receives are kept in the
+  /// extension object.
+  /// </summary>
+  [Serializable, ProtoContract(Name="RespRequestTroopDonation")]
+  public class RespRequestTroopDonation : IExtensible
+  {
+    private IExtension extensionObject;
+
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+    {
+      return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
+    }
+  }
+}

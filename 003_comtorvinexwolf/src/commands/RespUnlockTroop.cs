@@ -1,0 +1,19 @@
+using ProtoBuf;
+using System;
+
+namespace com.torvinex.wolf.commands
+{
+  /// <summary>
+  /// No fields; any unknown fields it receives are kept in the extension object.
+  /// </summary>
+  [Serializable, ProtoContract(Name="RespUnlockTroop")]
+  public class RespUnlockTroop : IExtensible
+  {
+    private IExtension extensionObject;
+
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+    {
+      return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
+    }
+  }
+}
