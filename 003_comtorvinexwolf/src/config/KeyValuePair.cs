@@ -1,0 +1,33 @@
+namespace com.torvinex.wolf.config
+{
+
+/// <summary>
+/// Key and value of an analytic action parameter.
+/// </summary>
+public class KeyValuePair
+{
+	private readonly GameConfig root;
+	public KeyValuePairTO keyValuePairTO;
+
+
+	public KeyValuePair(GameConfig root, KeyValuePairTO keyValuePairTO)
+	{
+		this.root = root;
+		if (keyValuePairTO != null) Populate(keyValuePairTO);
+	}
+
+	public static KeyValuePair CreateAndPopulate(GameConfig root, KeyValuePairTO keyValuePairTO)
+	{
+		KeyValuePair result = new KeyValuePair(root, keyValuePairTO);
+		result.Populate(keyValuePairTO);
+		return result;
+	}
+
+	public void Populate(KeyValuePairTO keyValuePairTO)
+	{
+		this.keyValuePairTO = keyValuePairTO;
+	}
+
+}
+
+}
