@@ -1,0 +1,35 @@
+using System;
+using ProtoBuf;
+
+namespace com.torvinex.wolf.commands
+{
+	[Serializable, ProtoContract(Name=@"RespAttackContestNode")]
+	public class RespAttackContestNode : IExtensible
+	{
+		private IExtension extensionObject;
+
+		[ProtoContract(Name=@"AttackContestNodeStatus")]
+		public enum AttackContestNodeStatus
+		{
+			[ProtoEnum(Name=@"CarriageChallevedIsDead", Value=0)]
+			CarriageChallevedIsDead = 0,
+			[ProtoEnum(Name=@"CarriageChallevedNotPendingReQualify", Value=1)]
+			CarriageChallevedNotPendingReQualify = 1,
+			[ProtoEnum(Name=@"CarriageChallevedNotQualify", Value=2)]
+			CarriageChallevedNotQualify = 2,
+			[ProtoEnum(Name=@"CarriageChallevedNotReachable", Value=3)]
+			CarriageChallevedNotReachable = 3,
+			[ProtoEnum(Name=@"CarriageChallevedNotQualifyDueToProtection", Value=4)]
+			CarriageChallevedNotQualifyDueToProtection = 4,
+			[ProtoEnum(Name=@"CarriageChallevedNotQualifyError", Value=5)]
+			CarriageChallevedNotQualifyError = 5,
+			[ProtoEnum(Name=@"CarriageChallevedInNonAttackableContestNode", Value=6)]
+			CarriageChallevedInNonAttackableContestNode = 6,
+			[ProtoEnum(Name=@"Success", Value=7)]
+			Success = 7,
+		}
+
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+}

@@ -1,0 +1,9 @@
+using ProtoBuf;
+
+namespace com.torvinex.wolf.config
+{
+	[ProtoContract(Name=@"WorldVariableMode")]
+	public enum WorldVariableMode
+	{
+	}
+}

@@ -1,0 +1,9 @@
+using ProtoBuf;
+
+namespace com.torvinex.wolf.newsconfig
+{
+	[ProtoContract(Name=@"NewsFeedStoryStatus")]
+	public enum NewsFeedStoryStatus
+	{
+	}
+}

@@ -1,0 +1,9 @@
+using ProtoBuf;
+
+namespace com.torvinex.wolf.serverconfig
+{
+	[ProtoContract(Name=@"MatchMakingType")]
+	public enum MatchMakingType
+	{
+	}
+}

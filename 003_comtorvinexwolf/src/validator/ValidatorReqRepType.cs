@@ -1,0 +1,9 @@
+using ProtoBuf;
+
+namespace com.torvinex.wolf.validator
+{
+	[ProtoContract(Name=@"ValidatorReqRepType")]
+	public enum ValidatorReqRepType
+	{
+	}
+}
