@@ -1,0 +1,20 @@
+using System;
+using ProtoBuf;
+
+namespace com.torvinex.rpc.userservice
+{
+    /// <summary>
+    /// Payload of the AttachGameCenter request. No file reads or writes its fields, so it declares none;
+    /// whatever a peer sends in it is kept through the extension object.
+    /// </summary>
+    [Serializable]
+    [ProtoContract(Name = @"ReqAttachGameCenter")]
+    public class ReqAttachGameCenter : IExtensible
+    {
+        public ReqAttachGameCenter() {}
+
+        private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+            => Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+}
