@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Collections.Generic;
 using com.torvinex.wolf.commands;
-using com.torvinex.wolf.enums.damage;
 using ProtoBuf;
 using com.torvinex.wolf.liveconfig;
 namespace com.torvinex.wolf.admin

@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using ProtoBuf;
 
 namespace com.torvinex.wolf.commands
@@ -19,6 +20,15 @@ namespace com.torvinex.wolf.commands
 			MemberResponsesWaitedRespondentIsNotInGame = 2,
 			[ProtoEnum(Name=@"MemberResponsesWaitedRespondentIsInGame", Value=3)]
 			MemberResponsesWaitedRespondentIsInGame = 3,
+		}
+
+		private global::com.torvinex.wolf.commands.RespApproveMembership.ApproveMembershipStatus _status = global::com.torvinex.wolf.commands.RespApproveMembership.ApproveMembershipStatus.MemberResponsesNotWaitedRespondentIsNotInGame;
+		[DefaultValue(global::com.torvinex.wolf.commands.RespApproveMembership.ApproveMembershipStatus.MemberResponsesNotWaitedRespondentIsNotInGame)]
+		[ProtoMember(1, IsRequired = false, Name=@"status", DataFormat = DataFormat.TwosComplement)]
+		public global::com.torvinex.wolf.commands.RespApproveMembership.ApproveMembershipStatus status
+		{
+			get { return _status; }
+			set { _status = value; }
 		}
 
 		IExtension IExtensible.GetExtensionObject(bool createIfMissing)

@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using ProtoBuf;
 
 namespace com.torvinex.wolf.commands
@@ -27,6 +28,24 @@ namespace com.torvinex.wolf.commands
 			CarriageChallevedInNonAttackableContestNode = 6,
 			[ProtoEnum(Name=@"Success", Value=7)]
 			Success = 7,
+		}
+
+		private global::com.torvinex.wolf.commands.PlayerToAttackTO _playerToAttack = null;
+		[DefaultValue(null)]
+		[ProtoMember(1, IsRequired = false, Name=@"playerToAttack", DataFormat = DataFormat.Default)]
+		public global::com.torvinex.wolf.commands.PlayerToAttackTO playerToAttack
+		{
+			get { return _playerToAttack; }
+			set { _playerToAttack = value; }
+		}
+
+		private global::com.torvinex.wolf.commands.RespAttackContestNode.AttackContestNodeStatus _status = global::com.torvinex.wolf.commands.RespAttackContestNode.AttackContestNodeStatus.CarriageChallevedIsDead;
+		[DefaultValue(global::com.torvinex.wolf.commands.RespAttackContestNode.AttackContestNodeStatus.CarriageChallevedIsDead)]
+		[ProtoMember(2, IsRequired = false, Name=@"status", DataFormat = DataFormat.TwosComplement)]
+		public global::com.torvinex.wolf.commands.RespAttackContestNode.AttackContestNodeStatus status
+		{
+			get { return _status; }
+			set { _status = value; }
 		}
 
 		IExtension IExtensible.GetExtensionObject(bool createIfMissing)

@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using ProtoBuf;
 
 namespace com.torvinex.wolf.commands
@@ -21,6 +22,15 @@ namespace com.torvinex.wolf.commands
 			RoleAlreadyChanged = 3,
 			[ProtoEnum(Name=@"InvalidRole", Value=4)]
 			InvalidRole = 4,
+		}
+
+		private global::com.torvinex.wolf.commands.RespChangeRole.ChangeRoleStatus _status = global::com.torvinex.wolf.commands.RespChangeRole.ChangeRoleStatus.SUCCEED;
+		[DefaultValue(global::com.torvinex.wolf.commands.RespChangeRole.ChangeRoleStatus.SUCCEED)]
+		[ProtoMember(1, IsRequired = false, Name=@"status", DataFormat = DataFormat.TwosComplement)]
+		public global::com.torvinex.wolf.commands.RespChangeRole.ChangeRoleStatus status
+		{
+			get { return _status; }
+			set { _status = value; }
 		}
 
 		IExtension IExtensible.GetExtensionObject(bool createIfMissing)

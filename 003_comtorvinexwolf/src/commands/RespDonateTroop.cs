@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using ProtoBuf;
 
 namespace com.torvinex.wolf.commands
@@ -17,6 +18,15 @@ namespace com.torvinex.wolf.commands
 			ERROR_ALLIANCE_ALREADY_DONATING = 1,
 			[ProtoEnum(Name=@"ERROR_INVALID_SHIP", Value=2)]
 			ERROR_INVALID_SHIP = 2,
+		}
+
+		private global::com.torvinex.wolf.commands.RespDonateTroop.DonateStatus _status = global::com.torvinex.wolf.commands.RespDonateTroop.DonateStatus.OK;
+		[DefaultValue(global::com.torvinex.wolf.commands.RespDonateTroop.DonateStatus.OK)]
+		[ProtoMember(1, IsRequired = false, Name=@"status", DataFormat = DataFormat.TwosComplement)]
+		public global::com.torvinex.wolf.commands.RespDonateTroop.DonateStatus status
+		{
+			get { return _status; }
+			set { _status = value; }
 		}
 
 		IExtension IExtensible.GetExtensionObject(bool createIfMissing)

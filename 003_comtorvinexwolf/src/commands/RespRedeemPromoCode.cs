@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using ProtoBuf;
 
 namespace com.torvinex.wolf.commands
@@ -33,6 +34,15 @@ namespace com.torvinex.wolf.commands
 			USER_ALREADY_USED = 9,
 			[ProtoEnum(Name=@"ERROR_PROTOCOL", Value=10)]
 			ERROR_PROTOCOL = 10,
+		}
+
+		private global::com.torvinex.wolf.commands.RespRedeemPromoCode.RedeemPromoCodeResult _result = global::com.torvinex.wolf.commands.RespRedeemPromoCode.RedeemPromoCodeResult.OK;
+		[DefaultValue(global::com.torvinex.wolf.commands.RespRedeemPromoCode.RedeemPromoCodeResult.OK)]
+		[ProtoMember(1, IsRequired = false, Name=@"result", DataFormat = DataFormat.TwosComplement)]
+		public global::com.torvinex.wolf.commands.RespRedeemPromoCode.RedeemPromoCodeResult result
+		{
+			get { return _result; }
+			set { _result = value; }
 		}
 
 		IExtension IExtensible.GetExtensionObject(bool createIfMissing)

@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using ProtoBuf;
 
 namespace com.torvinex.wolf.model
@@ -37,6 +38,78 @@ namespace com.torvinex.wolf.model
 			DEPLOY_BATTLE_BOOST = 11,
 			[ProtoEnum(Name=@"CAMERA", Value=12)]
 			CAMERA = 12,
+		}
+
+		private global::com.torvinex.wolf.model.PlayerInputTO.Type _type = global::com.torvinex.wolf.model.PlayerInputTO.Type.NOTHING;
+		[DefaultValue(global::com.torvinex.wolf.model.PlayerInputTO.Type.NOTHING)]
+		[ProtoMember(1, IsRequired = false, Name=@"type", DataFormat = DataFormat.TwosComplement)]
+		public global::com.torvinex.wolf.model.PlayerInputTO.Type type
+		{
+			get { return _type; }
+			set { _type = value; }
+		}
+
+		private uint _tickNumber = default(uint);
+		[DefaultValue(default(uint))]
+		[ProtoMember(2, IsRequired = false, Name=@"tickNumber", DataFormat = DataFormat.TwosComplement)]
+		public uint tickNumber
+		{
+			get { return _tickNumber; }
+			set { _tickNumber = value; }
+		}
+
+		private int _seedAtTick = default(int);
+		[DefaultValue(default(int))]
+		[ProtoMember(3, IsRequired = false, Name=@"seedAtTick", DataFormat = DataFormat.TwosComplement)]
+		public int seedAtTick
+		{
+			get { return _seedAtTick; }
+			set { _seedAtTick = value; }
+		}
+
+		private int _seed2AtTick = default(int);
+		[DefaultValue(default(int))]
+		[ProtoMember(4, IsRequired = false, Name=@"seed2AtTick", DataFormat = DataFormat.TwosComplement)]
+		public int seed2AtTick
+		{
+			get { return _seed2AtTick; }
+			set { _seed2AtTick = value; }
+		}
+
+		private global::com.torvinex.wolf.model.PlayerInputDeployTroopTO _deployTroop = null;
+		[DefaultValue(null)]
+		[ProtoMember(10, IsRequired = false, Name=@"deployTroop", DataFormat = DataFormat.Default)]
+		public global::com.torvinex.wolf.model.PlayerInputDeployTroopTO deployTroop
+		{
+			get { return _deployTroop; }
+			set { _deployTroop = value; }
+		}
+
+		private global::com.torvinex.wolf.model.PlayerInputDeployBattleBoostTO _deployBoost = null;
+		[DefaultValue(null)]
+		[ProtoMember(12, IsRequired = false, Name=@"deployBoost", DataFormat = DataFormat.Default)]
+		public global::com.torvinex.wolf.model.PlayerInputDeployBattleBoostTO deployBoost
+		{
+			get { return _deployBoost; }
+			set { _deployBoost = value; }
+		}
+
+		private global::com.torvinex.wolf.model.PlayerInputCameraTO _camera = null;
+		[DefaultValue(null)]
+		[ProtoMember(13, IsRequired = false, Name=@"camera", DataFormat = DataFormat.Default)]
+		public global::com.torvinex.wolf.model.PlayerInputCameraTO camera
+		{
+			get { return _camera; }
+			set { _camera = value; }
+		}
+
+		private global::com.torvinex.wolf.model.PlayerInputUnitTechniqueTO _unitTechnique = null;
+		[DefaultValue(null)]
+		[ProtoMember(14, IsRequired = false, Name=@"unitTechnique", DataFormat = DataFormat.Default)]
+		public global::com.torvinex.wolf.model.PlayerInputUnitTechniqueTO unitTechnique
+		{
+			get { return _unitTechnique; }
+			set { _unitTechnique = value; }
 		}
 
 		IExtension IExtensible.GetExtensionObject(bool createIfMissing)

@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using ProtoBuf;
 
 namespace com.torvinex.wolf.model
@@ -27,6 +28,42 @@ namespace com.torvinex.wolf.model
 			IN_PROGRESS = 6,
 			[ProtoEnum(Name=@"NOT_IN_PROGRESS", Value=7)]
 			NOT_IN_PROGRESS = 7,
+		}
+
+		private string _timelineId = "";
+		[DefaultValue("")]
+		[ProtoMember(1, IsRequired = false, Name=@"timelineId", DataFormat = DataFormat.Default)]
+		public string timelineId
+		{
+			get { return _timelineId; }
+			set { _timelineId = value; }
+		}
+
+		private global::com.torvinex.wolf.model.TimelineStatusTO.Status _status = global::com.torvinex.wolf.model.TimelineStatusTO.Status.ReadyForTable;
+		[DefaultValue(global::com.torvinex.wolf.model.TimelineStatusTO.Status.ReadyForTable)]
+		[ProtoMember(2, IsRequired = false, Name=@"status", DataFormat = DataFormat.TwosComplement)]
+		public global::com.torvinex.wolf.model.TimelineStatusTO.Status status
+		{
+			get { return _status; }
+			set { _status = value; }
+		}
+
+		private string _timelineStepId = "";
+		[DefaultValue("")]
+		[ProtoMember(3, IsRequired = false, Name=@"timelineStepId", DataFormat = DataFormat.Default)]
+		public string timelineStepId
+		{
+			get { return _timelineStepId; }
+			set { _timelineStepId = value; }
+		}
+
+		private long _stepStartTime = default(long);
+		[DefaultValue(default(long))]
+		[ProtoMember(4, IsRequired = false, Name=@"stepStartTime", DataFormat = DataFormat.TwosComplement)]
+		public long stepStartTime
+		{
+			get { return _stepStartTime; }
+			set { _stepStartTime = value; }
 		}
 
 		IExtension IExtensible.GetExtensionObject(bool createIfMissing)

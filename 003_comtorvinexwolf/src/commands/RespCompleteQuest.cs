@@ -1,0 +1,14 @@
+using System;
+using ProtoBuf;
+
+namespace com.torvinex.wolf.commands
+{
+	[Serializable, ProtoContract(Name=@"RespCompleteQuest")]
+	public class RespCompleteQuest : IExtensible
+	{
+		private IExtension extensionObject;
+
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+}

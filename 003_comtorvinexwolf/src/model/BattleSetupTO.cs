@@ -1,0 +1,14 @@
+using System;
+using ProtoBuf;
+
+namespace com.torvinex.wolf.model
+{
+	[Serializable, ProtoContract(Name=@"BattleSetupTO")]
+	public class BattleSetupTO : IExtensible
+	{
+		private IExtension extensionObject;
+
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+}

@@ -1,0 +1,14 @@
+using System;
+using ProtoBuf;
+
+namespace com.torvinex.wolf.model
+{
+	[Serializable, ProtoContract(Name=@"WorkshopSlotTO")]
+	public class WorkshopSlotTO : IExtensible
+	{
+		private IExtension extensionObject;
+
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+}

@@ -1,0 +1,14 @@
+using System;
+using ProtoBuf;
+
+namespace com.torvinex.wolf.newsconfig
+{
+	[Serializable, ProtoContract(Name=@"NewsConfigTO")]
+	public class NewsConfigTO : IExtensible
+	{
+		private IExtension extensionObject;
+
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+}

@@ -1,0 +1,14 @@
+using System;
+using ProtoBuf;
+
+namespace com.torvinex.wolf.serverconfig
+{
+	[Serializable, ProtoContract(Name=@"MatchMakingCampaignMatchTO")]
+	public class MatchMakingCampaignMatchTO : IExtensible
+	{
+		private IExtension extensionObject;
+
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+}
