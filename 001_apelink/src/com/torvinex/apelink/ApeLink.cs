@@ -9,8 +9,7 @@ namespace com.torvinex.apelink
 	public class ApeLink : MonoBehaviour, IApeLink
 	{
 		/// <summary>
-		/// Holds the mocked link until something else is assigned; this class never assigns itself
-		/// here.
+		/// Holds the live link once one is awake; until then, the mocked link.
 		/// </summary>
 		private static IApeLink instance = null;
 
@@ -30,6 +29,8 @@ namespace com.torvinex.apelink
 
 		void Awake()
 		{
+			instance = this;
+
 			// Kept alive across scene loads so the web service and its registered handlers remain
 			// in place.
 			DontDestroyOnLoad(gameObject);

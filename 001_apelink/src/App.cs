@@ -1,0 +1,34 @@
+using com.torvinex.apelink;
+using UnityEngine;
+using UnityEngine.SceneManagement;
+
+/// <summary>
+/// The first thing the engine starts: it sits on the first scene's object and sets going each part
+/// of the game.
+/// </summary>
+public class App : MonoBehaviour
+{
+	public static App Instance { get; private set; }
+
+	void Awake()
+	{
+		Instance = this;
+	}
+
+	void Start()
+	{
+		// The debug service keeps itself across scene loads, so a restart finds it running.
+		if (!(ApeLink.Instance is ApeLink))
+		{
+			new GameObject("ApeLink").AddComponent<ApeLink>();
+		}
+	}
+
+	/// <summary>
+	/// Starts the game again from the first scene.
+	/// </summary>
+	public void Restart()
+	{
+		SceneManager.LoadScene(0);
+	}
+}

@@ -1,0 +1,164 @@
+using System;
+using System.Linq;
+using System.Net;
+using System.Net.Http;
+using System.Net.Sockets;
+using System.Text.Json;
+using System.Threading;
+using System.Threading.Tasks;
+using UnityEngine;
+using Xunit;
+
+// The engine stand-in is one per process, so these tests run alone.
+[CollectionDefinition("Engine", DisableParallelization = true)]
+public class EngineCollection
+{
+}
+
+/// <summary>
+/// Starts the program as the host does (Program.Main on its own thread, running frames) with the
+/// debug service on a free port, and ends it afterwards.
+/// </summary>
+public class HostFixture : IDisposable
+{
+	public readonly HttpClient Http = new HttpClient();
+	readonly Thread host;
+
+	public HostFixture()
+	{
+		var free = new TcpListener(IPAddress.Loopback, 0);
+		free.Start();
+		var port = ((IPEndPoint)free.LocalEndpoint).Port;
+		free.Stop();
+		Http.BaseAddress = new Uri("http://127.0.0.1:" + port + "/");
+
+		host = new Thread(() => Program.Main(new[] { "--port", port.ToString() })) { IsBackground = true };
+		host.Start();
+		for (var tries = 0; ; tries++)
+		{
+			try
+			{
+				Http.GetStringAsync("ListViews/run").Wait();
+				break;
+			}
+			catch (Exception) when (tries < 100)
+			{
+				Thread.Sleep(100);
+			}
+		}
+	}
+
+	public JsonElement Get(string path)
+	{
+		return JsonDocument.Parse(Http.GetStringAsync(path).Result).RootElement;
+	}
+
+	public void Dispose()
+	{
+		Program.Stop();
+		host.Join();
+		foreach (var go in Resources.FindObjectsOfTypeAll<GameObject>())
+		{
+			UnityEngine.Object.Destroy(go);
+		}
+		EngineLoop.RunFrame();
+	}
+}
+
+[Collection("Engine")]
+public class ApeLinkTests : IClassFixture<HostFixture>
+{
+	readonly HostFixture host;
+
+	public ApeLinkTests(HostFixture host)
+	{
+		this.host = host;
+	}
+
+	static JsonElement ById(JsonElement hierarchy, int id)
+	{
+		return hierarchy.EnumerateArray().Single(o => o.GetProperty("id").GetString() == id.ToString());
+	}
+
+	[Fact]
+	public void ListViewsListsTheSceneInspectorWhoseScriptIsServed()
+	{
+		var view = host.Get("ListViews/run").EnumerateArray().Single(v => v.GetProperty("id").GetString() == "SceneInspector");
+
+		var script = host.Http.GetStringAsync(view.GetProperty("data").GetString()).Result;
+		Assert.Contains("GetSceneHierarchy/run", script);
+	}
+
+	[Fact]
+	public void SceneHierarchyListsTheObjectsWithParents()
+	{
+		var child = new GameObject("Child");
+		child.transform.parent = App.Instance.transform;
+		child.SetActive(false);
+
+		var hierarchy = host.Get("GetSceneHierarchy/run");
+
+		var names = hierarchy.EnumerateArray().Select(o => o.GetProperty("name").GetString()).ToList();
+		Assert.Contains("App", names);
+		Assert.Contains("ApeLink", names);
+		var entry = ById(hierarchy, child.GetInstanceID());
+		Assert.Equal("Child", entry.GetProperty("name").GetString());
+		Assert.False(entry.GetProperty("activeSelf").GetBoolean());
+		Assert.Equal(App.Instance.gameObject.GetInstanceID().ToString(), entry.GetProperty("parentId").GetString());
+		Assert.False(ById(hierarchy, App.Instance.gameObject.GetInstanceID()).TryGetProperty("parentId", out _));
+	}
+
+	[Fact]
+	public void SetGameObjectStateTurnsAnObjectOffOrAnswersNotFound()
+	{
+		var target = new GameObject("Target");
+		target.transform.parent = App.Instance.transform;
+
+		var result = host.Get("SetGameObjectState/run?id=" + target.GetInstanceID() + "&active=false");
+
+		Assert.False(result.TryGetProperty("error", out var error) && error.ValueKind == JsonValueKind.String);
+		Assert.False(target.activeSelf);
+		Assert.False(ById(host.Get("GetSceneHierarchy/run"), target.GetInstanceID()).GetProperty("activeSelf").GetBoolean());
+		Assert.Equal("NotFound", host.Get("SetGameObjectState/run?id=-1&active=true").GetProperty("error").GetString());
+	}
+
+	[Fact]
+	public void SetGameObjectStateInputsDescribeIdAndActive()
+	{
+		var inputs = host.Get("SetGameObjectState/inputs").EnumerateArray().ToDictionary(p => p.GetProperty("id").GetString(), p => p.GetProperty("type").GetString());
+
+		Assert.Equal("Int", inputs["id"]);
+		Assert.True(inputs.ContainsKey("active"));
+	}
+
+	[Fact]
+	public void RootRedirectsToTheServedIndex()
+	{
+		using (var noFollow = new HttpClient(new HttpClientHandler() { AllowAutoRedirect = false }) { BaseAddress = host.Http.BaseAddress })
+		{
+			var response = noFollow.GetAsync("").Result;
+			Assert.Equal(HttpStatusCode.Redirect, response.StatusCode);
+			Assert.Equal("index.html", response.Headers.Location.OriginalString);
+		}
+		Assert.Contains("ListViews/run", host.Http.GetStringAsync("").Result);
+		Assert.Equal(HttpStatusCode.NotFound, host.Http.GetAsync("missing.html").Result.StatusCode);
+	}
+
+	[Fact]
+	public void RestartBuildsTheSceneAgainAndKeepsTheDebugService()
+	{
+		var before = App.Instance;
+
+		before.Restart();
+		for (var tries = 0; App.Instance == before && tries < 100; tries++)
+		{
+			Thread.Sleep(50);
+		}
+
+		Assert.NotSame(before, App.Instance);
+		Assert.False(before);
+		var names = host.Get("GetSceneHierarchy/run").EnumerateArray().Select(o => o.GetProperty("name").GetString()).ToList();
+		Assert.Equal(1, names.Count(n => n == "App"));
+		Assert.Equal(1, names.Count(n => n == "ApeLink"));
+	}
+}
