@@ -48,9 +48,9 @@ public class HostFixture : IDisposable
 		}
 	}
 
-	public JsonElement Get(string path)
+	public async Task<JsonElement> Get(string path)
 	{
-		return JsonDocument.Parse(Http.GetStringAsync(path).Result).RootElement;
+		return JsonDocument.Parse(await Http.GetStringAsync(path)).RootElement;
 	}
 
 	public void Dispose()
@@ -81,22 +81,22 @@ public class ApeLinkTests : IClassFixture<HostFixture>
 	}
 
 	[Fact]
-	public void ListViewsListsTheSceneInspectorWhoseScriptIsServed()
+	public async Task ListViewsListsTheSceneInspectorWhoseScriptIsServed()
 	{
-		var view = host.Get("ListViews/run").EnumerateArray().Single(v => v.GetProperty("id").GetString() == "SceneInspector");
+		var view = (await host.Get("ListViews/run")).EnumerateArray().Single(v => v.GetProperty("id").GetString() == "SceneInspector");
 
-		var script = host.Http.GetStringAsync(view.GetProperty("data").GetString()).Result;
+		var script = await host.Http.GetStringAsync(view.GetProperty("data").GetString());
 		Assert.Contains("GetSceneHierarchy/run", script);
 	}
 
 	[Fact]
-	public void SceneHierarchyListsTheObjectsWithParents()
+	public async Task SceneHierarchyListsTheObjectsWithParents()
 	{
 		var child = new GameObject("Child");
 		child.transform.parent = App.Instance.transform;
 		child.SetActive(false);
 
-		var hierarchy = host.Get("GetSceneHierarchy/run");
+		var hierarchy = await host.Get("GetSceneHierarchy/run");
 
 		var names = hierarchy.EnumerateArray().Select(o => o.GetProperty("name").GetString()).ToList();
 		Assert.Contains("App", names);
@@ -109,55 +109,55 @@ public class ApeLinkTests : IClassFixture<HostFixture>
 	}
 
 	[Fact]
-	public void SetGameObjectStateTurnsAnObjectOffOrAnswersNotFound()
+	public async Task SetGameObjectStateTurnsAnObjectOffOrAnswersNotFound()
 	{
 		var target = new GameObject("Target");
 		target.transform.parent = App.Instance.transform;
 
-		var result = host.Get("SetGameObjectState/run?id=" + target.GetInstanceID() + "&active=false");
+		var result = await host.Get("SetGameObjectState/run?id=" + target.GetInstanceID() + "&active=false");
 
 		Assert.False(result.TryGetProperty("error", out var error) && error.ValueKind == JsonValueKind.String);
 		Assert.False(target.activeSelf);
-		Assert.False(ById(host.Get("GetSceneHierarchy/run"), target.GetInstanceID()).GetProperty("activeSelf").GetBoolean());
-		Assert.Equal("NotFound", host.Get("SetGameObjectState/run?id=-1&active=true").GetProperty("error").GetString());
+		Assert.False(ById(await host.Get("GetSceneHierarchy/run"), target.GetInstanceID()).GetProperty("activeSelf").GetBoolean());
+		Assert.Equal("NotFound", (await host.Get("SetGameObjectState/run?id=-1&active=true")).GetProperty("error").GetString());
 	}
 
 	[Fact]
-	public void SetGameObjectStateInputsDescribeIdAndActive()
+	public async Task SetGameObjectStateInputsDescribeIdAndActive()
 	{
-		var inputs = host.Get("SetGameObjectState/inputs").EnumerateArray().ToDictionary(p => p.GetProperty("id").GetString(), p => p.GetProperty("type").GetString());
+		var inputs = (await host.Get("SetGameObjectState/inputs")).EnumerateArray().ToDictionary(p => p.GetProperty("id").GetString(), p => p.GetProperty("type").GetString());
 
 		Assert.Equal("Int", inputs["id"]);
 		Assert.True(inputs.ContainsKey("active"));
 	}
 
 	[Fact]
-	public void RootRedirectsToTheServedIndex()
+	public async Task RootRedirectsToTheServedIndex()
 	{
 		using (var noFollow = new HttpClient(new HttpClientHandler() { AllowAutoRedirect = false }) { BaseAddress = host.Http.BaseAddress })
 		{
-			var response = noFollow.GetAsync("").Result;
+			var response = await noFollow.GetAsync("");
 			Assert.Equal(HttpStatusCode.Redirect, response.StatusCode);
 			Assert.Equal("index.html", response.Headers.Location.OriginalString);
 		}
-		Assert.Contains("ListViews/run", host.Http.GetStringAsync("").Result);
-		Assert.Equal(HttpStatusCode.NotFound, host.Http.GetAsync("missing.html").Result.StatusCode);
+		Assert.Contains("ListViews/run", await host.Http.GetStringAsync(""));
+		Assert.Equal(HttpStatusCode.NotFound, (await host.Http.GetAsync("missing.html")).StatusCode);
 	}
 
 	[Fact]
-	public void RestartBuildsTheSceneAgainAndKeepsTheDebugService()
+	public async Task RestartBuildsTheSceneAgainAndKeepsTheDebugService()
 	{
 		var before = App.Instance;
 
 		before.Restart();
 		for (var tries = 0; App.Instance == before && tries < 100; tries++)
 		{
-			Thread.Sleep(50);
+			await Task.Delay(50);
 		}
 
 		Assert.NotSame(before, App.Instance);
 		Assert.False(before);
-		var names = host.Get("GetSceneHierarchy/run").EnumerateArray().Select(o => o.GetProperty("name").GetString()).ToList();
+		var names = (await host.Get("GetSceneHierarchy/run")).EnumerateArray().Select(o => o.GetProperty("name").GetString()).ToList();
 		Assert.Equal(1, names.Count(n => n == "App"));
 		Assert.Equal(1, names.Count(n => n == "ApeLink"));
 	}
