@@ -1,0 +1,15 @@
+using System;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.torvinex.wolf.config
+{
+	[Serializable, ProtoContract(Name=@"HighlightBuildingActionTO")]
+	public class HighlightBuildingActionTO : IExtensible
+	{
+		private IExtension extensionObject;
+
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+}
