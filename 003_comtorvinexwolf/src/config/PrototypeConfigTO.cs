@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Collections.Generic;
 
 using com.torvinex.wolf.config;
-using com.torvinex.wolf.persistence;
 
 namespace com.torvinex.wolf.config
 {
