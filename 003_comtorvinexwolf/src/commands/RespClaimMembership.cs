@@ -38,8 +38,8 @@ namespace com.torvinex.wolf.commands
 			get { return _contests; }
 		}
 
-		private global::com.torvinex.wolf.commands.RespClaimMembership.ClaimMembershipStatus _status = 1;
-		[DefaultValue(1)]
+		private global::com.torvinex.wolf.commands.RespClaimMembership.ClaimMembershipStatus _status = (global::com.torvinex.wolf.commands.RespClaimMembership.ClaimMembershipStatus)1;
+		[DefaultValue((global::com.torvinex.wolf.commands.RespClaimMembership.ClaimMembershipStatus)1)]
 		[ProtoMember(5, IsRequired = false, Name=@"status", DataFormat = DataFormat.TwosComplement)]
 		public global::com.torvinex.wolf.commands.RespClaimMembership.ClaimMembershipStatus status
 		{
