@@ -45,7 +45,7 @@ public static class Constants
 	/// </summary>
 	public static string WALL_SLAVE_ID = "***LargeWallSlave***";
 
-	public const ELODLevel DEFAULT_GENERAL_LOD = ELODLevel.HIGH;
+	public const ELODLevel DEFAULT_GENERAL_LOD = ELODLevel.High;
 
 	public const string FACTION_CONFIRMED_SWITCH = "faction-confirmed";
 	public const string FACTION_DECEPTICON_ID = "decepticon";
