@@ -1,50 +1,55 @@
 using System.Text;
 
 /// <summary>
-/// The game's log. Every line goes to the engine's log (Debug.Log) with its level and, where
-/// given, its channel: "[INFO] [UI] Screen size: ...". The parts of a channel message are written
-/// one after another, separated by a space.
+/// The game's log. Every line goes to the engine's log, warnings and errors as such, with its
+/// channel in front where one is given: "[UI] Screen size: ...". The parts of a channel message
+/// are written one after another, separated by a space.
 /// </summary>
 public static class Logger
 {
 	public static void Debug(string message)
 	{
-		Write("DEBUG", null, message);
+		UnityEngine.Debug.Log(Line(null, message));
 	}
 
 	public static void Info(string message)
 	{
-		Write("INFO", null, message);
+		UnityEngine.Debug.Log(Line(null, message));
 	}
 
 	public static void Warn(string message)
 	{
-		Write("WARN", null, message);
+		UnityEngine.Debug.LogWarning(Line(null, message));
 	}
 
 	public static void Error(Channel channel, string message)
 	{
-		Write("ERROR", channel.ToString(), message);
+		UnityEngine.Debug.LogError(Line(channel.ToString(), message));
 	}
 
 	public static void DebugCh(string channel, params object[] parts)
 	{
-		Write("DEBUG", channel, Join(parts));
+		UnityEngine.Debug.Log(Line(channel, Join(parts)));
 	}
 
 	public static void InfoCh(string channel, params object[] parts)
 	{
-		Write("INFO", channel, Join(parts));
+		UnityEngine.Debug.Log(Line(channel, Join(parts)));
 	}
 
 	public static void WarnCh(string channel, params object[] parts)
 	{
-		Write("WARN", channel, Join(parts));
+		UnityEngine.Debug.LogWarning(Line(channel, Join(parts)));
 	}
 
 	public static void ErrorCh(string channel, params object[] parts)
 	{
-		Write("ERROR", channel, Join(parts));
+		UnityEngine.Debug.LogError(Line(channel, Join(parts)));
+	}
+
+	static string Line(string channel, string message)
+	{
+		return channel == null ? message : "[" + channel + "] " + message;
 	}
 
 	static string Join(object[] parts)
@@ -64,11 +69,5 @@ public static class Logger
 			sb.Append(parts[i]);
 		}
 		return sb.ToString();
-	}
-
-	static void Write(string level, string channel, string message)
-	{
-		string line = channel == null ? "[" + level + "] " + message : "[" + level + "] [" + channel + "] " + message;
-		UnityEngine.Debug.Log(line);
 	}
 }
