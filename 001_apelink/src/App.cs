@@ -18,7 +18,7 @@ public class App : MonoBehaviour
 	void Start()
 	{
 		// The debug service keeps itself across scene loads, so a restart finds it running.
-		if (!(ApeLink.Instance is ApeLink))
+		if (!(ApeLink.Instance as ApeLink))
 		{
 			new GameObject("ApeLink").AddComponent<ApeLink>();
 		}
