@@ -3,6 +3,7 @@ using System.Collections.Generic;
 
 namespace com.torvinex.wolf.config
 {
+
 /// <summary>
 /// Root of the config graph, built from a GameConfigTO. Every template in the record's lists and
 /// single fields gets its wrapper. All list templates are first created as stubs and registered
@@ -140,14 +141,6 @@ public class GameConfig
 		if (gameConfigTO != null) Populate(gameConfigTO);
 	}
 
-	public string version
-	{
-		get
-		{
-			return gameConfigTO.version;
-		}
-	}
-
 	public GlobalsTO globals
 	{
 		get
@@ -216,19 +209,19 @@ public class GameConfig
 		Stub(gameConfigTO.allianceProjects, allianceProjects, allianceProjectsById, value => value.id, value => AllianceProjectTemplate.CreateStub(this, null));
 		Stub(gameConfigTO.emblems, emblems, null, value => value.id, value => EmblemLayer.CreateStub(this, null));
 		Stub(gameConfigTO.actionGroups, actionGroups, null, value => value.id, value => ActionGroup.CreateStub(this, null));
-		Stub(gameConfigTO.playerSwitches, playerSwitches, playerSwitchesById, value => value.id, value => PlayerSwitch.CreateStub(this, null));
+		Stub(gameConfigTO.playerSwitches, playerSwitches, null, value => null, value => PlayerSwitch.CreateStub(this, null));
 		Stub(gameConfigTO.unityAssets, unityAssets, unityAssetsById, value => value.id, value => UnityAsset.CreateStub(this, null));
 		Stub(gameConfigTO.feedbackGroups, feedbackGroups, feedbackGroupsById, value => value.id, value => FeedbackGroup.CreateStub(this, null));
 		Stub(gameConfigTO.feedbackLayer, feedbackLayer, feedbackLayerById, value => value.id, value => FeedbackLayer.CreateStub(this, null));
-		Stub(gameConfigTO.playerStats, playerStats, playerStatsById, value => value.id, value => PlayerStat.CreateStub(this, null));
+		Stub(gameConfigTO.playerStats, playerStats, null, value => null, value => PlayerStat.CreateStub(this, null));
 		Stub(gameConfigTO.boosts, boosts, boostsById, value => value.id, value => BattleBoost.CreateStub(this, null));
 		Stub(gameConfigTO.tooltipConfigs, tooltipConfigs, null, value => value.id, value => TooltipConfig.CreateStub(this, null));
 		Stub(gameConfigTO.shopChests, shopChests, shopChestsById, value => value.id, value => ShopChestItem.CreateStub(this, null));
 		Stub(gameConfigTO.buildingFx, buildingFx, buildingFxById, value => value.id, value => BuildingFxGroup.CreateStub(this, null));
-		Stub(gameConfigTO.inAppPurchaseSkus, inAppPurchaseSkus, inAppPurchaseSkusById, value => value.id, value => InAppPurchaseSku.CreateStub(this, null));
+		Stub(gameConfigTO.inAppPurchaseSkus, inAppPurchaseSkus, null, value => null, value => InAppPurchaseSku.CreateStub(this, null));
 		Stub(gameConfigTO.buildingInfoTemplates, buildingInfoTemplates, null, value => value.id, value => BuildingInfoTemplate.CreateStub(this, null));
-		Stub(gameConfigTO.inAppPurchaseBundles, inAppPurchaseBundles, inAppPurchaseBundlesById, value => value.id, value => InAppPurchaseBundle.CreateStub(this, null));
-		Stub(gameConfigTO.inAppPurchaseBundleTimelines, inAppPurchaseBundleTimelines, inAppPurchaseBundleTimelinesById, value => value.id, value => InAppPurchaseTimeline.CreateStub(this, null));
+		Stub(gameConfigTO.inAppPurchaseBundles, inAppPurchaseBundles, null, value => null, value => InAppPurchaseBundle.CreateStub(this, null));
+		Stub(gameConfigTO.inAppPurchaseBundleTimelines, inAppPurchaseBundleTimelines, null, value => null, value => InAppPurchaseTimeline.CreateStub(this, null));
 		Stub(gameConfigTO.pvpBattleConfig, pvpBattleConfig, null, value => value.id, value => PVPBattleConfig.CreateStub(this, null));
 		Stub(gameConfigTO.clientChests, clientChests, clientChestsById, value => value.id, value => ClientChestTemplate.CreateStub(this, null));
 		Stub(gameConfigTO.campaignGroups, campaignGroups, campaignGroupsById, value => value.id, value => CampaignGroup.CreateStub(this, null));
@@ -236,7 +229,7 @@ public class GameConfig
 		Stub(gameConfigTO.canvases, canvases, canvasesById, value => value.id, value => CanvasConfig.CreateStub(this, null));
 		Stub(gameConfigTO.faqCategories, faqCategories, null, value => value.id, value => FaqCategory.CreateStub(this, null));
 		Stub(gameConfigTO.tutorialSlides, tutorialSlides, tutorialSlidesById, value => value.id, value => TutorialSlide.CreateStub(this, null));
-		Stub(gameConfigTO.pools, pools, poolsById, value => value.id, value => AssetPoolConfig.CreateStub(this, null));
+		Stub(gameConfigTO.pools, pools, null, value => null, value => AssetPoolConfig.CreateStub(this, null));
 		Stub(gameConfigTO.factionConfigs, factionConfigs, factionConfigsById, value => value.id, value => FactionConfig.CreateStub(this, null));
 		Stub(gameConfigTO.prototypeConfig, prototypeConfig, null, value => value.id, value => PrototypeConfig.CreateStub(this, null));
 		Stub(gameConfigTO.techniques, techniques, techniquesById, value => value.id, value => TechniqueTemplate.CreateStub(this, value));
@@ -244,13 +237,13 @@ public class GameConfig
 		Stub(gameConfigTO.troopAnimations, troopAnimations, troopAnimationsById, value => value.id, value => TroopAnimationTemplate.CreateStub(this, null));
 		Stub(gameConfigTO.troopAnimationGroups, troopAnimationGroups, troopAnimationGroupsById, value => value.id, value => TroopAnimationGroup.CreateStub(this, null));
 		Stub(gameConfigTO.shuttleTemplates, shuttleTemplates, shuttleTemplatesById, value => value.id, value => ShuttleTemplate.CreateStub(this, null));
-		Stub(gameConfigTO.entranceTemplates, entranceTemplates, entranceTemplatesById, value => value.id, value => EntranceTemplate.CreateStub(this, null));
+		Stub(gameConfigTO.entranceTemplates, entranceTemplates, null, value => null, value => EntranceTemplate.CreateStub(this, null));
 		Stub(gameConfigTO.spaceshipRooms, spaceshipRooms, spaceshipRoomsById, value => value.id, value => SpaceshipRoom.CreateStub(this, null));
 		Stub(gameConfigTO.troopClasses, troopClasses, troopClassesById, value => value.id, value => TroopClass.CreateStub(this, null));
 		Stub(gameConfigTO.troopUpgradeLimits, troopUpgradeLimits, null, value => value.id, value => TroopUpgradeLimit.CreateStub(this, null));
 		Stub(gameConfigTO.canvasLayouts, canvasLayouts, null, value => value.id, value => CanvasLayoutConfig.CreateStub(this, null));
 		Stub(gameConfigTO.flightPaths, flightPaths, null, value => value.id, value => FlightPathTemplate.CreateStub(this, value));
-		Stub(gameConfigTO.buildingBaseplates, buildingBaseplates, buildingBaseplatesById, value => value.id, value => BuildingBaseplate.CreateStub(this, null));
+		Stub(gameConfigTO.buildingBaseplates, buildingBaseplates, null, value => null, value => BuildingBaseplate.CreateStub(this, null));
 		Stub(gameConfigTO.vfxSetTemplates, vfxSetTemplates, vfxSetTemplatesById, value => value.id, value => VFXSetTemplate.CreateStub(this, null));
 		Stub(gameConfigTO.troopReactionAnimations, troopReactionAnimations, troopReactionAnimationsById, value => value.id, value => TroopReactionAnimation.CreateStub(this, null));
 		Stub(gameConfigTO.troopReactionAnimationGroups, troopReactionAnimationGroups, troopReactionAnimationGroupsById, value => value.id, value => TroopReactionAnimationGroup.CreateStub(this, null));

@@ -9,20 +9,11 @@ public class InAppPurchaseBundleItem
 	private readonly GameConfig root;
 	public InAppPurchaseBundleItemTO inAppPurchaseBundleItemTO;
 
-	private BaseReward _reward;
 
 	public InAppPurchaseBundleItem(GameConfig root, InAppPurchaseBundleItemTO inAppPurchaseBundleItemTO)
 	{
 		this.root = root;
 		if (inAppPurchaseBundleItemTO != null) Populate(inAppPurchaseBundleItemTO);
-	}
-
-	public BaseReward reward
-	{
-		get
-		{
-			return _reward;
-		}
 	}
 
 	public static InAppPurchaseBundleItem CreateAndPopulate(GameConfig root, InAppPurchaseBundleItemTO inAppPurchaseBundleItemTO)
@@ -35,8 +26,6 @@ public class InAppPurchaseBundleItem
 	public void Populate(InAppPurchaseBundleItemTO inAppPurchaseBundleItemTO)
 	{
 		this.inAppPurchaseBundleItemTO = inAppPurchaseBundleItemTO;
-		if (inAppPurchaseBundleItemTO.reward != null) _reward = BaseReward.CreateStub(root, inAppPurchaseBundleItemTO.reward);
-		if (_reward != null) _reward.Populate(inAppPurchaseBundleItemTO.reward);
 	}
 
 }

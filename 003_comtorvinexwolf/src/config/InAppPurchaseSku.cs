@@ -1,5 +1,3 @@
-using System.Collections.Generic;
-
 namespace com.torvinex.wolf.config
 {
 
@@ -16,30 +14,6 @@ public class InAppPurchaseSku
 	{
 		this.root = root;
 		if (inAppPurchaseSkuTO != null) Populate(inAppPurchaseSkuTO);
-	}
-
-	public string id
-	{
-		get
-		{
-			return inAppPurchaseSkuTO.id;
-		}
-	}
-
-	public List<EnvironmentStringTO> googlePlaySku
-	{
-		get
-		{
-			return inAppPurchaseSkuTO.googlePlaySku;
-		}
-	}
-
-	public int nominalUsdCentsValue
-	{
-		get
-		{
-			return inAppPurchaseSkuTO.nominalUsdCentsValue;
-		}
 	}
 
 	public static InAppPurchaseSku CreateStub(GameConfig root, InAppPurchaseSkuTO inAppPurchaseSkuTO)

@@ -16,14 +16,6 @@ public class InAppPurchaseTimeline
 		if (inAppPurchaseTimelineTO != null) Populate(inAppPurchaseTimelineTO);
 	}
 
-	public string id
-	{
-		get
-		{
-			return inAppPurchaseTimelineTO.id;
-		}
-	}
-
 	public static InAppPurchaseTimeline CreateStub(GameConfig root, InAppPurchaseTimelineTO inAppPurchaseTimelineTO)
 	{
 		return new InAppPurchaseTimeline(root, inAppPurchaseTimelineTO);

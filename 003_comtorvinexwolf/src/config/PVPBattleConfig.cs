@@ -1,7 +1,6 @@
 using PVPBattleConfigTOInternal = com.torvinex.wolf.config.PVPBattleConfigTO;
 
 using GameConfig = com.torvinex.wolf.config.GameConfig;
-using com.torvinex.wolf.persistence;
 
 namespace com.torvinex.wolf.config
 {

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using PromptActionTOInternal = com.torvinex.wolf.config.PromptActionTO;
 
 using GameConfig = com.torvinex.wolf.config.GameConfig;
-using com.torvinex.wolf.persistence;
 
 namespace com.torvinex.wolf.config
 {

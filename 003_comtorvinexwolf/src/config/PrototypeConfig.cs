@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using PrototypeConfigTOInternal = com.torvinex.wolf.config.PrototypeConfigTO;
 
 using GameConfig = com.torvinex.wolf.config.GameConfig;
-using com.torvinex.wolf.persistence;
 
 namespace com.torvinex.wolf.config
 {

@@ -1,7 +1,6 @@
 using QuestStateRequirementTOInternal = com.torvinex.wolf.config.QuestStateRequirementTO;
 
 using GameConfig = com.torvinex.wolf.config.GameConfig;
-using com.torvinex.wolf.persistence;
 
 namespace com.torvinex.wolf.config
 {
