@@ -1,7 +1,7 @@
 // Stands in for UnityEngine.Resources of the game engine. Load reads a file below
 // EngineLoop.ResourceFolder named by its path without the file's extension (as the engine names
 // resources: "web/index.html" is the file web/index.html.bytes) and hands it out as a TextAsset.
-// A ScriptableObject is read from its JSON file (see ScriptableObject).
+// A ScriptableObject is read from its JSON file (see ScriptableObject), an image as a Texture2D.
 // FindObjectsOfTypeAll gives every live object of the type; UnloadAsset drops a loaded asset.
 using System.IO;
 using System.Linq;
@@ -16,7 +16,7 @@ namespace UnityEngine
 			{
 				return LoadScriptableObject(path, typeof(T)) as T;
 			}
-			if (!typeof(T).IsAssignableFrom(typeof(TextAsset)))
+			if (!typeof(T).IsAssignableFrom(typeof(TextAsset)) && !typeof(T).IsAssignableFrom(typeof(Texture2D)))
 			{
 				return null;
 			}
@@ -27,7 +27,7 @@ namespace UnityEngine
 				return null;
 			}
 			var file = Directory.GetFiles(folder).FirstOrDefault(f => Path.GetFileNameWithoutExtension(f) == name);
-			return file == null ? null : new TextAsset(name, File.ReadAllBytes(file)) as T;
+			return file == null ? null : LoadFile(name, file) as T;
 		}
 
 		public static T[] FindObjectsOfTypeAll<T>() where T : Object

@@ -1,7 +1,7 @@
 // Stands in for the engine's UnityEngine.Vector3: a point or direction in the world.
 namespace UnityEngine
 {
-	public struct Vector3
+	public partial struct Vector3
 	{
 		public float x;
 		public float y;

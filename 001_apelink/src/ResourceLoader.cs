@@ -1,0 +1,79 @@
+using System.Collections.Generic;
+using UnityEngine;
+using Object = UnityEngine.Object;
+
+/// <summary>
+/// Loads the game's resources and counts who holds each one: every Load is matched by a Release,
+/// and a resource nobody holds any more is unloaded.
+/// </summary>
+public class ResourceLoader : MonoBehaviour
+{
+	private static ResourceLoader instance;
+
+	private readonly Dictionary<Object, int> holders = new Dictionary<Object, int>();
+	private readonly Dictionary<string, Object> loaded = new Dictionary<string, Object>();
+
+	public static ResourceLoader Instance
+	{
+		get
+		{
+			if (!instance)
+			{
+				instance = AppUtils.GetOrCreateStaticGameObject<ResourceLoader>("ResourceLoader");
+			}
+			return instance;
+		}
+	}
+
+	public static bool HasInstance()
+	{
+		return instance;
+	}
+
+	private void Awake()
+	{
+		instance = this;
+	}
+
+	/// <summary>
+	/// The resource at the path, or null when there is none; a resource still held is handed out
+	/// again rather than loaded twice.
+	/// </summary>
+	public Object Load(string path)
+	{
+		Object resource;
+		if (!loaded.TryGetValue(path, out resource) || !resource)
+		{
+			resource = Resources.Load<Object>(path);
+			loaded[path] = resource;
+		}
+		if (resource)
+		{
+			int count;
+			holders.TryGetValue(resource, out count);
+			holders[resource] = count + 1;
+		}
+		return resource;
+	}
+
+	/// <summary>
+	/// Hands back one hold on a loaded resource; the last one unloads it. Resources this loader did
+	/// not load are left alone.
+	/// </summary>
+	public void Release(Object resource)
+	{
+		int count;
+		if (resource != null && holders.TryGetValue(resource, out count))
+		{
+			if (count > 1)
+			{
+				holders[resource] = count - 1;
+			}
+			else
+			{
+				holders.Remove(resource);
+				Resources.UnloadAsset(resource);
+			}
+		}
+	}
+}
