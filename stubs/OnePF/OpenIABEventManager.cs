@@ -10,6 +10,7 @@ namespace OnePF
 		/// <summary>The store's code for a purchase the user cancelled.</summary>
 		const int IABHELPER_USER_CANCELLED = -1005;
 
+#pragma warning disable 67 // the store stand-in never raises some of the events
 		public static event Action billingSupportedEvent;
 		public static event Action<string> billingNotSupportedEvent;
 		public static event Action<Inventory> queryInventorySucceededEvent;
@@ -21,6 +22,7 @@ namespace OnePF
 		public static event Action<string> restoreFailedEvent;
 		public static event Action<string> transactionRestoredEvent;
 		public static event Action restoreSucceededEvent;
+#pragma warning restore 67
 
 		public static bool IsPurchaseErrorCodeCancel(int errorCode)
 		{
