@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using com.torvinex.wolf.config;
 using UnityEngine;
 using Xunit;
 
@@ -108,6 +109,42 @@ public class Part001JobsTests
 
 			Assert.False(auto);
 			Assert.False(second);
+		}
+	}
+
+	[Fact]
+	public void TurretTurnsToItsTargetPlaysAttackOnCastAndIdleWithoutTarget()
+	{
+		using (var scene = new EngineScene())
+		{
+			var building = new GameObject("Tower");
+			var subView = new GameObject("Level1").AddComponent<BuildingSubViewComponent>();
+			subView.transform.parent = building.transform;
+			var animation = subView.gameObject.AddComponent<Animation>();
+			subView.TurretNode = new GameObject("Turret").transform;
+			subView.TurretNode.parent = subView.transform;
+			building.AddComponent<BuildingViewComponent>().ActiveSubView = subView;
+			var turret = building.AddComponent<TurretViewComponent>();
+			var ability = new AbilityTemplate(null, new AbilityTemplateTO { castTime = 0.0001f });
+			var target = new TileEntity { ViewPosition = new Vector3(10, 3, 0) };
+			var entity = new TileEntity { TargetEntity = target, TemplateAsBuilding = new BuildingTemplate(null, new BuildingTemplateTO()) };
+			entity.Abilities.PrimaryAbility = ability;
+			turret.Entity = entity;
+			turret.OnInit();
+
+			System.Threading.Thread.Sleep(20);
+			scene.Frames(2);
+
+			Assert.True(Quaternion.Angle(subView.TurretNode.rotation, Quaternion.LookRotation(new Vector3(10, 0, 0))) < 1);
+			entity.Abilities.Cast(ability, new CastData());
+			Assert.True(animation.IsPlaying("Attack"));
+			target.Status.Alive = false;
+			scene.Frames();
+			Assert.True(animation.IsPlaying("Idle"));
+
+			turret.OnRelease();
+			entity.Abilities.Cast(ability, new CastData());
+			Assert.True(animation.IsPlaying("Idle"));
 		}
 	}
 }

@@ -1,0 +1,7 @@
+/// <summary>
+/// Live state of an entity on the tile world.
+/// </summary>
+public class EntityStatus
+{
+	public bool Alive = true;
+}
