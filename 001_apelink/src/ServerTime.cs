@@ -1,0 +1,41 @@
+using System;
+
+/// <summary>
+/// The game server's clock, as this device reckons it: the device's clock plus the offset last
+/// learnt from the server.
+/// </summary>
+public class ServerTime
+{
+	private static readonly ServerTime instance = new ServerTime();
+
+	public static ServerTime Instance
+	{
+		get { return instance; }
+	}
+
+	/// <summary>
+	/// Server time minus device time.
+	/// </summary>
+	public TimeSpan Offset = TimeSpan.Zero;
+
+	public DateTime GetCurrentTime()
+	{
+		return DateTime.UtcNow + Offset;
+	}
+
+	/// <summary>
+	/// Milliseconds since 1970-01-01 UTC, as the server counts time.
+	/// </summary>
+	public long GetCurrentTimeLong()
+	{
+		return (long)(GetCurrentTime() - DateTime.UnixEpoch).TotalMilliseconds;
+	}
+
+	/// <summary>
+	/// A server time (milliseconds since 1970) as a time on this device's clock.
+	/// </summary>
+	public DateTime ServerToLocalTime(long serverTime)
+	{
+		return DateTime.UnixEpoch.AddMilliseconds(serverTime) - Offset;
+	}
+}
