@@ -3,6 +3,7 @@
 // purchases and no store prices, a purchase fails as not paid. Only BillingStandIn (set by a
 // test's own call) makes purchases go through. Results come as OpenIABEventManager events.
 using System.Collections.Generic;
+using System.Text.Json;
 
 namespace OnePF
 {
@@ -40,7 +41,14 @@ namespace OnePF
 				OpenIABEventManager.OnPurchaseFailed(BILLING_RESPONSE_RESULT_ERROR, "Payment not made");
 				return;
 			}
-			var purchase = new Purchase { Sku = sku, DeveloperPayload = developerPayload, OrderId = "order-" + (BillingStandIn.Owned.Count + 1) };
+			var orderId = "order-" + (BillingStandIn.Owned.Count + 1);
+			var purchase = new Purchase
+			{
+				Sku = sku,
+				DeveloperPayload = developerPayload,
+				OrderId = orderId,
+				OriginalJson = JsonSerializer.Serialize(new { orderId, productId = skuMap[sku], developerPayload, purchaseState = 0 }),
+			};
 			BillingStandIn.Owned.Add(purchase);
 			OpenIABEventManager.OnPurchaseSucceeded(purchase);
 		}

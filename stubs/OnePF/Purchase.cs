@@ -9,6 +9,9 @@ namespace OnePF
 
 		public string DeveloperPayload { get; set; }
 
+		/// <summary>The store's receipt, as JSON.</summary>
+		public string OriginalJson { get; set; }
+
 		public override string ToString()
 		{
 			return "SKU:" + Sku + ";OrderId:" + OrderId + ";DeveloperPayload:" + DeveloperPayload;

@@ -1,0 +1,56 @@
+using System;
+using System.Collections.Generic;
+using UnityEngine;
+
+/// <summary>
+/// A plain message dialog: title, headline, body and buttons by label. Pressing a button runs its
+/// action and closes the dialog; without buttons it closes on any press.
+/// </summary>
+public class BasicDialog : MonoBehaviour
+{
+	public class DialogData
+	{
+		public readonly string Layout;
+		public string Title;
+		public string Headline;
+		public string Body;
+		public Dictionary<string, Action> Buttons;
+
+		public DialogData(string layout)
+		{
+			Layout = layout;
+		}
+	}
+
+	public DialogData Data { get; private set; }
+
+	public static void Show(string message)
+	{
+		Show(message, null);
+	}
+
+	public static void Show(string message, Dictionary<string, Action> buttons)
+	{
+		Show(new DialogData("body") { Body = message, Buttons = buttons });
+	}
+
+	public static void Show(DialogData data)
+	{
+		BasicDialog dialog = new GameObject("BasicDialog").AddComponent<BasicDialog>();
+		dialog.Data = data;
+		Logger.InfoCh("ui", "Dialog:", data.Title, data.Headline, data.Body);
+	}
+
+	/// <summary>
+	/// The player pressed the button with this label.
+	/// </summary>
+	public void Press(string label)
+	{
+		Action action;
+		if (Data.Buttons != null && Data.Buttons.TryGetValue(label, out action) && action != null)
+		{
+			action();
+		}
+		Destroy(gameObject);
+	}
+}
