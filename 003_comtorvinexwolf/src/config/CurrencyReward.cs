@@ -9,6 +9,7 @@ public class CurrencyReward : BaseReward
 	private readonly GameConfig root;
 	public CurrencyRewardTO currencyRewardTO;
 
+	private Resource _resource;
 
 	/// <summary>
 	/// The specific part is filled by Populate.
@@ -16,6 +17,14 @@ public class CurrencyReward : BaseReward
 	public CurrencyReward(GameConfig root, BaseRewardTO _base) : base(root, _base)
 	{
 		this.root = root;
+	}
+
+	public Resource resource
+	{
+		get
+		{
+			return _resource;
+		}
 	}
 
 	public static CurrencyReward CreateStub(GameConfig root, BaseRewardTO _base)
@@ -35,6 +44,8 @@ public class CurrencyReward : BaseReward
 	public void Populate(CurrencyRewardTO currencyRewardTO)
 	{
 		this.currencyRewardTO = currencyRewardTO;
+		if (currencyRewardTO.resource != null) _resource = Resource.CreateStub(root, currencyRewardTO.resource);
+		if (_resource != null) _resource.Populate(currencyRewardTO.resource);
 	}
 
 }

@@ -9,11 +9,20 @@ public class InAppPurchaseBundleItem
 	private readonly GameConfig root;
 	public InAppPurchaseBundleItemTO inAppPurchaseBundleItemTO;
 
+	private BaseReward _reward;
 
 	public InAppPurchaseBundleItem(GameConfig root, InAppPurchaseBundleItemTO inAppPurchaseBundleItemTO)
 	{
 		this.root = root;
 		if (inAppPurchaseBundleItemTO != null) Populate(inAppPurchaseBundleItemTO);
+	}
+
+	public BaseReward reward
+	{
+		get
+		{
+			return _reward;
+		}
 	}
 
 	public static InAppPurchaseBundleItem CreateAndPopulate(GameConfig root, InAppPurchaseBundleItemTO inAppPurchaseBundleItemTO)
@@ -26,6 +35,8 @@ public class InAppPurchaseBundleItem
 	public void Populate(InAppPurchaseBundleItemTO inAppPurchaseBundleItemTO)
 	{
 		this.inAppPurchaseBundleItemTO = inAppPurchaseBundleItemTO;
+		if (inAppPurchaseBundleItemTO.reward != null) _reward = BaseReward.CreateStub(root, inAppPurchaseBundleItemTO.reward);
+		if (_reward != null) _reward.Populate(inAppPurchaseBundleItemTO.reward);
 	}
 
 }

@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+
 namespace com.torvinex.wolf.config
 {
 
@@ -14,6 +16,30 @@ public class InAppPurchaseSku
 	{
 		this.root = root;
 		if (inAppPurchaseSkuTO != null) Populate(inAppPurchaseSkuTO);
+	}
+
+	public string id
+	{
+		get
+		{
+			return inAppPurchaseSkuTO.id;
+		}
+	}
+
+	public List<EnvironmentStringTO> googlePlaySku
+	{
+		get
+		{
+			return inAppPurchaseSkuTO.googlePlaySku;
+		}
+	}
+
+	public int nominalUsdCentsValue
+	{
+		get
+		{
+			return inAppPurchaseSkuTO.nominalUsdCentsValue;
+		}
 	}
 
 	public static InAppPurchaseSku CreateStub(GameConfig root, InAppPurchaseSkuTO inAppPurchaseSkuTO)

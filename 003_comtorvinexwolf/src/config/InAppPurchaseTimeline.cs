@@ -16,6 +16,14 @@ public class InAppPurchaseTimeline
 		if (inAppPurchaseTimelineTO != null) Populate(inAppPurchaseTimelineTO);
 	}
 
+	public string id
+	{
+		get
+		{
+			return inAppPurchaseTimelineTO.id;
+		}
+	}
+
 	public static InAppPurchaseTimeline CreateStub(GameConfig root, InAppPurchaseTimelineTO inAppPurchaseTimelineTO)
 	{
 		return new InAppPurchaseTimeline(root, inAppPurchaseTimelineTO);
