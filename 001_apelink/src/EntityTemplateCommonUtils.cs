@@ -18,6 +18,29 @@ public static class EntityTemplateCommonUtils
 	public static List<EffectTemplate> EmptyEffectList = new List<EffectTemplate>();
 	public static List<string> EmptyStringList = new List<string>();
 
+	public static string GetId(this EntityTemplate e)
+	{
+		var b = e as BuildingTemplate;
+
+		if (b != null) {
+			return b.id;
+		}
+
+		var t = e as TroopTemplate;
+
+		if (t != null) {
+			return t.id;
+		}
+
+		var p = e as ProjectileTemplate;
+
+		if (p != null) {
+			return p.id;
+		}
+
+		return null;
+	}
+
 	public static float GetThreat(this EntityTemplate e)
 	{
 		var c = e.GetCommon();
