@@ -2,10 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
-using trex.assets;
-using trex.js;
-using trex.server;
-using trex.services;
 using UnityEngine;
 
 /// <summary>
@@ -21,7 +17,11 @@ public sealed class BundleLoader : MonoBehaviour
     public const string ASSET_BUNDLE_VARIANT_LOW = "low";
     public const string ASSET_BUNDLE_VARIANT_HIGH = "high";
 
-    public const string S3_ASSETS_ROOT = "https://assets.example";
+    /// <summary>
+    /// Where bundles are downloaded from: the setting WOLF_ASSETS (a file:// folder or an http
+    /// address on this machine), else the asset server.
+    /// </summary>
+    public static string S3_ASSETS_ROOT = Environment.GetEnvironmentVariable("WOLF_ASSETS") ?? "https://assets.example";
 
     /// <summary>
     /// 512 * 1024 * 1024 = 536870912 bytes, the most disk space Unity's cache may use.
