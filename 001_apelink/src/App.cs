@@ -22,6 +22,10 @@ public class App : MonoBehaviour
 		{
 			new GameObject("ApeLink").AddComponent<ApeLink>();
 		}
+
+		// The asset bundles marked for preloading are fetched before anything asks for them.
+		BundleLoader bundles = ResourceLoader.Instance.Bundles;
+		bundles.StartCoroutine(bundles.LoadRequiredStartupBundles(null, null));
 	}
 
 	/// <summary>

@@ -14,9 +14,40 @@ public sealed class EngineScene : IDisposable
 	readonly string resourceFolder = EngineLoop.ResourceFolder;
 	public readonly string Folder = Directory.CreateTempSubdirectory("wolf-").FullName;
 
+	/// <summary>The folder holds a copy of the game's resources.</summary>
 	public EngineScene()
 	{
+		var dir = new DirectoryInfo(AppContext.BaseDirectory);
+		while (!Directory.Exists(Path.Combine(dir.FullName, "001_apelink", "Resources")))
+		{
+			dir = dir.Parent;
+		}
+		Copy(Path.Combine(dir.FullName, "001_apelink", "Resources"), Folder);
 		EngineLoop.ResourceFolder = Folder;
+	}
+
+	public static void Copy(string from, string to)
+	{
+		Directory.CreateDirectory(to);
+		foreach (var file in Directory.GetFiles(from))
+		{
+			File.Copy(file, Path.Combine(to, Path.GetFileName(file)));
+		}
+		foreach (var sub in Directory.GetDirectories(from))
+		{
+			Copy(sub, Path.Combine(to, Path.GetFileName(sub)));
+		}
+	}
+
+	/// <summary>Runs frames until the condition holds (or five seconds pass).</summary>
+	public void FramesUntil(Func<bool> condition)
+	{
+		var clock = System.Diagnostics.Stopwatch.StartNew();
+		while (!condition() && clock.Elapsed.TotalSeconds < 5)
+		{
+			EngineLoop.RunFrame();
+			System.Threading.Thread.Sleep(5);
+		}
 	}
 
 	public void Frames(int count = 1)
@@ -145,6 +176,99 @@ public class Part001JobsTests
 			turret.OnRelease();
 			entity.Abilities.Cast(ability, new CastData());
 			Assert.True(animation.IsPlaying("Idle"));
+		}
+	}
+
+	/// <summary>A requirement that is met or not as the test says; acting meets it.</summary>
+	class Switch : BasePredicate
+	{
+		public bool Met;
+		public string Message;
+		public int Acted;
+
+		public override bool Evaluate(RequirementContext context)
+		{
+			return Met;
+		}
+
+		public override string GetShortMessage(RequirementContext context)
+		{
+			return Message;
+		}
+
+		public override void Act(RequirementContext context, Action<RequirementActionResult> callback)
+		{
+			Acted++;
+			Met = true;
+			callback(new RequirementActionResult { Success = true });
+		}
+	}
+
+	[Fact]
+	public void RequirementsCombineWithAndOrNotAndActOnlyOnUnmetChildren()
+	{
+		var context = new RequirementContext(new UserProfile(), null);
+		var met = new Switch { Met = true, Message = "met" };
+		var unmet = new Switch { Message = "build a wall" };
+
+		var and = PredicateCombinator.CreateAnd(met, null, unmet);
+		var or = PredicateCombinator.CreateOr(new BasePredicate[] { met, unmet });
+		var not = PredicateCombinator.Create(RequirementOperator.NOT, new BasePredicate[] { unmet });
+
+		Assert.Same(met, PredicateCombinator.CreateAnd(met, null));
+		Assert.False(and.Evaluate(context));
+		Assert.Equal("build a wall", and.GetShortMessage(context));
+		Assert.True(or.Evaluate(context));
+		Assert.True(not.Evaluate(context));
+		Assert.Equal(2, and.GetGoalProgress());
+		Assert.Equal(1, or.GetGoalProgress());
+
+		RequirementActionResult result = null;
+		and.Act(context, r => result = r);
+
+		Assert.True(result.Success);
+		Assert.Equal(0, met.Acted);
+		Assert.Equal(1, unmet.Acted);
+		Assert.True(and.Evaluate(context));
+		Assert.False(not.Evaluate(context));
+	}
+
+	[Fact]
+	public void BundlesAreDescribedPreloadedFromTheCacheAndDownloadedOnDemand()
+	{
+		using (var scene = new EngineScene())
+		{
+			var loader = ResourceLoader.Instance.Bundles;
+			var errors = new System.Collections.Generic.List<string>();
+			loader.StartCoroutine(loader.LoadRequiredStartupBundles(null, errors.Add));
+			scene.FramesUntil(() => loader.LoadImmediate("ui-banner-welcome") != null);
+
+			Assert.Empty(errors);
+			Assert.Equal(new[] { "campaign.assetbundle" }, loader.GetAssetBundleNames("campaign-map-intro"));
+			Assert.Equal("banner_welcome", ((ResourceLink)ResourceLoader.Instance.Load("ui-banner-welcome")).SpriteName);
+			Assert.Null(loader.LoadImmediate("campaign-map-intro"));
+
+			// The campaign bundle is only on the asset server (here a folder) and not yet cached.
+			var server = Path.Combine(scene.Folder, "server");
+			var published = Path.Combine(server, "AssetBundles", "ptr", AssetBundleUtility.GetPlatformName(), "7c1e5a90b2d34f6e8a0b1c2d3e4f5a6b-1029384756", "campaign.assetbundle");
+			Directory.CreateDirectory(published);
+			File.WriteAllText(Path.Combine(published, "campaign-map-intro.asset"), "{ \"SpriteName\": \"map_intro\" }");
+			var assetsRoot = BundleLoader.S3_ASSETS_ROOT;
+			BundleLoader.S3_ASSETS_ROOT = new Uri(server).AbsoluteUri;
+			try
+			{
+				ResourceLink link = null;
+				loader.StartCoroutine(loader.LoadAsync("campaign-map-intro", l => link = l, null, errors.Add));
+				scene.FramesUntil(() => link != null || errors.Count > 0);
+
+				Assert.Empty(errors);
+				Assert.Equal("map_intro", link.SpriteName);
+				Assert.True(Directory.Exists(Path.Combine(scene.Folder, "AssetBundles", "campaign.assetbundle", "7c1e5a90b2d34f6e8a0b1c2d3e4f5a6b")));
+			}
+			finally
+			{
+				BundleLoader.S3_ASSETS_ROOT = assetsRoot;
+			}
 		}
 	}
 }
