@@ -42,6 +42,7 @@ public class GameConfig
 	public readonly List<PVPBattleConfig> pvpBattleConfig = new List<PVPBattleConfig>();
 	public readonly List<ClientChestTemplate> clientChests = new List<ClientChestTemplate>();
 	public readonly List<CampaignGroup> campaignGroups = new List<CampaignGroup>();
+	public readonly List<InAppPurchaseTimelineStep> inAppPurchaseBundleTimelineSteps = new List<InAppPurchaseTimelineStep>();
 	public readonly List<FontConfig> fonts = new List<FontConfig>();
 	public readonly List<CanvasConfig> canvases = new List<CanvasConfig>();
 	public readonly List<FaqCategory> faqCategories = new List<FaqCategory>();
@@ -101,6 +102,7 @@ public class GameConfig
 	private readonly Dictionary<string, InAppPurchaseTimeline> inAppPurchaseBundleTimelinesById = new Dictionary<string, InAppPurchaseTimeline>();
 	private readonly Dictionary<string, ClientChestTemplate> clientChestsById = new Dictionary<string, ClientChestTemplate>();
 	private readonly Dictionary<string, CampaignGroup> campaignGroupsById = new Dictionary<string, CampaignGroup>();
+	private readonly Dictionary<string, InAppPurchaseTimelineStep> inAppPurchaseBundleTimelineStepsById = new Dictionary<string, InAppPurchaseTimelineStep>();
 	private readonly Dictionary<string, CanvasConfig> canvasesById = new Dictionary<string, CanvasConfig>();
 	private readonly Dictionary<string, TutorialSlide> tutorialSlidesById = new Dictionary<string, TutorialSlide>();
 	private readonly Dictionary<string, AssetPoolConfig> poolsById = new Dictionary<string, AssetPoolConfig>();
@@ -225,6 +227,7 @@ public class GameConfig
 		Stub(gameConfigTO.pvpBattleConfig, pvpBattleConfig, null, value => value.id, value => PVPBattleConfig.CreateStub(this, null));
 		Stub(gameConfigTO.clientChests, clientChests, clientChestsById, value => value.id, value => ClientChestTemplate.CreateStub(this, null));
 		Stub(gameConfigTO.campaignGroups, campaignGroups, campaignGroupsById, value => value.id, value => CampaignGroup.CreateStub(this, null));
+		Stub(gameConfigTO.inAppPurchaseBundleTimelineSteps, inAppPurchaseBundleTimelineSteps, inAppPurchaseBundleTimelineStepsById, value => value.id, value => InAppPurchaseTimelineStep.CreateStub(this, value));
 		Stub(gameConfigTO.fonts, fonts, null, value => value.id, value => FontConfig.CreateStub(this, null));
 		Stub(gameConfigTO.canvases, canvases, canvasesById, value => value.id, value => CanvasConfig.CreateStub(this, null));
 		Stub(gameConfigTO.faqCategories, faqCategories, null, value => value.id, value => FaqCategory.CreateStub(this, null));
@@ -291,6 +294,7 @@ public class GameConfig
 		Fill(gameConfigTO.pvpBattleConfig, pvpBattleConfig, (template, value) => template.Populate(value));
 		Fill(gameConfigTO.clientChests, clientChests, (template, value) => template.Populate(value));
 		Fill(gameConfigTO.campaignGroups, campaignGroups, (template, value) => template.Populate(value));
+		Fill(gameConfigTO.inAppPurchaseBundleTimelineSteps, inAppPurchaseBundleTimelineSteps, (template, value) => template.Populate(value));
 		Fill(gameConfigTO.fonts, fonts, (template, value) => template.Populate(value));
 		Fill(gameConfigTO.canvases, canvases, (template, value) => template.Populate(value));
 		Fill(gameConfigTO.faqCategories, faqCategories, (template, value) => template.Populate(value));
@@ -451,6 +455,11 @@ public class GameConfig
 	public InAppPurchaseTimeline GetInAppPurchaseBundleTimelineById(string id)
 	{
 		return Find(inAppPurchaseBundleTimelinesById, id);
+	}
+
+	public InAppPurchaseTimelineStep GetInAppPurchaseBundleTimelineStepById(string id)
+	{
+		return Find(inAppPurchaseBundleTimelineStepsById, id);
 	}
 
 	public InAppPurchaseSku GetInAppPurchaseSkuById(string id)

@@ -9,6 +9,24 @@ namespace com.torvinex.wolf.config
 	{
 		private IExtension extensionObject;
 
+		private string _id = "";
+		[DefaultValue("")]
+		[ProtoMember(1, IsRequired = false, Name=@"id", DataFormat = DataFormat.Default)]
+		public string id
+		{
+			get { return _id; }
+			set { _id = value; }
+		}
+
+		private InAppPurchaseTimelineStepBundleTO _InAppPurchaseTimelineStepBundle = null;
+		[DefaultValue(null)]
+		[ProtoMember(2, IsRequired = false, Name=@"InAppPurchaseTimelineStepBundle", DataFormat = DataFormat.Default)]
+		public InAppPurchaseTimelineStepBundleTO InAppPurchaseTimelineStepBundle
+		{
+			get { return _InAppPurchaseTimelineStepBundle; }
+			set { _InAppPurchaseTimelineStepBundle = value; }
+		}
+
 		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
 		{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
