@@ -266,7 +266,7 @@ public sealed partial class PersistenceSerializer : TypeModel
         }
         if (instance.status != RespRequestMembership.RequestMembershipStatus.OK)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             RespRequestMembership.RequestMembershipStatus status = instance.status;
             if (status != RespRequestMembership.RequestMembershipStatus.OK)
             {
@@ -400,7 +400,7 @@ public sealed partial class PersistenceSerializer : TypeModel
     /// </summary>
     private static void Write(RespRequestMembership.RequestMembershipStatus value, ProtoWriter dest)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         if (value == RespRequestMembership.RequestMembershipStatus.OK)
         {
             ProtoWriter.WriteInt32(0, dest);
@@ -664,7 +664,7 @@ public sealed partial class PersistenceSerializer : TypeModel
         // result is always written as field 1, including OK as 0. This differs from
         // RespRequestMembership.status, which is left out when OK.
         SetNameResult result = instance.result;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         if (result == SetNameResult.OK)
         {
             ProtoWriter.WriteInt32(0, writer);

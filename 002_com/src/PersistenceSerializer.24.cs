@@ -121,7 +121,7 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel
     {
         if (obj.GetType() != typeof(com.torvinex.wolf.commands.RespStartContest))
             TypeModel.ThrowUnexpectedSubtype(typeof(com.torvinex.wolf.commands.RespStartContest), obj.GetType());
-        { com.torvinex.wolf.commands.StartStatus val = obj.status; ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest); com.torvinex.wolf.commands.StartStatus status = val;
+        { com.torvinex.wolf.commands.StartStatus val = obj.status; ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); com.torvinex.wolf.commands.StartStatus status = val;
         // Field 1 is written on every call, even for STATUS_OK (0), so a reader always gets an
         // explicit status. This 0 to 6 mapping must stay identical to the switch in Read; for
         // example, STATUS_CREDIT_ERROR goes out as 0x08 0x06.
@@ -274,7 +274,7 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel
     {
         if (obj.GetType() != typeof(com.torvinex.wolf.commands.RespStartEliteMode))
             TypeModel.ThrowUnexpectedSubtype(typeof(com.torvinex.wolf.commands.RespStartEliteMode), obj.GetType());
-        { com.torvinex.wolf.commands.StartStatus val = obj.status; ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest); com.torvinex.wolf.commands.StartStatus status = val;
+        { com.torvinex.wolf.commands.StartStatus val = obj.status; ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); com.torvinex.wolf.commands.StartStatus status = val;
         switch (status)
         {
             case com.torvinex.wolf.commands.StartStatus.STATUS_OK:
@@ -402,7 +402,7 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel
     {
         if (obj.GetType() != typeof(com.torvinex.wolf.commands.RespStartKingdomLeague))
             TypeModel.ThrowUnexpectedSubtype(typeof(com.torvinex.wolf.commands.RespStartKingdomLeague), obj.GetType());
-        { com.torvinex.wolf.commands.StartStatus val = obj.status; ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest); com.torvinex.wolf.commands.StartStatus status = val;
+        { com.torvinex.wolf.commands.StartStatus val = obj.status; ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); com.torvinex.wolf.commands.StartStatus status = val;
         switch (status)
         {
             case com.torvinex.wolf.commands.StartStatus.STATUS_OK:
@@ -529,7 +529,7 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel
     {
         if (obj.GetType() != typeof(com.torvinex.wolf.commands.RespStartPersonalTournament))
             TypeModel.ThrowUnexpectedSubtype(typeof(com.torvinex.wolf.commands.RespStartPersonalTournament), obj.GetType());
-        { com.torvinex.wolf.commands.StartStatus val = obj.status; ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest); com.torvinex.wolf.commands.StartStatus status = val;
+        { com.torvinex.wolf.commands.StartStatus val = obj.status; ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); com.torvinex.wolf.commands.StartStatus status = val;
         switch (status)
         {
             case com.torvinex.wolf.commands.StartStatus.STATUS_OK:
@@ -733,7 +733,7 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel
         // order says nothing about the number sent. For example, STATUS_CONCURRENT_CHANGE is sent
         // as header 0x08 followed by varint bytes 0x99 0x03 for 409. This writer emits only the
         // field 1 header and its value, with no subtype check and no extension data.
-        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest); com.torvinex.wolf.commands.RespStatus status = val;
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); com.torvinex.wolf.commands.RespStatus status = val;
         switch (status)
         {
             // STATUS_SUCCESS (0) and STATUS_OK (200) are distinct codes on the wire; collapsing

@@ -17,13 +17,13 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
         // is (1 << 3) | 0 = 0x08. A negative id still takes the full ten-byte varint form, since
         // WriteInt32 does not zigzag-encode.
         int num = instance.id;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
         global::com.torvinex.wolf.commands.ReqRepType typeFlag = instance.type;
         // The header for field 2 goes out before the switch has checked the value. If the switch
         // reaches its default branch, the exception is thrown with this header already in dest and
         // no value after it. Tag byte: (2 << 3) | 0 = 0x10.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         // The wire number for each request type is spelled out per case rather than cast from the
         // enum. This keeps the wire format fixed even if the enum's members are reordered or
         // renumbered. The numbers have gaps (6, 8, 12, 13, 20, 21 and others never appear), and a
@@ -334,7 +334,7 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
             // Tag byte for field 3 as a varint is (3 << 3) | 0 = 0x18. The values after it are as
             // small as 200 and as large as 507. Each needs two varint bytes: 200 encodes as 0xC8
             // 0x01.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             // As with the type field, each status is given its wire number explicitly. The wire
             // value never comes from the enum's underlying number, so renumbering RespStatus does
             // not change the bytes.
@@ -387,7 +387,7 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
         int num2 = instance.errorCode;
         if(num2 != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
         }
         string text = instance.errorMessage;

@@ -945,7 +945,7 @@ public sealed partial class PersistenceSerializer : TypeModel
         {
             // The field header is written before the value is checked. An unmapped value therefore
             // throws after the header is already in the output.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             if (value == com.torvinex.wolf.config.BuildingType.SINGLE_PRODUCTION)
             {
                 ProtoWriter.WriteInt32(0, dest);

@@ -63,7 +63,7 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
                         // extensions under 1000; the two types do not share a number for this
                         // list.
                         global::System.Collections.Generic.List<com.torvinex.wolf.config.StringKeyStringValuePairTO> tmp100 = obj.extensions;
-                        if (tmp100 == null) obj.extensions = tmp100 = new global::System.Collections.Generic.List<com.torvinex.wolf.config.StringKeyStringValuePairTO>();
+                        if (tmp100 == null) tmp100 = new global::System.Collections.Generic.List<com.torvinex.wolf.config.StringKeyStringValuePairTO>();
                         // Packed repeated fields are handled one element per header: the loop
                         // keeps reading while the next header carries the same field number. Items
                         // of this field that are interleaved with other fields still end up in one
@@ -211,7 +211,7 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
                     if (obj == null) {obj = new com.torvinex.wolf.config.CastModifierTO(); ProtoReader.NoteObject(obj, reader);}
                     {
                         global::System.Collections.Generic.List<string> tmp6 = obj.troopSpawnPassiveEffects;
-                        if (tmp6 == null) obj.troopSpawnPassiveEffects = tmp6 = new global::System.Collections.Generic.List<string>();
+                        if (tmp6 == null) tmp6 = new global::System.Collections.Generic.List<string>();
                         int num = reader.FieldNumber;
                         do
                         {
@@ -224,7 +224,7 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
                     if (obj == null) {obj = new com.torvinex.wolf.config.CastModifierTO(); ProtoReader.NoteObject(obj, reader);}
                     {
                         global::System.Collections.Generic.List<string> tmp7 = obj.overrideSpawnTroops;
-                        if (tmp7 == null) obj.overrideSpawnTroops = tmp7 = new global::System.Collections.Generic.List<string>();
+                        if (tmp7 == null) tmp7 = new global::System.Collections.Generic.List<string>();
                         int num = reader.FieldNumber;
                         do
                         {

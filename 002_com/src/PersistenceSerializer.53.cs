@@ -7,7 +7,7 @@ using ProtoBuf.Serializers;
 /// Reader for a GameConfigTO message, built on protobuf-net's TypeModel. Every known field has its
 /// own case in the switch below. Each nested type is read through its own overload of Read.
 /// </summary>
-public sealed class PersistenceSerializer : TypeModel
+public sealed partial class PersistenceSerializer : TypeModel
 {
 	/// <summary>
 	/// Reads fields into value until ReadFieldHeader reports the end of the current stream or

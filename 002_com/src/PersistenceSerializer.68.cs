@@ -8,7 +8,7 @@ using ProtoBuf.Meta;
 /// numbers. A field number changed in one method of a pair must change in the other, or the data
 /// will not round-trip.
 /// </summary>
-public sealed class PersistenceSerializer : TypeModel
+public sealed partial class PersistenceSerializer : TypeModel
 {
     /// <summary>
     /// Reads one TroopAnimationGroupTO until ReadFieldHeader returns 0 at the end of the message or

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 /// Type model that turns protobuf wire data into configuration objects. This part holds the reader
 /// for UIConfigTO and the nested records it contains.
 /// </summary>
-public sealed class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
+public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
 	/// <summary>
 	/// Merges one UIConfigTO message from source into instance and returns the result. If instance
 	/// is null, an object is created when the first field arrives. A non-null instance is updated

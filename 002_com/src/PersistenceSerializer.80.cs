@@ -61,7 +61,7 @@ public sealed partial class PersistenceSerializer : TypeModel {
     /// three known members throws instead of being written.
     /// </summary>
     private static void Write(com.torvinex.wolf.model.AdsIdType obj, ProtoWriter writer) {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (obj) {
             case com.torvinex.wolf.model.AdsIdType.UNKNOWN:
                 ProtoWriter.WriteInt32(1, writer);
@@ -121,7 +121,7 @@ public sealed partial class PersistenceSerializer : TypeModel {
         com.torvinex.wolf.model.AdsIdType idType = obj.idType;
         // idType is always written, even for UNKNOWN, and uses the same 1..3 mapping as the
         // standalone enum writer. The two switches must stay identical.
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         switch (idType) {
             case com.torvinex.wolf.model.AdsIdType.UNKNOWN:
                 ProtoWriter.WriteInt32(1, writer);
@@ -139,7 +139,7 @@ public sealed partial class PersistenceSerializer : TypeModel {
         long recentUsedTime = obj.recentUsedTime;
         // recentUsedTime is always written, even when it is 0. A reader therefore always sees
         // field 3.
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteInt64(recentUsedTime, writer);
         // Extension data is appended last, so fields that were unknown when the object was read
         // are written back after the known ones.
@@ -221,7 +221,7 @@ public sealed partial class PersistenceSerializer : TypeModel {
         // A timestamp of 0 is omitted. On read, the field then keeps whatever the constructor or
         // an earlier merge left in it.
         if (timestamp != 0L) {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt64(timestamp, writer);
         }
         string clide = obj.clide;
@@ -239,7 +239,7 @@ public sealed partial class PersistenceSerializer : TypeModel {
         com.torvinex.wolf.model.AllianceMembershipRequestTO.AllianceMembershipStatus status = obj.status;
         // The status is always written. Its wire values match the enum names except that 4 is
         // never produced: REJECTED writes 3 and REVOKED writes 5.
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
         switch (status) {
             case com.torvinex.wolf.model.AllianceMembershipRequestTO.AllianceMembershipStatus.UNKNOWN:
                 ProtoWriter.WriteInt32(0, writer);
@@ -523,7 +523,7 @@ public sealed partial class PersistenceSerializer : TypeModel {
     /// value 4 is never produced. This mapping must match the one inside the message writer.
     /// </summary>
     private static void Write(com.torvinex.wolf.model.AllianceMembershipRequestTO.AllianceMembershipStatus obj, ProtoWriter writer) {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (obj) {
             case com.torvinex.wolf.model.AllianceMembershipRequestTO.AllianceMembershipStatus.UNKNOWN:
                 ProtoWriter.WriteInt32(0, writer);

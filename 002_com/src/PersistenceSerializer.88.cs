@@ -84,7 +84,7 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
         // same. With zero excluded, only the nonzero cases below can run.
         if(tmp0 != (com.torvinex.wolf.config.ResourceType)0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch(tmp0)
             {
                 case (com.torvinex.wolf.config.ResourceType)0:
@@ -139,13 +139,13 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
         // holds by default. The same rule applies to mineAmount and to roosterValue.
         if(tmp1 != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp1, writer);
         }
         var tmp2 = obj.mineAmount;
         if(tmp2 != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp2, writer);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
@@ -372,7 +372,7 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
         var tmp1 = obj.roosterValue;
         if(tmp1 != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp1, writer);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
@@ -427,7 +427,7 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
         // time is therefore present on the wire and can be told apart from an absent field.
         var tmp3 = obj.lastClaimTime;
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64(tmp3, writer);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
@@ -481,7 +481,7 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
             {
                 // The list goes out as one field 2 header plus varint per element, not as a packed
                 // block. Duplicates and element order are written exactly as they sit in the list.
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 switch(tmp0)
                 {
                     case (com.torvinex.wolf.config.NotificationPref)0:
@@ -544,7 +544,7 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
                     if(reader.WireType == global::ProtoBuf.WireType.String)
                     {
                         var tmp2 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader))
+                        while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
                         {
                             var tmp3 = tmp1;
                             var tmp4 = reader.ReadInt32();

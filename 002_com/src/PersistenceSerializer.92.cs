@@ -8,7 +8,7 @@ public sealed partial class PersistenceSerializer : TypeModel {
     /// exactly one type. The value must be an instance of that type, or a boxed value of that exact
     /// enum. A mismatch fails at the cast, before any byte is written.
     /// </summary>
-    protected internal override void Serialize(int key, object value, ProtoWriter dest)
+    protected override void Serialize(int key, object value, ProtoWriter dest)
     {
         // A key with no case falls through silently, and nothing is written for the value. Key
         // numbers follow namespace and then type name alphabetically. Adding a type in the middle

@@ -9,17 +9,17 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
 	/// throws InvalidCastException instead of being read into. A null value passes the cast
 	/// unchanged.
 	/// </summary>
-	protected internal object Deserialize(int key, object value, ProtoBuf.ProtoReader source) {
+	protected override object Deserialize(int key, object value, ProtoBuf.ProtoReader source) {
 		switch(key) {
 			// Any key outside 0..739, including a negative one, reads nothing from the source and
 			// returns null. Callers must treat null as "unknown key", not as an empty message.
 			default: return null;
 			case 0: return Read((com.torvinex.wolf.admin.AdminReq)value,source);
-			// Some keys go through a DeserializeKeyN helper instead of a direct Read call. They
+			// Some keys go through an _N helper instead of a direct Read call. They
 			// keep the same key slot, so they must stay at this exact number.
-			case 1: return DeserializeKey1(value,source);
+			case 1: return _1(value,source);
 			case 2: return Read((com.torvinex.wolf.admin.AdminResp)value,source);
-			case 3: return DeserializeKey3(value,source);
+			case 3: return _3(value,source);
 			case 4: return Read((com.torvinex.wolf.admin.AllianceProjectStatusDetailTO)value,source);
 			case 5: return Read((com.torvinex.wolf.admin.ReqCompleteProject)value,source);
 			case 6: return Read((com.torvinex.wolf.admin.ReqCreateFakePlayer)value,source);
@@ -38,10 +38,10 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
 			case 19: return Read((com.torvinex.wolf.admin.RespScheduleDebugAttack)value,source);
 			case 20: return Read((com.torvinex.wolf.admin.RespShiftContestStage)value,source);
 			case 21: return Read((com.torvinex.wolf.admin.RespSimulateAttack)value,source);
-			// This key and the other DeserializeKeyN cases in the commands range use the helper
+			// This key and the other _N cases in the commands range use the helper
 			// for the same key number. Moving one of them shifts nothing else, but its key must
 			// stay equal to the number in the helper's name.
-			case 22: return DeserializeKey22(value,source);
+			case 22: return _22(value,source);
 			// The commands namespace starts here at 22 and runs through 249.
 			case 23: return Read((com.torvinex.wolf.commands.AllianceLeagueChangeTO)value,source);
 			case 24: return Read((com.torvinex.wolf.commands.AllianceProjectDonationNotifcationTO)value,source);
@@ -55,11 +55,11 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
 			case 32: return Read((com.torvinex.wolf.commands.MatchMakingPickStats)value,source);
 			case 33: return Read((com.torvinex.wolf.commands.NotificationHandshakesTO)value,source);
 			case 34: return Read((com.torvinex.wolf.commands.NotificationTO)value,source);
-			case 35: return DeserializeKey35(value,source);
+			case 35: return _35(value,source);
 			case 36: return Read((com.torvinex.wolf.commands.PlayerOnlineTO)value,source);
 			case 37: return Read((com.torvinex.wolf.commands.PlayerToAttackTO)value,source);
-			case 38: return DeserializeKey38(value,source);
-			case 39: return DeserializeKey39(value,source);
+			case 38: return _38(value,source);
+			case 39: return _39(value,source);
 			case 40: return Read((com.torvinex.wolf.commands.ReqAbdicate)value,source);
 			case 41: return Read((com.torvinex.wolf.commands.ReqApproveMembership)value,source);
 			case 42: return Read((com.torvinex.wolf.commands.ReqAssignTroopToBuilding)value,source);
@@ -120,7 +120,7 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
 			case 97: return Read((com.torvinex.wolf.commands.ReqRegisterDevice)value,source);
 			case 98: return Read((com.torvinex.wolf.commands.ReqReplay)value,source);
 			case 99: return Read((com.torvinex.wolf.commands.ReqReportOffence)value,source);
-			case 100: return DeserializeKey100(value,source);
+			case 100: return _100(value,source);
 			case 101: return Read((com.torvinex.wolf.commands.ReqRequestMembership)value,source);
 			case 102: return Read((com.torvinex.wolf.commands.ReqRequestTroopDonation)value,source);
 			case 103: return Read((com.torvinex.wolf.commands.ReqSaveBattle)value,source);
@@ -156,10 +156,10 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
 			case 133: return Read((com.torvinex.wolf.commands.ReqVisitPlayer)value,source);
 			case 134: return Read((com.torvinex.wolf.commands.RespAbdicate)value,source);
 			case 135: return Read((com.torvinex.wolf.commands.RespApproveMembership)value,source);
-			case 136: return DeserializeKey136(value,source);
+			case 136: return _136(value,source);
 			case 137: return Read((com.torvinex.wolf.commands.RespAssignTroopToBuilding)value,source);
 			case 138: return Read((com.torvinex.wolf.commands.RespAttackContestNode)value,source);
-			case 139: return DeserializeKey139(value,source);
+			case 139: return _139(value,source);
 			case 140: return Read((com.torvinex.wolf.commands.RespBuyBuilding)value,source);
 			case 141: return Read((com.torvinex.wolf.commands.RespBuyChest)value,source);
 			case 142: return Read((com.torvinex.wolf.commands.RespBuyResource)value,source);
@@ -167,11 +167,11 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
 			case 144: return Read((com.torvinex.wolf.commands.RespCancelWaitingContest)value,source);
 			case 145: return Read((com.torvinex.wolf.commands.RespChangeBuilding)value,source);
 			case 146: return Read((com.torvinex.wolf.commands.RespChangeRole)value,source);
-			case 147: return DeserializeKey147(value,source);
+			case 147: return _147(value,source);
 			case 148: return Read((com.torvinex.wolf.commands.RespChargeBuilding)value,source);
 			case 149: return Read((com.torvinex.wolf.commands.RespClaimChest)value,source);
 			case 150: return Read((com.torvinex.wolf.commands.RespClaimMembership)value,source);
-			case 151: return DeserializeKey151(value,source);
+			case 151: return _151(value,source);
 			case 152: return Read((com.torvinex.wolf.commands.RespClaimReward)value,source);
 			case 153: return Read((com.torvinex.wolf.commands.RespCompleteQuest)value,source);
 			case 154: return Read((com.torvinex.wolf.commands.RespConfirmFaction)value,source);
@@ -179,9 +179,9 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
 			case 156: return Read((com.torvinex.wolf.commands.RespConsumePurchase)value,source);
 			case 157: return Read((com.torvinex.wolf.commands.RespContributeToAllianceProject)value,source);
 			case 158: return Read((com.torvinex.wolf.commands.RespCreateAlliance)value,source);
-			case 159: return DeserializeKey159(value,source);
+			case 159: return _159(value,source);
 			case 160: return Read((com.torvinex.wolf.commands.RespDonateTroop)value,source);
-			case 161: return DeserializeKey161(value,source);
+			case 161: return _161(value,source);
 			case 162: return Read((com.torvinex.wolf.commands.RespEditVillage)value,source);
 			case 163: return Read((com.torvinex.wolf.commands.RespFindAlliance)value,source);
 			case 164: return Read((com.torvinex.wolf.commands.RespFindPlayerToAttack)value,source);
@@ -200,7 +200,7 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
 			case 175: return Read((com.torvinex.wolf.commands.RespHarvestResource)value,source);
 			case 176: return Read((com.torvinex.wolf.commands.RespHarvestStones)value,source);
 			case 177: return Read((com.torvinex.wolf.commands.RespKickMember)value,source);
-			case 178: return DeserializeKey178(value,source);
+			case 178: return _178(value,source);
 			case 179: return Read((com.torvinex.wolf.commands.RespLeaderboard)value,source);
 			case 180: return Read((com.torvinex.wolf.commands.RespLeaderboardDashboard)value,source);
 			case 181: return Read((com.torvinex.wolf.commands.RespLeaveAlliance)value,source);
@@ -220,12 +220,12 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
 			case 195: return Read((com.torvinex.wolf.commands.RespRecordOngoingBattleInput)value,source);
 			case 196: return Read((com.torvinex.wolf.commands.RespRecordOngoingBattleStart)value,source);
 			case 197: return Read((com.torvinex.wolf.commands.RespRedeemPromoCode)value,source);
-			case 198: return DeserializeKey198(value,source);
+			case 198: return _198(value,source);
 			case 199: return Read((com.torvinex.wolf.commands.RespRegisterDevice)value,source);
 			case 200: return Read((com.torvinex.wolf.commands.RespReplay)value,source);
 			case 201: return Read((com.torvinex.wolf.commands.RespReportOffence)value,source);
 			case 202: return Read((com.torvinex.wolf.commands.RespRequestMembership)value,source);
-			case 203: return DeserializeKey203(value,source);
+			case 203: return _203(value,source);
 			case 204: return Read((com.torvinex.wolf.commands.RespRequestTroopDonation)value,source);
 			case 205: return Read((com.torvinex.wolf.commands.RespSaveBattle)value,source);
 			case 206: return Read((com.torvinex.wolf.commands.RespSaveCampaignBattle)value,source);
@@ -242,7 +242,7 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
 			case 217: return Read((com.torvinex.wolf.commands.RespStartPersonalTournament)value,source);
 			case 218: return Read((com.torvinex.wolf.commands.RespStartPurchase)value,source);
 			case 219: return Read((com.torvinex.wolf.commands.RespStashReward)value,source);
-			case 220: return DeserializeKey220(value,source);
+			case 220: return _220(value,source);
 			case 221: return Read((com.torvinex.wolf.commands.RespSwitchBuildingVariant)value,source);
 			case 222: return Read((com.torvinex.wolf.commands.RespSync)value,source);
 			case 223: return Read((com.torvinex.wolf.commands.RespUnlockTroop)value,source);
@@ -262,13 +262,13 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
 			// The last command types before the config namespace starts at 250.
 			case 237: return Read((com.torvinex.wolf.commands.RewardClaimDataTO)value,source);
 			case 238: return Read((com.torvinex.wolf.commands.RewardTO)value,source);
-			case 239: return DeserializeKey239(value,source);
+			case 239: return _239(value,source);
 			case 240: return Read((com.torvinex.wolf.commands.ShieldChangeTO)value,source);
 			case 241: return Read((com.torvinex.wolf.commands.SparkChunkSpendTO)value,source);
-			case 242: return DeserializeKey242(value,source);
-			case 243: return DeserializeKey243(value,source);
+			case 242: return _242(value,source);
+			case 243: return _243(value,source);
 			case 244: return Read((com.torvinex.wolf.commands.SystemMessageTO)value,source);
-			case 245: return DeserializeKey245(value,source);
+			case 245: return _245(value,source);
 			case 246: return Read((com.torvinex.wolf.commands.TroopDonationNotificationTO)value,source);
 			case 247: return Read((com.torvinex.wolf.commands.TroopDonationReqNotificationTO)value,source);
 			case 248: return Read((com.torvinex.wolf.commands.WolfServiceReq)value,source);
@@ -276,8 +276,8 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
 			// The config namespace runs from 250 through 602 and is the largest block of keys.
 			case 250: return Read((com.torvinex.wolf.config.AbilityOnDestroyEffectTO)value,source);
 			case 251: return Read((com.torvinex.wolf.config.AbilityOnHealthEffectTO)value,source);
-			case 252: return DeserializeKey252(value,source);
-			case 253: return DeserializeKey253(value,source);
+			case 252: return _252(value,source);
+			case 253: return _253(value,source);
 			case 254: return Read((com.torvinex.wolf.config.AbilityTemplateTO)value,source);
 			case 255: return Read((com.torvinex.wolf.config.AbsorbSpellCastEffectTO)value,source);
 			case 256: return Read((com.torvinex.wolf.config.ActionGroupTO)value,source);
@@ -294,7 +294,7 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
 			case 267: return Read((com.torvinex.wolf.config.AlliancePortalTemplateTO)value,source);
 			case 268: return Read((com.torvinex.wolf.config.AllianceProjectRequirementTO)value,source);
 			case 269: return Read((com.torvinex.wolf.config.AllianceProjectTemplateTO)value,source);
-			case 270: return DeserializeKey270(value,source);
+			case 270: return _270(value,source);
 			case 271: return Read((com.torvinex.wolf.config.AllianceRoleRequirementTO)value,source);
 			case 272: return Read((com.torvinex.wolf.config.AllianceRoleRewardTO)value,source);
 			case 273: return Read((com.torvinex.wolf.config.AllianceRoleTO)value,source);
@@ -314,15 +314,15 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
 			case 287: return Read((com.torvinex.wolf.config.BattleBoostTO)value,source);
 			case 288: return Read((com.torvinex.wolf.config.BattleConfigTO)value,source);
 			case 289: return Read((com.torvinex.wolf.config.BattleDifficultyTemplateTO)value,source);
-			case 290: return DeserializeKey290(value,source);
-			case 291: return DeserializeKey291(value,source);
+			case 290: return _290(value,source);
+			case 291: return _291(value,source);
 			case 292: return Read((com.torvinex.wolf.config.BattleInactiveRequirementTO)value,source);
-			case 293: return DeserializeKey293(value,source);
+			case 293: return _293(value,source);
 			case 294: return Read((com.torvinex.wolf.config.BattleZoneTemplateTO)value,source);
 			case 295: return Read((com.torvinex.wolf.config.BeamTemplateTO)value,source);
 			case 296: return Read((com.torvinex.wolf.config.BombRunnerEffectTO)value,source);
 			case 297: return Read((com.torvinex.wolf.config.BonusHealthEffectTO)value,source);
-			case 298: return DeserializeKey298(value,source);
+			case 298: return _298(value,source);
 			case 299: return Read((com.torvinex.wolf.config.BoundsTO)value,source);
 			case 300: return Read((com.torvinex.wolf.config.BuildingBaseplateTO)value,source);
 			case 301: return Read((com.torvinex.wolf.config.BuildingChargeAdjacentEffectTO)value,source);
@@ -335,14 +335,14 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
 			case 308: return Read((com.torvinex.wolf.config.BuildingSelectorTO)value,source);
 			case 309: return Read((com.torvinex.wolf.config.BuildingStateTO)value,source);
 			case 310: return Read((com.torvinex.wolf.config.BuildingTemplateTO)value,source);
-			case 311: return DeserializeKey311(value,source);
+			case 311: return _311(value,source);
 			case 312: return Read((com.torvinex.wolf.config.BuildingUpgradePathTO)value,source);
 			case 313: return Read((com.torvinex.wolf.config.CampaignCompleteRequirementTO)value,source);
 			case 314: return Read((com.torvinex.wolf.config.CampaignGroupTO)value,source);
 			case 315: return Read((com.torvinex.wolf.config.CampaignLevelTO)value,source);
 			case 316: return Read((com.torvinex.wolf.config.CampaignMapContextTO)value,source);
 			case 317: return Read((com.torvinex.wolf.config.CampaignNodeTO)value,source);
-			case 318: return DeserializeKey318(value,source);
+			case 318: return _318(value,source);
 			case 319: return Read((com.torvinex.wolf.config.CanvasConfigTO)value,source);
 			case 320: return Read((com.torvinex.wolf.config.CanvasHudConfigTO)value,source);
 			case 321: return Read((com.torvinex.wolf.config.CanvasLayoutConfigTO)value,source);
@@ -351,7 +351,7 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
 			case 324: return Read((com.torvinex.wolf.config.CastModifierTO)value,source);
 			case 325: return Read((com.torvinex.wolf.config.CharacterTemplateTO)value,source);
 			case 326: return Read((com.torvinex.wolf.config.ChestContentConfigTO)value,source);
-			case 327: return DeserializeKey327(value,source);
+			case 327: return _327(value,source);
 			case 328: return Read((com.torvinex.wolf.config.ChestRewardTO)value,source);
 			case 329: return Read((com.torvinex.wolf.config.ClientChestTemplateTO)value,source);
 			case 330: return Read((com.torvinex.wolf.config.ClientContextTO)value,source);
@@ -359,20 +359,20 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
 			case 332: return Read((com.torvinex.wolf.config.ContestConfigTemplateTO)value,source);
 			case 333: return Read((com.torvinex.wolf.config.ContestRequirementTO)value,source);
 			case 334: return Read((com.torvinex.wolf.config.ContestStageTO)value,source);
-			case 335: return DeserializeKey335(value,source);
+			case 335: return _335(value,source);
 			case 336: return Read((com.torvinex.wolf.config.ContestTemplateTO)value,source);
-			case 337: return DeserializeKey337(value,source);
+			case 337: return _337(value,source);
 			case 338: return Read((com.torvinex.wolf.config.ContextRequirementTO)value,source);
 			case 339: return Read((com.torvinex.wolf.config.CurrencyRewardTO)value,source);
 			case 340: return Read((com.torvinex.wolf.config.DamageInfoTO)value,source);
-			case 341: return DeserializeKey341(value,source);
+			case 341: return _341(value,source);
 			case 342: return Read((com.torvinex.wolf.config.DamageModifierEffectTO)value,source);
 			case 343: return Read((com.torvinex.wolf.config.DateTimeRequirementTO)value,source);
 			case 344: return Read((com.torvinex.wolf.config.DefaultNotificationTO)value,source);
 			case 345: return Read((com.torvinex.wolf.config.DefensiveAbilityTemplateTO)value,source);
 			case 346: return Read((com.torvinex.wolf.config.DemonstrateDragActionTO)value,source);
-			case 347: return DeserializeKey347(value,source);
-			case 348: return DeserializeKey348(value,source);
+			case 347: return _347(value,source);
+			case 348: return _348(value,source);
 			case 349: return Read((com.torvinex.wolf.config.DialogScriptTO)value,source);
 			case 350: return Read((com.torvinex.wolf.config.DialogTemplateTO)value,source);
 			case 351: return Read((com.torvinex.wolf.config.DialogTypeContextTO)value,source);
@@ -388,10 +388,10 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
 			case 361: return Read((com.torvinex.wolf.config.EndBattleActionTO)value,source);
 			case 362: return Read((com.torvinex.wolf.config.EntityCombatAbilitiesTemplateTO)value,source);
 			case 363: return Read((com.torvinex.wolf.config.EntityCommonTemplateTO)value,source);
-			case 364: return DeserializeKey364(value,source);
+			case 364: return _364(value,source);
 			case 365: return Read((com.torvinex.wolf.config.EntitySelectorTO)value,source);
 			case 366: return Read((com.torvinex.wolf.config.EntityStatTO)value,source);
-			case 367: return DeserializeKey367(value,source);
+			case 367: return _367(value,source);
 			case 368: return Read((com.torvinex.wolf.config.EntityTemplateTO)value,source);
 			case 369: return Read((com.torvinex.wolf.config.EntityVariantTemplateTO)value,source);
 			case 370: return Read((com.torvinex.wolf.config.EntranceTemplateTO)value,source);
@@ -433,7 +433,7 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
 			case 404: return Read((com.torvinex.wolf.config.HighlightBuildingActionTO)value,source);
 			case 405: return Read((com.torvinex.wolf.config.HighlightUiActionTO)value,source);
 			case 406: return Read((com.torvinex.wolf.config.HighlightWorldActionTO)value,source);
-			case 407: return DeserializeKey407(value,source);
+			case 407: return _407(value,source);
 			case 408: return Read((com.torvinex.wolf.config.InAppPurchaseBundleItemTO)value,source);
 			case 409: return Read((com.torvinex.wolf.config.InAppPurchaseBundleTO)value,source);
 			case 410: return Read((com.torvinex.wolf.config.InAppPurchaseSkuTO)value,source);
@@ -451,10 +451,10 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
 			case 420: return Read((com.torvinex.wolf.config.KingdomLeagueConfigTO)value,source);
 			case 421: return Read((com.torvinex.wolf.config.LandingPadTemplateTO)value,source);
 			case 422: return Read((com.torvinex.wolf.config.LayoutEntityTO)value,source);
-			case 423: return DeserializeKey423(value,source);
+			case 423: return _423(value,source);
 			case 424: return Read((com.torvinex.wolf.config.LeaderboardDashboardConfigTO)value,source);
 			case 425: return Read((com.torvinex.wolf.config.LeaderboardsDashboardConfigTO)value,source);
-			case 426: return DeserializeKey426(value,source);
+			case 426: return _426(value,source);
 			case 427: return Read((com.torvinex.wolf.config.LeagueLevelRewardTO)value,source);
 			case 428: return Read((com.torvinex.wolf.config.LockCameraActionTO)value,source);
 			case 429: return Read((com.torvinex.wolf.config.ManaActionTO)value,source);
@@ -465,15 +465,15 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
 			case 434: return Read((com.torvinex.wolf.config.MyCanvasContextTO)value,source);
 			case 435: return Read((com.torvinex.wolf.config.NewsFeedTemplateTO)value,source);
 			case 436: return Read((com.torvinex.wolf.config.NotificationActionTO)value,source);
-			case 437: return DeserializeKey437(value,source);
+			case 437: return _437(value,source);
 			case 438: return Read((com.torvinex.wolf.config.NotificationParameterTO)value,source);
-			case 439: return DeserializeKey439(value,source);
+			case 439: return _439(value,source);
 			case 440: return Read((com.torvinex.wolf.config.NotificationTemplateTO)value,source);
 			case 441: return Read((com.torvinex.wolf.config.OpenDialogActionTO)value,source);
 			case 442: return Read((com.torvinex.wolf.config.PanCameraActionTO)value,source);
 			case 443: return Read((com.torvinex.wolf.config.PatternLayerTO)value,source);
 			case 444: return Read((com.torvinex.wolf.config.PerkModifierRequirementTO)value,source);
-			case 445: return DeserializeKey445(value,source);
+			case 445: return _445(value,source);
 			case 446: return Read((com.torvinex.wolf.config.PerkTemplateTO)value,source);
 			case 447: return Read((com.torvinex.wolf.config.PersonalFlagTO)value,source);
 			case 448: return Read((com.torvinex.wolf.config.PersonalTournamentConfigTO)value,source);
@@ -490,12 +490,12 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
 			case 459: return Read((com.torvinex.wolf.config.ProfileRequirementTO)value,source);
 			case 460: return Read((com.torvinex.wolf.config.ProjectileChainingTO)value,source);
 			case 461: return Read((com.torvinex.wolf.config.ProjectileTemplateTO)value,source);
-			case 462: return DeserializeKey462(value,source);
+			case 462: return _462(value,source);
 			case 463: return Read((com.torvinex.wolf.config.PromptActionTO)value,source);
 			case 464: return Read((com.torvinex.wolf.config.PrototypeConfigTO)value,source);
 			case 465: return Read((com.torvinex.wolf.config.PVPBattleConfigTO)value,source);
 			case 466: return Read((com.torvinex.wolf.config.QuestStateRequirementTO)value,source);
-			case 467: return DeserializeKey467(value,source);
+			case 467: return _467(value,source);
 			case 468: return Read((com.torvinex.wolf.config.QuestTemplateTO)value,source);
 			case 469: return Read((com.torvinex.wolf.config.RandomNameActionTO)value,source);
 			case 470: return Read((com.torvinex.wolf.config.RarityTO)value,source);
@@ -503,7 +503,7 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
 			case 472: return Read((com.torvinex.wolf.config.ReflectDmgEffectTO)value,source);
 			case 473: return Read((com.torvinex.wolf.config.RemoveUiPrefabActionTO)value,source);
 			case 474: return Read((com.torvinex.wolf.config.RequirementCombinatorTO)value,source);
-			case 475: return DeserializeKey475(value,source);
+			case 475: return _475(value,source);
 			case 476: return Read((com.torvinex.wolf.config.RequirementQuestTO)value,source);
 			case 477: return Read((com.torvinex.wolf.config.RequirementTemplateTO)value,source);
 			case 478: return Read((com.torvinex.wolf.config.ResBarVisibilityTO)value,source);
@@ -515,12 +515,12 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
 			case 484: return Read((com.torvinex.wolf.config.ResourceRequirementTO)value,source);
 			case 485: return Read((com.torvinex.wolf.config.ResourceTemplateTO)value,source);
 			case 486: return Read((com.torvinex.wolf.config.ResourceTO)value,source);
-			case 487: return DeserializeKey487(value,source);
+			case 487: return _487(value,source);
 			case 488: return Read((com.torvinex.wolf.config.RewardDialogByTypeTO)value,source);
-			case 489: return DeserializeKey489(value,source);
+			case 489: return _489(value,source);
 			case 490: return Read((com.torvinex.wolf.config.RewardsPerResourceTO)value,source);
 			case 491: return Read((com.torvinex.wolf.config.ScalingSpriteTO)value,source);
-			case 492: return DeserializeKey492(value,source);
+			case 492: return _492(value,source);
 			case 493: return Read((com.torvinex.wolf.config.SecondRangeTO)value,source);
 			case 494: return Read((com.torvinex.wolf.config.SetDeployZoneTO)value,source);
 			case 495: return Read((com.torvinex.wolf.config.SetHudActionTO)value,source);
@@ -577,7 +577,7 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
 			case 543: return Read((com.torvinex.wolf.config.TroopClassTO)value,source);
 			case 544: return Read((com.torvinex.wolf.config.TroopDonationTemplateTO)value,source);
 			case 545: return Read((com.torvinex.wolf.config.TroopIdentityTemplateTO)value,source);
-			case 546: return DeserializeKey546(value,source);
+			case 546: return _546(value,source);
 			case 547: return Read((com.torvinex.wolf.config.TroopPersonalityTemplateTO)value,source);
 			case 548: return Read((com.torvinex.wolf.config.TroopQuantitySelectorTO)value,source);
 			case 549: return Read((com.torvinex.wolf.config.TroopReactionAnimationGroupTO)value,source);
@@ -604,7 +604,7 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
 			case 570: return Read((com.torvinex.wolf.config.Vector3fTO)value,source);
 			case 571: return Read((com.torvinex.wolf.config.VFXNodeConfigTO)value,source);
 			case 572: return Read((com.torvinex.wolf.config.VFXNodeNamesTO)value,source);
-			case 573: return DeserializeKey573(value,source);
+			case 573: return _573(value,source);
 			case 574: return Read((com.torvinex.wolf.config.VFXSetTemplateTO)value,source);
 			case 575: return Read((com.torvinex.wolf.config.VFXTemplateTO)value,source);
 			case 576: return Read((com.torvinex.wolf.config.VillageLayoutTO)value,source);
@@ -622,15 +622,15 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
 			case 588: return Read((com.torvinex.wolf.config.WorldEventTO)value,source);
 			case 589: return Read((com.torvinex.wolf.config.WorldGameEventActionTO)value,source);
 			case 590: return Read((com.torvinex.wolf.config.WorldGameEventTO)value,source);
-			case 591: return DeserializeKey591(value,source);
+			case 591: return _591(value,source);
 			case 592: return Read((com.torvinex.wolf.config.WorldManaChangeEventTO)value,source);
 			case 593: return Read((com.torvinex.wolf.config.WorldMapContextTO)value,source);
 			case 594: return Read((com.torvinex.wolf.config.WorldPauseActionTO)value,source);
 			case 595: return Read((com.torvinex.wolf.config.WorldTickEventTO)value,source);
 			case 596: return Read((com.torvinex.wolf.config.WorldTriggerTO)value,source);
-			case 597: return DeserializeKey597(value,source);
+			case 597: return _597(value,source);
 			case 598: return Read((com.torvinex.wolf.config.WorldVariableActionTO)value,source);
-			case 599: return DeserializeKey599(value,source);
+			case 599: return _599(value,source);
 			case 600: return Read((com.torvinex.wolf.config.WorldVariableRequirementTO)value,source);
 			case 601: return Read((com.torvinex.wolf.config.WorldWaitActionTO)value,source);
 			case 602: return Read((com.torvinex.wolf.config.ZoomCameraActionTO)value,source);
@@ -640,17 +640,17 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
 			case 605: return Read((com.torvinex.wolf.langconfig.StringKeyStringValuePairTO)value,source);
 			case 606: return Read((com.torvinex.wolf.langconfig.TranslationTO)value,source);
 			case 607: return Read((com.torvinex.wolf.liveconfig.LiveConfigTO)value,source);
-			case 608: return DeserializeKey608(value,source);
+			case 608: return _608(value,source);
 			// The model namespace runs from 608 through 695.
 			case 609: return Read((com.torvinex.wolf.model.AdsTrackingId)value,source);
 			case 610: return Read((com.torvinex.wolf.model.AllianceMembershipRequestTO)value,source);
-			case 611: return DeserializeKey611(value,source);
+			case 611: return _611(value,source);
 			case 612: return Read((com.torvinex.wolf.model.AllianceMemberTO)value,source);
 			case 613: return Read((com.torvinex.wolf.model.AllianceProjectDonationTO)value,source);
 			case 614: return Read((com.torvinex.wolf.model.AllianceProjectStatusTO)value,source);
 			case 615: return Read((com.torvinex.wolf.model.AllianceSearchTO)value,source);
 			case 616: return Read((com.torvinex.wolf.model.AllianceTO)value,source);
-			case 617: return DeserializeKey617(value,source);
+			case 617: return _617(value,source);
 			case 618: return Read((com.torvinex.wolf.model.AuthenticationSettingsTO)value,source);
 			case 619: return Read((com.torvinex.wolf.model.BattleBoostCollectionTO)value,source);
 			case 620: return Read((com.torvinex.wolf.model.BattleExtraTO)value,source);
@@ -661,7 +661,7 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
 			case 625: return Read((com.torvinex.wolf.model.CampaignBattleInfoTO)value,source);
 			case 626: return Read((com.torvinex.wolf.model.CampaignInfoTO)value,source);
 			case 627: return Read((com.torvinex.wolf.model.ChatTO)value,source);
-			case 628: return DeserializeKey628(value,source);
+			case 628: return _628(value,source);
 			case 629: return Read((com.torvinex.wolf.model.CompletedQuestCollectionTO)value,source);
 			case 630: return Read((com.torvinex.wolf.model.CompletedQuestTO)value,source);
 			case 631: return Read((com.torvinex.wolf.model.ContestHistoryTO)value,source);
@@ -677,7 +677,7 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
 			case 641: return Read((com.torvinex.wolf.model.KLProgressItemTO)value,source);
 			case 642: return Read((com.torvinex.wolf.model.KLProgressTO)value,source);
 			case 643: return Read((com.torvinex.wolf.model.LeaderboardDataTO)value,source);
-			case 644: return DeserializeKey644(value,source);
+			case 644: return _644(value,source);
 			case 645: return Read((com.torvinex.wolf.model.MoveBuildingTO)value,source);
 			case 646: return Read((com.torvinex.wolf.model.NotificationPrefCollectionTO)value,source);
 			case 647: return Read((com.torvinex.wolf.model.OwnedBoostTO)value,source);
@@ -688,7 +688,7 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
 			case 652: return Read((com.torvinex.wolf.model.PlayerInputDeployBattleBoostTO)value,source);
 			case 653: return Read((com.torvinex.wolf.model.PlayerInputDeployTroopTO)value,source);
 			case 654: return Read((com.torvinex.wolf.model.PlayerInputTO)value,source);
-			case 655: return DeserializeKey655(value,source);
+			case 655: return _655(value,source);
 			case 656: return Read((com.torvinex.wolf.model.PlayerInputUnitTechniqueTO)value,source);
 			case 657: return Read((com.torvinex.wolf.model.PlayerLeaderBoardItemTO)value,source);
 			case 658: return Read((com.torvinex.wolf.model.PlayerTO)value,source);
@@ -697,7 +697,7 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
 			case 661: return Read((com.torvinex.wolf.model.PTProgressItemTO)value,source);
 			case 662: return Read((com.torvinex.wolf.model.PTProgressTO)value,source);
 			case 663: return Read((com.torvinex.wolf.model.RaidableBuildingTO)value,source);
-			case 664: return DeserializeKey664(value,source);
+			case 664: return _664(value,source);
 			case 665: return Read((com.torvinex.wolf.model.RaidableTO)value,source);
 			case 666: return Read((com.torvinex.wolf.model.RaidedResourceTO)value,source);
 			case 667: return Read((com.torvinex.wolf.model.RaidedTO)value,source);
@@ -711,18 +711,18 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
 			case 675: return Read((com.torvinex.wolf.model.SurvivingBuildingTO)value,source);
 			case 676: return Read((com.torvinex.wolf.model.TimelineStatusesTO)value,source);
 			case 677: return Read((com.torvinex.wolf.model.TimelineStatusTO)value,source);
-			case 678: return DeserializeKey678(value,source);
+			case 678: return _678(value,source);
 			case 679: return Read((com.torvinex.wolf.model.TroopDonationCollectionTO)value,source);
 			case 680: return Read((com.torvinex.wolf.model.TroopDonationTO)value,source);
 			case 681: return Read((com.torvinex.wolf.model.TroopExperienceEarnedTO)value,source);
 			case 682: return Read((com.torvinex.wolf.model.TroopLevelsTO)value,source);
 			case 683: return Read((com.torvinex.wolf.model.TroopLevelTO)value,source);
 			case 684: return Read((com.torvinex.wolf.model.TroopXpEarnedListTO)value,source);
-			case 685: return DeserializeKey685(value,source);
+			case 685: return _685(value,source);
 			case 686: return Read((com.torvinex.wolf.model.VillageSnapshotTO)value,source);
 			case 687: return Read((com.torvinex.wolf.model.WarNodeProgressesTO)value,source);
 			case 688: return Read((com.torvinex.wolf.model.WarNodeProgressTO)value,source);
-			case 689: return DeserializeKey689(value,source);
+			case 689: return _689(value,source);
 			case 690: return Read((com.torvinex.wolf.model.WarNodeTO)value,source);
 			case 691: return Read((com.torvinex.wolf.model.WarPlayerProgressTO)value,source);
 			case 692: return Read((com.torvinex.wolf.model.WarPlayerProgressUpdateTO)value,source);
@@ -732,7 +732,7 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
 			// The newsconfig types take 696 to 700.
 			case 696: return Read((com.torvinex.wolf.newsconfig.NewsConfigTO)value,source);
 			case 697: return Read((com.torvinex.wolf.newsconfig.NewsFeedStoryItemTO)value,source);
-			case 698: return DeserializeKey698(value,source);
+			case 698: return _698(value,source);
 			case 699: return Read((com.torvinex.wolf.newsconfig.NewsFeedStoryTO)value,source);
 			case 700: return Read((com.torvinex.wolf.newsconfig.StringKeyStringValuePairTO)value,source);
 			// The serverconfig types take 701 to 734.
@@ -757,7 +757,7 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
 			case 719: return Read((com.torvinex.wolf.serverconfig.MatchingSkillTransferKLookupTO)value,source);
 			case 720: return Read((com.torvinex.wolf.serverconfig.MatchMakingCampaignMatchTO)value,source);
 			case 721: return Read((com.torvinex.wolf.serverconfig.MatchMakingConfigTO)value,source);
-			case 722: return DeserializeKey722(value,source);
+			case 722: return _722(value,source);
 			case 723: return Read((com.torvinex.wolf.serverconfig.PriceTierTO)value,source);
 			case 724: return Read((com.torvinex.wolf.serverconfig.PromoCodeRewardTO)value,source);
 			case 725: return Read((com.torvinex.wolf.serverconfig.RecommendedLeagueLevelTO)value,source);
@@ -774,7 +774,7 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
 			// above it falls to the default null case.
 			case 735: return Read((com.torvinex.wolf.validator.ReqValidateBattle)value,source);
 			case 736: return Read((com.torvinex.wolf.validator.RespValidateBattle)value,source);
-			case 737: return DeserializeKey737(value,source);
+			case 737: return _737(value,source);
 			case 738: return Read((com.torvinex.wolf.validator.ValidatorRequest)value,source);
 			case 739: return Read((com.torvinex.wolf.validator.ValidatorResponse)value,source);
 		}

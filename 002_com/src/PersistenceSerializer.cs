@@ -1,5 +1,11 @@
 public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel
 {
+    private static readonly System.Collections.Generic.Dictionary<System.Type, System.Int32> knownTypes;
+    protected override int GetKeyImpl(System.Type key)
+    {
+        int index;
+        return knownTypes.TryGetValue(key, out index) ? index : -1;
+    }
     /// <summary>
     /// Fills the type-to-index table once per AppDomain, before any member of this class is used.
     /// If any line here throws, the CLR wraps the error in a TypeInitializationException. Every

@@ -2,12 +2,10 @@ using System;
 using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
-using PersistenceSerializer;
 using com.torvinex.wolf.model;
 using com.torvinex.wolf.commands;
 using com.torvinex.wolf.config;
 
-namespace PersistenceSerializer {
   public sealed partial class PersistenceSerializer : TypeModel {
     /// <summary>
     /// Writes fields 2, 3, 7, 8 and 9. These numbers are the wire contract and must match the cases
@@ -675,4 +673,3 @@ int fieldNumber;
     
     
   }
-}

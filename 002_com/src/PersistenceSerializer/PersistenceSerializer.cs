@@ -1,4 +1,4 @@
-namespace PersistenceSerializer {using System;
+using System;
 public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel { private static void Write(com.torvinex.wolf.admin.AdminReqRepType val, ProtoBuf.ProtoWriter dest) {
 // Writes one AdminReqRepType as field 1 with the varint wire type. Each member is mapped to a
 // fixed literal, so the bytes on the wire depend only on these literals and not on the numbers
@@ -730,6 +730,5 @@ break;
 }
 // Reached only after a case has assigned result.
 return result;
-}
 }
 }

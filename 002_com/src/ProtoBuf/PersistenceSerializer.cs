@@ -1,5 +1,4 @@
-namespace ProtoBuf
-{
+using ProtoBuf;
 	public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeModel
 	{
 		private static void Write(global::com.torvinex.wolf.model.CompletedQuestCollectionTO obj, global::ProtoBuf.ProtoWriter writer)
@@ -513,4 +512,3 @@ namespace ProtoBuf
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 		}
 	}
-}

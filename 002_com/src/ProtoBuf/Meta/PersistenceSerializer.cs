@@ -1,5 +1,5 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE0079, IDE1006
-namespace ProtoBuf.Meta {
+using ProtoBuf; using ProtoBuf.Meta;
     using System;
     using System.Collections.Generic;
 
@@ -536,6 +536,5 @@ if (tmp6 != default) {
 } else {}
             ProtoWriter.AppendExtensionData(obj, writer);
         }
-}
 }
 #pragma warning restore CS1591, CS0612, CS3021, IDE0079, IDE1006

@@ -1,5 +1,4 @@
-namespace ProtoBuf.Serializers
-{
+using ProtoBuf;
   using System;
   using System.Collections.Generic;
 
@@ -112,7 +111,7 @@ namespace ProtoBuf.Serializers
       bool flag = instance.worldBound;
       if (!flag)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteBoolean(flag, dest);
       }
       // Extension data is written last, after all known fields, so preserved unknown fields follow
@@ -372,7 +371,7 @@ namespace ProtoBuf.Serializers
       // wire.
       if (flag)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteBoolean(flag, dest);
       }
       string str3 = instance.defaultCulture;
@@ -630,7 +629,7 @@ namespace ProtoBuf.Serializers
       // one-byte varint 5.
       if ((long) num1 != 0L)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(101, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(101, global::ProtoBuf.WireType.Variant, dest);
         // WriteUInt64 is a plain varint, so values of 2^63 and above take the full ten bytes but
         // keep their unsigned meaning.
         global::ProtoBuf.ProtoWriter.WriteUInt64(num1, dest);
@@ -638,7 +637,7 @@ namespace ProtoBuf.Serializers
       ulong num2 = instance.maxSecondsToApplyConfig;
       if ((long) num2 != 0L)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(102, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(102, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteUInt64(num2, dest);
       }
       // publishTimestamp follows the same rule, so zero is written as absent and cannot be told
@@ -646,10 +645,9 @@ namespace ProtoBuf.Serializers
       ulong num3 = instance.publishTimestamp;
       if ((long) num3 != 0L)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(103, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(103, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteUInt64(num3, dest);
       }
       global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) instance, dest);
     }
   }
-}

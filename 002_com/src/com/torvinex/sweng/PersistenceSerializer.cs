@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 
-namespace com.torvinex.sweng
-{
 sealed public partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeModel
 {
 	/// <summary>
@@ -534,5 +532,4 @@ sealed public partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
   if (object.ReferenceEquals(value, null)) { value = new global::com.torvinex.wolf.config.CampaignMapContextTO(); global::ProtoBuf.ProtoReader.NoteObject(value, reader); }
 		return value;
 	}
-}
 }

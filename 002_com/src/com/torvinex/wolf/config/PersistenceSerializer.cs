@@ -1,7 +1,7 @@
 #pragma warning disable CS1591, CS0612
 #pragma warning disable 1591
 
-namespace com.torvinex.wolf.config {
+using com.torvinex.wolf.config;
   public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeModel {
   
     private static com.torvinex.wolf.config.BuildingType Read(com.torvinex.wolf.config.BuildingType x, global::ProtoBuf.ProtoReader source) {
@@ -542,7 +542,6 @@ namespace com.torvinex.wolf.config {
     }
   }
   
-}
 
 #pragma warning restore CS1591, CS0612
 #pragma warning restore 1591

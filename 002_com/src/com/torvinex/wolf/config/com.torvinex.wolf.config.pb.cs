@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
-namespace com.torvinex.wolf.config {
+using com.torvinex.wolf.config;
 
 
 	public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel
@@ -692,4 +692,3 @@ private static void Write(TutorialSlideItemTO instance, ProtoBuf.ProtoWriter sou
 		#endregion
 	}
 
-}

@@ -1,6 +1,5 @@
 #pragma warning disable CS1591
 
-namespace com.torvinex.wolf.persistence {
 
   public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeModel {
     private static void Write(global::com.torvinex.wolf.config.AllianceProjectTemplateTO value, global::ProtoBuf.ProtoWriter writer) {
@@ -629,6 +628,5 @@ namespace com.torvinex.wolf.persistence {
     
   }
   
-}
 
 #pragma warning restore CS1591

@@ -1,6 +1,4 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace net.ralvafen.trex.util
-{
 
     public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeModel
     {
@@ -673,5 +671,4 @@ namespace net.ralvafen.trex.util
         }
     }
 
-}
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006
