@@ -420,10 +420,10 @@ public sealed partial class PersistenceSerializer : TypeModel
         // store member must be added here and in the read switch, or it throws.
         switch (storeType)
         {
-            case StoreType.Apple:
+            case StoreType.physical:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
-            case StoreType.Google:
+            case StoreType.google:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
             default:
@@ -446,7 +446,7 @@ public sealed partial class PersistenceSerializer : TypeModel
     {
         // This starting value is never stored on its own. Case 1 either assigns a recognised store
         // or throws before the assignment.
-        StoreType storeType = StoreType.Apple;
+        StoreType storeType = StoreType.physical;
         int num;
         while ((num = reader.ReadFieldHeader()) > 0)
             switch (num)
@@ -470,10 +470,10 @@ public sealed partial class PersistenceSerializer : TypeModel
                     switch (value)
                     {
                         case 0:
-                            storeType = StoreType.Apple;
+                            storeType = StoreType.physical;
                             break;
                         case 1:
-                            storeType = StoreType.Google;
+                            storeType = StoreType.google;
                             break;
                         default:
                             // A stored value other than 0 or 1 aborts the read. There is no

@@ -591,43 +591,43 @@ public sealed partial class PersistenceSerializer : TypeModel
 			// kind. Stamina writes 0 and full stamina writes 10.
 			switch (resource)
 			{
-			case com.torvinex.wolf.config.ResourceType.resStamina:
+			case com.torvinex.wolf.config.ResourceType.NA:
 				ProtoWriter.WriteInt32(0, dest);
 				break;
-			case com.torvinex.wolf.config.ResourceType.resGold:
+			case com.torvinex.wolf.config.ResourceType.EnergyGasMining:
 				ProtoWriter.WriteInt32(1, dest);
 				break;
-			case com.torvinex.wolf.config.ResourceType.resMithril:
+			case com.torvinex.wolf.config.ResourceType.MineralsDermagen:
 				ProtoWriter.WriteInt32(2, dest);
 				break;
-			case com.torvinex.wolf.config.ResourceType.resGrain:
+			case com.torvinex.wolf.config.ResourceType.FoodEtOlium:
 				ProtoWriter.WriteInt32(3, dest);
 				break;
-			case com.torvinex.wolf.config.ResourceType.resEssence:
+			case com.torvinex.wolf.config.ResourceType.Mission:
 				ProtoWriter.WriteInt32(4, dest);
 				break;
-			case com.torvinex.wolf.config.ResourceType.resHonor:
+			case com.torvinex.wolf.config.ResourceType.Diuturnity:
 				ProtoWriter.WriteInt32(5, dest);
 				break;
-			case com.torvinex.wolf.config.ResourceType.resCoins:
+			case com.torvinex.wolf.config.ResourceType.FlightID:
 				ProtoWriter.WriteInt32(6, dest);
 				break;
-			case com.torvinex.wolf.config.ResourceType.resUpgradeMaterials:
+			case com.torvinex.wolf.config.ResourceType.AmoebaId:
 				ProtoWriter.WriteInt32(7, dest);
 				break;
-			case com.torvinex.wolf.config.ResourceType.resHeroMaterials:
+			case com.torvinex.wolf.config.ResourceType.MarketConfID:
 				ProtoWriter.WriteInt32(8, dest);
 				break;
-			case com.torvinex.wolf.config.ResourceType.resStaminaFull:
+			case com.torvinex.wolf.config.ResourceType.AdmiralEffect:
 				ProtoWriter.WriteInt32(10, dest);
 				break;
-			case com.torvinex.wolf.config.ResourceType.resWolfSouls:
+			case com.torvinex.wolf.config.ResourceType.LottodroidEffect:
 				ProtoWriter.WriteInt32(11, dest);
 				break;
-			case com.torvinex.wolf.config.ResourceType.resUpgradePiece:
+			case com.torvinex.wolf.config.ResourceType.ConsortiumChance:
 				ProtoWriter.WriteInt32(12, dest);
 				break;
-			case com.torvinex.wolf.config.ResourceType.resPotionPiece:
+			case com.torvinex.wolf.config.ResourceType.CentrifugeEffect:
 				ProtoWriter.WriteInt32(13, dest);
 				break;
 			// A kind with no wire number fails the whole write rather than sending a number the
@@ -670,46 +670,46 @@ public sealed partial class PersistenceSerializer : TypeModel
 					switch (num)
 					{
 					case 0:
-						resourceType = com.torvinex.wolf.config.ResourceType.resStamina;
+						resourceType = com.torvinex.wolf.config.ResourceType.NA;
 						break;
 					case 1:
-						resourceType = com.torvinex.wolf.config.ResourceType.resGold;
+						resourceType = com.torvinex.wolf.config.ResourceType.EnergyGasMining;
 						break;
 					case 2:
-						resourceType = com.torvinex.wolf.config.ResourceType.resMithril;
+						resourceType = com.torvinex.wolf.config.ResourceType.MineralsDermagen;
 						break;
 					case 3:
-						resourceType = com.torvinex.wolf.config.ResourceType.resGrain;
+						resourceType = com.torvinex.wolf.config.ResourceType.FoodEtOlium;
 						break;
 					case 4:
-						resourceType = com.torvinex.wolf.config.ResourceType.resEssence;
+						resourceType = com.torvinex.wolf.config.ResourceType.Mission;
 						break;
 					case 5:
-						resourceType = com.torvinex.wolf.config.ResourceType.resHonor;
+						resourceType = com.torvinex.wolf.config.ResourceType.Diuturnity;
 						break;
 					case 6:
-						resourceType = com.torvinex.wolf.config.ResourceType.resCoins;
+						resourceType = com.torvinex.wolf.config.ResourceType.FlightID;
 						break;
 					case 7:
-						resourceType = com.torvinex.wolf.config.ResourceType.resUpgradeMaterials;
+						resourceType = com.torvinex.wolf.config.ResourceType.AmoebaId;
 						break;
 					case 8:
-						resourceType = com.torvinex.wolf.config.ResourceType.resHeroMaterials;
+						resourceType = com.torvinex.wolf.config.ResourceType.MarketConfID;
 						break;
 					default:
 						switch (num)
 						{
 						case 10:
-							resourceType = com.torvinex.wolf.config.ResourceType.resStaminaFull;
+							resourceType = com.torvinex.wolf.config.ResourceType.AdmiralEffect;
 							break;
 						case 11:
-							resourceType = com.torvinex.wolf.config.ResourceType.resWolfSouls;
+							resourceType = com.torvinex.wolf.config.ResourceType.LottodroidEffect;
 							break;
 						case 12:
-							resourceType = com.torvinex.wolf.config.ResourceType.resUpgradePiece;
+							resourceType = com.torvinex.wolf.config.ResourceType.ConsortiumChance;
 							break;
 						case 13:
-							resourceType = com.torvinex.wolf.config.ResourceType.resPotionPiece;
+							resourceType = com.torvinex.wolf.config.ResourceType.CentrifugeEffect;
 							break;
 						default:
 							// This throws, so the message is rejected. The resource is never

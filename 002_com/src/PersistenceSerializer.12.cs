@@ -155,41 +155,41 @@ public sealed partial class PersistenceSerializer : TypeModel
 		// GLOBAL is omitted like a default. Each other scope is written as a fixed wire number
 		// from 1 to 11 chosen by member name, so the enum's numeric values do not affect the wire.
 		// The reader's table must map the same numbers back.
-		if (scope != global::com.torvinex.wolf.model.ChatTO.Scope.GLOBAL)
+		if (scope != global::com.torvinex.wolf.model.ChatTO.Scope.ALLIANCE)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			switch (scope)
 			{
-			case global::com.torvinex.wolf.model.ChatTO.Scope.GLOBAL:
+			case global::com.torvinex.wolf.model.ChatTO.Scope.ALLIANCE:
 				ProtoWriter.WriteInt32(0, writer);
 				break;
-			case global::com.torvinex.wolf.model.ChatTO.Scope.ALLIANCE:
+			case global::com.torvinex.wolf.model.ChatTO.Scope.CLAN:
 				ProtoWriter.WriteInt32(1, writer);
 				break;
-			case global::com.torvinex.wolf.model.ChatTO.Scope.GLOBAL_COMMUNITY:
+			case global::com.torvinex.wolf.model.ChatTO.Scope.DAILY_MESSAGE:
 				ProtoWriter.WriteInt32(2, writer);
 				break;
-			case global::com.torvinex.wolf.model.ChatTO.Scope.GLOBAL_ADMIN:
+			case global::com.torvinex.wolf.model.ChatTO.Scope.PRIVATE:
 				ProtoWriter.WriteInt32(3, writer);
 				break;
-			case global::com.torvinex.wolf.model.ChatTO.Scope.ALLIANCE_ADMIN:
+			case global::com.torvinex.wolf.model.ChatTO.Scope.RECRUITMENT:
 				ProtoWriter.WriteInt32(4, writer);
 				break;
-			case global::com.torvinex.wolf.model.ChatTO.Scope.DUNGEON:
+			case global::com.torvinex.wolf.model.ChatTO.Scope.SYSTEM:
 				ProtoWriter.WriteInt32(5, writer);
 				break;
 			default:
-				if (scope != global::com.torvinex.wolf.model.ChatTO.Scope.ALLIANCE_WARS)
+				if (scope != global::com.torvinex.wolf.model.ChatTO.Scope.NEWS)
 				{
-					if (scope != global::com.torvinex.wolf.model.ChatTO.Scope.RECOMMENDED)
+					if (scope != global::com.torvinex.wolf.model.ChatTO.Scope.TROOP_DONATION)
 					{
-						if (scope != global::com.torvinex.wolf.model.ChatTO.Scope.GLOBAL_COMMUNITY_WARS)
+						if (scope != global::com.torvinex.wolf.model.ChatTO.Scope.REQ_DONATION)
 						{
-							if (scope != global::com.torvinex.wolf.model.ChatTO.Scope.GUILD_WARS)
+							if (scope != global::com.torvinex.wolf.model.ChatTO.Scope.ERROR)
 							{
-								if (scope != global::com.torvinex.wolf.model.ChatTO.Scope.PRIVATE)
+								if (scope != global::com.torvinex.wolf.model.ChatTO.Scope.VICTORY)
 								{
-									if (scope != global::com.torvinex.wolf.model.ChatTO.Scope.WARS)
+									if (scope != global::com.torvinex.wolf.model.ChatTO.Scope.DEFEAT)
 									{
 										// A scope value that is none of the twelve named members,
 										// such as an integer cast to the enum, throws instead of
@@ -319,62 +319,62 @@ public sealed partial class PersistenceSerializer : TypeModel
 																	}
 																	else
 																	{
-																		scope = global::com.torvinex.wolf.model.ChatTO.Scope.WARS;
+																		scope = global::com.torvinex.wolf.model.ChatTO.Scope.DEFEAT;
 																	}
 																}
 																else
 																{
-																	scope = global::com.torvinex.wolf.model.ChatTO.Scope.PRIVATE;
+																	scope = global::com.torvinex.wolf.model.ChatTO.Scope.VICTORY;
 																}
 															}
 															else
 															{
-																scope = global::com.torvinex.wolf.model.ChatTO.Scope.GUILD_WARS;
+																scope = global::com.torvinex.wolf.model.ChatTO.Scope.ERROR;
 															}
 														}
 														else
 														{
-															scope = global::com.torvinex.wolf.model.ChatTO.Scope.GLOBAL_COMMUNITY_WARS;
+															scope = global::com.torvinex.wolf.model.ChatTO.Scope.REQ_DONATION;
 														}
 													}
 													else
 													{
-														scope = global::com.torvinex.wolf.model.ChatTO.Scope.RECOMMENDED;
+														scope = global::com.torvinex.wolf.model.ChatTO.Scope.TROOP_DONATION;
 													}
 												}
 												else
 												{
-													scope = global::com.torvinex.wolf.model.ChatTO.Scope.ALLIANCE_WARS;
+													scope = global::com.torvinex.wolf.model.ChatTO.Scope.NEWS;
 												}
 											}
 											else
 											{
-												scope = global::com.torvinex.wolf.model.ChatTO.Scope.DUNGEON;
+												scope = global::com.torvinex.wolf.model.ChatTO.Scope.SYSTEM;
 											}
 										}
 										else
 										{
-											scope = global::com.torvinex.wolf.model.ChatTO.Scope.ALLIANCE_ADMIN;
+											scope = global::com.torvinex.wolf.model.ChatTO.Scope.RECRUITMENT;
 										}
 									}
 									else
 									{
-										scope = global::com.torvinex.wolf.model.ChatTO.Scope.GLOBAL_ADMIN;
+										scope = global::com.torvinex.wolf.model.ChatTO.Scope.PRIVATE;
 									}
 								}
 								else
 								{
-									scope = global::com.torvinex.wolf.model.ChatTO.Scope.GLOBAL_COMMUNITY;
+									scope = global::com.torvinex.wolf.model.ChatTO.Scope.DAILY_MESSAGE;
 								}
 							}
 							else
 							{
-								scope = global::com.torvinex.wolf.model.ChatTO.Scope.ALLIANCE;
+								scope = global::com.torvinex.wolf.model.ChatTO.Scope.CLAN;
 							}
 						}
 						else
 						{
-							scope = global::com.torvinex.wolf.model.ChatTO.Scope.GLOBAL;
+							scope = global::com.torvinex.wolf.model.ChatTO.Scope.ALLIANCE;
 						}
 						// If field 3 repeats, the last occurrence wins.
 						target.scope = scope;
@@ -750,64 +750,64 @@ public sealed partial class PersistenceSerializer : TypeModel
 		// 11 is not produced by any member, and a reader must use the same table.
 		switch (type)
 		{
-		case global::com.torvinex.wolf.config.LeaderboardType.ALLIANCE_POINTS:
+		case global::com.torvinex.wolf.config.LeaderboardType.Overall:
 			ProtoWriter.WriteInt32(0, writer);
 			break;
-		case global::com.torvinex.wolf.config.LeaderboardType.CITIZENS:
+		case global::com.torvinex.wolf.config.LeaderboardType.Friends:
 			ProtoWriter.WriteInt32(1, writer);
 			break;
-		case global::com.torvinex.wolf.config.LeaderboardType.LEVEL:
+		case global::com.torvinex.wolf.config.LeaderboardType.PvP:
 			ProtoWriter.WriteInt32(2, writer);
 			break;
-		case global::com.torvinex.wolf.config.LeaderboardType.SCIENCE:
+		case global::com.torvinex.wolf.config.LeaderboardType.PvE:
 			ProtoWriter.WriteInt32(3, writer);
 			break;
-		case global::com.torvinex.wolf.config.LeaderboardType.ECO_STEALTH:
+		case global::com.torvinex.wolf.config.LeaderboardType.Financial:
 			ProtoWriter.WriteInt32(4, writer);
 			break;
-		case global::com.torvinex.wolf.config.LeaderboardType.ECO_ASSAULT:
+		case global::com.torvinex.wolf.config.LeaderboardType.SkirmishPVP:
 			ProtoWriter.WriteInt32(5, writer);
 			break;
-		case global::com.torvinex.wolf.config.LeaderboardType.ECO_DEFENSE:
+		case global::com.torvinex.wolf.config.LeaderboardType.SkirmishPVE:
 			ProtoWriter.WriteInt32(6, writer);
 			break;
-		case global::com.torvinex.wolf.config.LeaderboardType.ECO_TERRAIN:
+		case global::com.torvinex.wolf.config.LeaderboardType.GildedCupPVP:
 			ProtoWriter.WriteInt32(7, writer);
 			break;
-		case global::com.torvinex.wolf.config.LeaderboardType.ECO_TERRITORY:
+		case global::com.torvinex.wolf.config.LeaderboardType.GildedCupPVE:
 			ProtoWriter.WriteInt32(8, writer);
 			break;
-		case global::com.torvinex.wolf.config.LeaderboardType.ECO_STRENGTH:
+		case global::com.torvinex.wolf.config.LeaderboardType.BossBattlePVP:
 			ProtoWriter.WriteInt32(9, writer);
 			break;
-		case global::com.torvinex.wolf.config.LeaderboardType.GAME_SCIENCE:
+		case global::com.torvinex.wolf.config.LeaderboardType.BossBattlePVE:
 			ProtoWriter.WriteInt32(10, writer);
 			break;
-		case global::com.torvinex.wolf.config.LeaderboardType.NEW_MEMBERS:
+		case global::com.torvinex.wolf.config.LeaderboardType.DungeonCollector:
 			ProtoWriter.WriteInt32(12, writer);
 			break;
-		case global::com.torvinex.wolf.config.LeaderboardType.DONATIONS:
+		case global::com.torvinex.wolf.config.LeaderboardType.IceStorm:
 			ProtoWriter.WriteInt32(13, writer);
 			break;
-		case global::com.torvinex.wolf.config.LeaderboardType.DONATIONS_DAILY:
+		case global::com.torvinex.wolf.config.LeaderboardType.WolfCup:
 			ProtoWriter.WriteInt32(14, writer);
 			break;
-		case global::com.torvinex.wolf.config.LeaderboardType.NEW_TECHS:
+		case global::com.torvinex.wolf.config.LeaderboardType.ChainLightning:
 			ProtoWriter.WriteInt32(15, writer);
 			break;
-		case global::com.torvinex.wolf.config.LeaderboardType.XP:
+		case global::com.torvinex.wolf.config.LeaderboardType.MonsterMauling:
 			ProtoWriter.WriteInt32(16, writer);
 			break;
-		case global::com.torvinex.wolf.config.LeaderboardType.XP_DAILY:
+		case global::com.torvinex.wolf.config.LeaderboardType.ShootTheFox:
 			ProtoWriter.WriteInt32(17, writer);
 			break;
-		case global::com.torvinex.wolf.config.LeaderboardType.TOP_DONATORS:
+		case global::com.torvinex.wolf.config.LeaderboardType.DefendTheColony:
 			ProtoWriter.WriteInt32(18, writer);
 			break;
-		case global::com.torvinex.wolf.config.LeaderboardType.TOP_XP:
+		case global::com.torvinex.wolf.config.LeaderboardType.ChaoticScoreChallenge:
 			ProtoWriter.WriteInt32(19, writer);
 			break;
-		case global::com.torvinex.wolf.config.LeaderboardType.MVP_RECOMMENDATION:
+		case global::com.torvinex.wolf.config.LeaderboardType.Alliance:
 			ProtoWriter.WriteInt32(20, writer);
 			break;
 		default:

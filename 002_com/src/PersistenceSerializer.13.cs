@@ -621,31 +621,31 @@ public sealed partial class PersistenceSerializer : TypeModel {
     // Test is the field's default and is never put on the wire, so a reader that sees no field 3
     // must fall back to Test. Every other value gets an explicit wire number, and Standard is
     // written as 0 even though 0 is not the default.
-    if (battleType != BattleType.Test) {
+    if (battleType != BattleType.Tutorial) {
       ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
       // This switch maps enum members to fixed wire numbers, Standard=0, Test=1, Arena=2,
       // Automatic=3, Elite=4 and Cheat=5, independent of their C# values. Reordering or
       // renumbering the enum in code does not change the wire format. A new member must get a case
       // here, or the write throws.
       switch (battleType) {
-        case BattleType.Standard:
+        case BattleType.BTUnknown:
           ProtoWriter.WriteInt32(0, writer);
           break;
         // Unreachable behind the Test check above, but it keeps the mapping complete if that
         // default check is ever changed.
-        case BattleType.Test:
+        case BattleType.Tutorial:
           ProtoWriter.WriteInt32(1, writer);
           break;
-        case BattleType.Arena:
+        case BattleType.Normal:
           ProtoWriter.WriteInt32(2, writer);
           break;
-        case BattleType.Automatic:
+        case BattleType.Event:
           ProtoWriter.WriteInt32(3, writer);
           break;
-        case BattleType.Elite:
+        case BattleType.Arcade:
           ProtoWriter.WriteInt32(4, writer);
           break;
-        case BattleType.Cheat:
+        case BattleType.ArcadeGroup:
           ProtoWriter.WriteInt32(5, writer);
           break;
         default:

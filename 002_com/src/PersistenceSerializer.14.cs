@@ -95,32 +95,32 @@ public sealed partial class PersistenceSerializer : TypeModel
 									}
 									else
 									{
-										tmp2 = com.torvinex.wolf.config.BattleType.CHALLENGE_LEVELS;
+										tmp2 = com.torvinex.wolf.config.BattleType.ArcadeGroup;
 									}
 								}
 								else
 								{
-									tmp2 = com.torvinex.wolf.config.BattleType.PVP;
+									tmp2 = com.torvinex.wolf.config.BattleType.Arcade;
 								}
 							}
 							else
 							{
-								tmp2 = com.torvinex.wolf.config.BattleType.MINES;
+								tmp2 = com.torvinex.wolf.config.BattleType.Event;
 							}
 						}
 						else
 						{
-							tmp2 = com.torvinex.wolf.config.BattleType.RAID;
+							tmp2 = com.torvinex.wolf.config.BattleType.Normal;
 						}
 					}
 					else
 					{
-						tmp2 = com.torvinex.wolf.config.BattleType.SPEED;
+						tmp2 = com.torvinex.wolf.config.BattleType.Tutorial;
 					}
 				}
 				else
 				{
-					tmp2 = com.torvinex.wolf.config.BattleType.CAMPAIGN;
+					tmp2 = com.torvinex.wolf.config.BattleType.BTUnknown;
 				}
 				reqRecordOngoingBattleInput5.battleType = tmp2;
 				continue;
@@ -183,27 +183,27 @@ public sealed partial class PersistenceSerializer : TypeModel
 		// SPEED is the one value left off the wire. A reader that finds no field 3 keeps whatever
 		// battleType the target already holds, so the round trip gives SPEED back only if the type
 		// starts out as SPEED.
-		if (battleType != com.torvinex.wolf.config.BattleType.SPEED)
+		if (battleType != com.torvinex.wolf.config.BattleType.Tutorial)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 			switch (battleType)
 			{
-			case com.torvinex.wolf.config.BattleType.CAMPAIGN:
+			case com.torvinex.wolf.config.BattleType.BTUnknown:
 				global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 				break;
-			case com.torvinex.wolf.config.BattleType.SPEED:
+			case com.torvinex.wolf.config.BattleType.Tutorial:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 				break;
-			case com.torvinex.wolf.config.BattleType.RAID:
+			case com.torvinex.wolf.config.BattleType.Normal:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 				break;
-			case com.torvinex.wolf.config.BattleType.MINES:
+			case com.torvinex.wolf.config.BattleType.Event:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 				break;
-			case com.torvinex.wolf.config.BattleType.PVP:
+			case com.torvinex.wolf.config.BattleType.Arcade:
 				global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 				break;
-			case com.torvinex.wolf.config.BattleType.CHALLENGE_LEVELS:
+			case com.torvinex.wolf.config.BattleType.ArcadeGroup:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 				break;
 			default:
@@ -291,32 +291,32 @@ public sealed partial class PersistenceSerializer : TypeModel
 									}
 									else
 									{
-										tmp2 = com.torvinex.wolf.config.BattleType.CHALLENGE_LEVELS;
+										tmp2 = com.torvinex.wolf.config.BattleType.ArcadeGroup;
 									}
 								}
 								else
 								{
-									tmp2 = com.torvinex.wolf.config.BattleType.PVP;
+									tmp2 = com.torvinex.wolf.config.BattleType.Arcade;
 								}
 							}
 							else
 							{
-								tmp2 = com.torvinex.wolf.config.BattleType.MINES;
+								tmp2 = com.torvinex.wolf.config.BattleType.Event;
 							}
 						}
 						else
 						{
-							tmp2 = com.torvinex.wolf.config.BattleType.RAID;
+							tmp2 = com.torvinex.wolf.config.BattleType.Normal;
 						}
 					}
 					else
 					{
-						tmp2 = com.torvinex.wolf.config.BattleType.SPEED;
+						tmp2 = com.torvinex.wolf.config.BattleType.Tutorial;
 					}
 				}
 				else
 				{
-					tmp2 = com.torvinex.wolf.config.BattleType.CAMPAIGN;
+					tmp2 = com.torvinex.wolf.config.BattleType.BTUnknown;
 				}
 				reqRecordOngoingBattleStart6.battleType = tmp2;
 				continue;
@@ -508,27 +508,27 @@ public sealed partial class PersistenceSerializer : TypeModel
 		com.torvinex.wolf.config.BattleType battleType = obj.battleType;
 		// Same rule as the start request: SPEED is never written. Every other value goes out as
 		// its fixed wire number, e.g. RAID as 2 after tag byte 24 ((3 << 3) | 0).
-		if (battleType != com.torvinex.wolf.config.BattleType.SPEED)
+		if (battleType != com.torvinex.wolf.config.BattleType.Tutorial)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 			switch (battleType)
 			{
-			case com.torvinex.wolf.config.BattleType.CAMPAIGN:
+			case com.torvinex.wolf.config.BattleType.BTUnknown:
 				global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 				break;
-			case com.torvinex.wolf.config.BattleType.SPEED:
+			case com.torvinex.wolf.config.BattleType.Tutorial:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 				break;
-			case com.torvinex.wolf.config.BattleType.RAID:
+			case com.torvinex.wolf.config.BattleType.Normal:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 				break;
-			case com.torvinex.wolf.config.BattleType.MINES:
+			case com.torvinex.wolf.config.BattleType.Event:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 				break;
-			case com.torvinex.wolf.config.BattleType.PVP:
+			case com.torvinex.wolf.config.BattleType.Arcade:
 				global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 				break;
-			case com.torvinex.wolf.config.BattleType.CHALLENGE_LEVELS:
+			case com.torvinex.wolf.config.BattleType.ArcadeGroup:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 				break;
 			default:
@@ -606,32 +606,32 @@ public sealed partial class PersistenceSerializer : TypeModel
 									}
 									else
 									{
-										tmp2 = com.torvinex.wolf.config.BattleType.CHALLENGE_LEVELS;
+										tmp2 = com.torvinex.wolf.config.BattleType.ArcadeGroup;
 									}
 								}
 								else
 								{
-									tmp2 = com.torvinex.wolf.config.BattleType.PVP;
+									tmp2 = com.torvinex.wolf.config.BattleType.Arcade;
 								}
 							}
 							else
 							{
-								tmp2 = com.torvinex.wolf.config.BattleType.MINES;
+								tmp2 = com.torvinex.wolf.config.BattleType.Event;
 							}
 						}
 						else
 						{
-							tmp2 = com.torvinex.wolf.config.BattleType.RAID;
+							tmp2 = com.torvinex.wolf.config.BattleType.Normal;
 						}
 					}
 					else
 					{
-						tmp2 = com.torvinex.wolf.config.BattleType.SPEED;
+						tmp2 = com.torvinex.wolf.config.BattleType.Tutorial;
 					}
 				}
 				else
 				{
-					tmp2 = com.torvinex.wolf.config.BattleType.CAMPAIGN;
+					tmp2 = com.torvinex.wolf.config.BattleType.BTUnknown;
 				}
 				reqReplay6.battleType = tmp2;
 				continue;
@@ -673,16 +673,16 @@ public sealed partial class PersistenceSerializer : TypeModel
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		switch (reason)
 		{
-		case com.torvinex.wolf.commands.ReportReason.GamingSpam:
+		case com.torvinex.wolf.commands.ReportReason.ReportReasonUnknown:
 			global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 			break;
-		case com.torvinex.wolf.commands.ReportReason.DisruptiveBehaviour:
+		case com.torvinex.wolf.commands.ReportReason.OffensiveChat:
 			global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 			break;
-		case com.torvinex.wolf.commands.ReportReason.InappropriateUserName:
+		case com.torvinex.wolf.commands.ReportReason.OffensivePlayerName:
 			global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 			break;
-		case com.torvinex.wolf.commands.ReportReason.Roleplay:
+		case com.torvinex.wolf.commands.ReportReason.OffensiveAllianceName:
 			global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 			break;
 		default:
@@ -751,22 +751,22 @@ public sealed partial class PersistenceSerializer : TypeModel
 							}
 							else
 							{
-								tmp2 = com.torvinex.wolf.commands.ReportReason.Roleplay;
+								tmp2 = com.torvinex.wolf.commands.ReportReason.OffensiveAllianceName;
 							}
 						}
 						else
 						{
-							tmp2 = com.torvinex.wolf.commands.ReportReason.InappropriateUserName;
+							tmp2 = com.torvinex.wolf.commands.ReportReason.OffensivePlayerName;
 						}
 					}
 					else
 					{
-						tmp2 = com.torvinex.wolf.commands.ReportReason.DisruptiveBehaviour;
+						tmp2 = com.torvinex.wolf.commands.ReportReason.OffensiveChat;
 					}
 				}
 				else
 				{
-					tmp2 = com.torvinex.wolf.commands.ReportReason.GamingSpam;
+					tmp2 = com.torvinex.wolf.commands.ReportReason.ReportReasonUnknown;
 				}
 				reqReportOffence2.reason = tmp2;
 				continue;

@@ -21,290 +21,290 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
         {
         // Zero is written like any other value. Unlike the string fields further down, nothing
         // here is dropped for matching the default, so LOGIN always produces the two bytes 08 00.
-        case global::com.torvinex.wolf.commands.ReqRepType.LOGIN:
+        case global::com.torvinex.wolf.commands.ReqRepType.UnknownReqRepType:
             global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
             break;
-        case global::com.torvinex.wolf.commands.ReqRepType.USER_CREATE:
+        case global::com.torvinex.wolf.commands.ReqRepType.Sync:
             global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
             break;
-        case global::com.torvinex.wolf.commands.ReqRepType.LIST_PLAYERS:
+        case global::com.torvinex.wolf.commands.ReqRepType.FindPlayerToAttack:
             global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
             break;
-        case global::com.torvinex.wolf.commands.ReqRepType.GET_ALLIANCES:
+        case global::com.torvinex.wolf.commands.ReqRepType.EditVillage:
             global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
             break;
-        case global::com.torvinex.wolf.commands.ReqRepType.LOGOFF:
+        case global::com.torvinex.wolf.commands.ReqRepType.SaveBattle:
             global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
             break;
-        case global::com.torvinex.wolf.commands.ReqRepType.AVATAR_GET:
+        case global::com.torvinex.wolf.commands.ReqRepType.BuyBuilding:
             global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
             break;
-        case global::com.torvinex.wolf.commands.ReqRepType.AVATAR_RENAME:
+        case global::com.torvinex.wolf.commands.ReqRepType.UpgradeBuilding:
             global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
             break;
-        case global::com.torvinex.wolf.commands.ReqRepType.CHANGE_PASSWORD:
+        case global::com.torvinex.wolf.commands.ReqRepType.FinishBuilding:
             global::ProtoBuf.ProtoWriter.WriteInt32(9, dest);
             break;
-        case global::com.torvinex.wolf.commands.ReqRepType.AVATAR_DELETE:
+        case global::com.torvinex.wolf.commands.ReqRepType.PayToSkipBuilding:
             global::ProtoBuf.ProtoWriter.WriteInt32(10, dest);
             break;
         // Worked example: 11 fits in one varint byte, so this member encodes as 08 0B.
-        case global::com.torvinex.wolf.commands.ReqRepType.LOGIN_SPAAAACE:
+        case global::com.torvinex.wolf.commands.ReqRepType.BuyResource:
             global::ProtoBuf.ProtoWriter.WriteInt32(11, dest);
             break;
-        case global::com.torvinex.wolf.commands.ReqRepType.CONTACT_EDIT:
+        case global::com.torvinex.wolf.commands.ReqRepType.HarvestResource:
             global::ProtoBuf.ProtoWriter.WriteInt32(14, dest);
             break;
-        case global::com.torvinex.wolf.commands.ReqRepType.CONTACT_MESSAGES:
+        case global::com.torvinex.wolf.commands.ReqRepType.SendChat:
             global::ProtoBuf.ProtoWriter.WriteInt32(15, dest);
             break;
-        case global::com.torvinex.wolf.commands.ReqRepType.CONTACT_DELETE:
+        case global::com.torvinex.wolf.commands.ReqRepType.GetChat:
             global::ProtoBuf.ProtoWriter.WriteInt32(16, dest);
             break;
-        case global::com.torvinex.wolf.commands.ReqRepType.CONTACT_SEND:
+        case global::com.torvinex.wolf.commands.ReqRepType.Poll:
             global::ProtoBuf.ProtoWriter.WriteInt32(17, dest);
             break;
-        case global::com.torvinex.wolf.commands.ReqRepType.CONTACT_LIST:
+        case global::com.torvinex.wolf.commands.ReqRepType.HarvestStones:
             global::ProtoBuf.ProtoWriter.WriteInt32(18, dest);
             break;
-        case global::com.torvinex.wolf.commands.ReqRepType.CONTACT_ERROR:
+        case global::com.torvinex.wolf.commands.ReqRepType.ReconcileAttacks:
             global::ProtoBuf.ProtoWriter.WriteInt32(19, dest);
             break;
-        case global::com.torvinex.wolf.commands.ReqRepType.PLAYER_REPORT:
+        case global::com.torvinex.wolf.commands.ReqRepType.ClaimReward:
             global::ProtoBuf.ProtoWriter.WriteInt32(22, dest);
             break;
-        case global::com.torvinex.wolf.commands.ReqRepType.ENCYCLOPEDIA_GET_DATA:
+        case global::com.torvinex.wolf.commands.ReqRepType.CreateAlliance:
             global::ProtoBuf.ProtoWriter.WriteInt32(24, dest);
             break;
-        case global::com.torvinex.wolf.commands.ReqRepType.CONTACTS_ADDRESS:
+        case global::com.torvinex.wolf.commands.ReqRepType.LeaveAlliance:
             global::ProtoBuf.ProtoWriter.WriteInt32(26, dest);
             break;
-        case global::com.torvinex.wolf.commands.ReqRepType.EMAIL_PASSWORD:
+        case global::com.torvinex.wolf.commands.ReqRepType.GetAllianceMembers:
             global::ProtoBuf.ProtoWriter.WriteInt32(27, dest);
             break;
-        case global::com.torvinex.wolf.commands.ReqRepType.ALLIANCE_DATA_REQ:
+        case global::com.torvinex.wolf.commands.ReqRepType.FindAlliance:
             global::ProtoBuf.ProtoWriter.WriteInt32(29, dest);
             break;
-        case global::com.torvinex.wolf.commands.ReqRepType.MODIFY_ACCT_INFO:
+        case global::com.torvinex.wolf.commands.ReqRepType.ChangeRole:
             global::ProtoBuf.ProtoWriter.WriteInt32(30, dest);
             break;
-        case global::com.torvinex.wolf.commands.ReqRepType.MODIFY_ALLIANCE_SETTINGS:
+        case global::com.torvinex.wolf.commands.ReqRepType.KickMember:
             global::ProtoBuf.ProtoWriter.WriteInt32(31, dest);
             break;
-        case global::com.torvinex.wolf.commands.ReqRepType.ACCEPT_ALLIANCE_INVITE:
+        case global::com.torvinex.wolf.commands.ReqRepType.ContributeToAllianceProject:
             global::ProtoBuf.ProtoWriter.WriteInt32(33, dest);
             break;
-        case global::com.torvinex.wolf.commands.ReqRepType.PROMOTE_MEMBER:
+        case global::com.torvinex.wolf.commands.ReqRepType.GetAllianceProjects:
             global::ProtoBuf.ProtoWriter.WriteInt32(34, dest);
             break;
-        case global::com.torvinex.wolf.commands.ReqRepType.ACCEPT_ALLIANCE_JOIN:
+        case global::com.torvinex.wolf.commands.ReqRepType.StartContest:
             global::ProtoBuf.ProtoWriter.WriteInt32(36, dest);
             break;
-        case global::com.torvinex.wolf.commands.ReqRepType.INVITE_MEMBER:
+        case global::com.torvinex.wolf.commands.ReqRepType.NudgeContest:
             global::ProtoBuf.ProtoWriter.WriteInt32(37, dest);
             break;
-        case global::com.torvinex.wolf.commands.ReqRepType.REJECT_ALLIANCE_INVITE:
+        case global::com.torvinex.wolf.commands.ReqRepType.GetWarProgress:
             global::ProtoBuf.ProtoWriter.WriteInt32(38, dest);
             break;
-        case global::com.torvinex.wolf.commands.ReqRepType.REJECT_ALLIANCE_JOIN:
+        case global::com.torvinex.wolf.commands.ReqRepType.AttackContestNode:
             global::ProtoBuf.ProtoWriter.WriteInt32(39, dest);
             break;
-        case global::com.torvinex.wolf.commands.ReqRepType.DEMOTE_MEMBER:
+        case global::com.torvinex.wolf.commands.ReqRepType.ClaimChest:
             global::ProtoBuf.ProtoWriter.WriteInt32(40, dest);
             break;
-        case global::com.torvinex.wolf.commands.ReqRepType.REMOVE_MEMBER:
+        case global::com.torvinex.wolf.commands.ReqRepType.LeaderboardDashboard:
             global::ProtoBuf.ProtoWriter.WriteInt32(41, dest);
             break;
-        case global::com.torvinex.wolf.commands.ReqRepType.REQUEST_MEMBERSHIP:
+        case global::com.torvinex.wolf.commands.ReqRepType.Replay:
             global::ProtoBuf.ProtoWriter.WriteInt32(44, dest);
             break;
-        case global::com.torvinex.wolf.commands.ReqRepType.LIST_ALLIANCE_MEMBERS:
+        case global::com.torvinex.wolf.commands.ReqRepType.Leaderboard:
             global::ProtoBuf.ProtoWriter.WriteInt32(45, dest);
             break;
-        case global::com.torvinex.wolf.commands.ReqRepType.RESIGN_MEMBERSHIP:
+        case global::com.torvinex.wolf.commands.ReqRepType.SetPersonalFlag:
             global::ProtoBuf.ProtoWriter.WriteInt32(46, dest);
             break;
-        case global::com.torvinex.wolf.commands.ReqRepType.LIST_RECENT_GLOBAL:
+        case global::com.torvinex.wolf.commands.ReqRepType.SetAllianceFlag:
             global::ProtoBuf.ProtoWriter.WriteInt32(47, dest);
             break;
-        case global::com.torvinex.wolf.commands.ReqRepType.LIST_RECENT_ALLIANCE:
+        case global::com.torvinex.wolf.commands.ReqRepType.VisitPlayer:
             global::ProtoBuf.ProtoWriter.WriteInt32(48, dest);
             break;
-        case global::com.torvinex.wolf.commands.ReqRepType.LIST_RECENT_BATTLE:
+        case global::com.torvinex.wolf.commands.ReqRepType.AllianceContestHistory:
             global::ProtoBuf.ProtoWriter.WriteInt32(49, dest);
             break;
-        case global::com.torvinex.wolf.commands.ReqRepType.LIST_RECENT_PLAYER:
+        case global::com.torvinex.wolf.commands.ReqRepType.NameVillage:
             global::ProtoBuf.ProtoWriter.WriteInt32(50, dest);
             break;
-        case global::com.torvinex.wolf.commands.ReqRepType.LIST_RECENT_COMBAT:
+        case global::com.torvinex.wolf.commands.ReqRepType.PayToSkipContest:
             global::ProtoBuf.ProtoWriter.WriteInt32(51, dest);
             break;
-        case global::com.torvinex.wolf.commands.ReqRepType.RELOAD_COMMANDERS:
+        case global::com.torvinex.wolf.commands.ReqRepType.OnlineStatus:
             global::ProtoBuf.ProtoWriter.WriteInt32(52, dest);
             break;
-        case global::com.torvinex.wolf.commands.ReqRepType.RELOAD_STARBASE:
+        case global::com.torvinex.wolf.commands.ReqRepType.CompleteQuest:
             global::ProtoBuf.ProtoWriter.WriteInt32(53, dest);
             break;
-        case global::com.torvinex.wolf.commands.ReqRepType.RELOAD_STARS:
+        case global::com.torvinex.wolf.commands.ReqRepType.RegisterDevice:
             global::ProtoBuf.ProtoWriter.WriteInt32(55, dest);
             break;
-        case global::com.torvinex.wolf.commands.ReqRepType.RELOAD_EMPIRE:
+        case global::com.torvinex.wolf.commands.ReqRepType.UpdateAllianceSettings:
             global::ProtoBuf.ProtoWriter.WriteInt32(56, dest);
             break;
-        case global::com.torvinex.wolf.commands.ReqRepType.COMBAT_REPLAY:
+        case global::com.torvinex.wolf.commands.ReqRepType.RequestMembership:
             global::ProtoBuf.ProtoWriter.WriteInt32(57, dest);
             break;
-        case global::com.torvinex.wolf.commands.ReqRepType.RELOAD_ASTEROID:
+        case global::com.torvinex.wolf.commands.ReqRepType.ClaimMembership:
             global::ProtoBuf.ProtoWriter.WriteInt32(58, dest);
             break;
-        case global::com.torvinex.wolf.commands.ReqRepType.BATTLE_FORECAST:
+        case global::com.torvinex.wolf.commands.ReqRepType.ApproveMembership:
             global::ProtoBuf.ProtoWriter.WriteInt32(59, dest);
             break;
-        case global::com.torvinex.wolf.commands.ReqRepType.PLAYER_DESCRIPTION:
+        case global::com.torvinex.wolf.commands.ReqRepType.BuyChest:
             global::ProtoBuf.ProtoWriter.WriteInt32(60, dest);
             break;
-        case global::com.torvinex.wolf.commands.ReqRepType.PLAYER_CHANGE_SECRET:
+        case global::com.torvinex.wolf.commands.ReqRepType.PayForBattle:
             global::ProtoBuf.ProtoWriter.WriteInt32(61, dest);
             break;
-        case global::com.torvinex.wolf.commands.ReqRepType.STARBASE_SLOT_FILL:
+        case global::com.torvinex.wolf.commands.ReqRepType.CancelWaitingContest:
             global::ProtoBuf.ProtoWriter.WriteInt32(67, dest);
             break;
-        case global::com.torvinex.wolf.commands.ReqRepType.STARBASE_SLOT_REMOVE:
+        case global::com.torvinex.wolf.commands.ReqRepType.ChargeBuilding:
             global::ProtoBuf.ProtoWriter.WriteInt32(68, dest);
             break;
-        case global::com.torvinex.wolf.commands.ReqRepType.BUILD_FACTORY:
+        case global::com.torvinex.wolf.commands.ReqRepType.SetAllianceName:
             global::ProtoBuf.ProtoWriter.WriteInt32(69, dest);
             break;
-        case global::com.torvinex.wolf.commands.ReqRepType.ENCYCLOPEDIA_CHANGE_SPECIES:
+        case global::com.torvinex.wolf.commands.ReqRepType.ReconcileEliteStage:
             global::ProtoBuf.ProtoWriter.WriteInt32(70, dest);
             break;
-        case global::com.torvinex.wolf.commands.ReqRepType.ENCYCLOPEDIA_CHANGE_PLANETS:
+        case global::com.torvinex.wolf.commands.ReqRepType.ChangeBuilding:
             global::ProtoBuf.ProtoWriter.WriteInt32(71, dest);
             break;
-        case global::com.torvinex.wolf.commands.ReqRepType.ENCYCLOPEDIA_CHANGE_PLANETS_DETAIL:
+        case global::com.torvinex.wolf.commands.ReqRepType.StartPurchase:
             global::ProtoBuf.ProtoWriter.WriteInt32(72, dest);
             break;
-        case global::com.torvinex.wolf.commands.ReqRepType.EMAIL_USERNAME:
+        case global::com.torvinex.wolf.commands.ReqRepType.ConsumePurchase:
             global::ProtoBuf.ProtoWriter.WriteInt32(73, dest);
             break;
-        case global::com.torvinex.wolf.commands.ReqRepType.AVATAR_SET_BACKGROUND:
+        case global::com.torvinex.wolf.commands.ReqRepType.FreeTopup:
             global::ProtoBuf.ProtoWriter.WriteInt32(75, dest);
             break;
-        case global::com.torvinex.wolf.commands.ReqRepType.AVATAR_EVENT:
+        case global::com.torvinex.wolf.commands.ReqRepType.StartCampaignBattle:
             global::ProtoBuf.ProtoWriter.WriteInt32(76, dest);
             break;
-        case global::com.torvinex.wolf.commands.ReqRepType.SIEGE_STATUS:
+        case global::com.torvinex.wolf.commands.ReqRepType.SaveCampaignBattle:
             global::ProtoBuf.ProtoWriter.WriteInt32(77, dest);
             break;
-        case global::com.torvinex.wolf.commands.ReqRepType.STARBASE_BONUS:
+        case global::com.torvinex.wolf.commands.ReqRepType.SetInAppPurchaseTimelines:
             global::ProtoBuf.ProtoWriter.WriteInt32(80, dest);
             break;
-        case global::com.torvinex.wolf.commands.ReqRepType.ENCYCLOPEDIA_CHANGE_ASTEROIDS:
+        case global::com.torvinex.wolf.commands.ReqRepType.StashReward:
             global::ProtoBuf.ProtoWriter.WriteInt32(81, dest);
             break;
-        case global::com.torvinex.wolf.commands.ReqRepType.ENCYCLOPEDIA_CHANGE_ASTEROIDS_DETAIL:
+        case global::com.torvinex.wolf.commands.ReqRepType.ConsumeInventory:
             global::ProtoBuf.ProtoWriter.WriteInt32(82, dest);
             break;
-        case global::com.torvinex.wolf.commands.ReqRepType.PORTRAIT_IMPORT:
+        case global::com.torvinex.wolf.commands.ReqRepType.PayToSkipProjectDonation:
             global::ProtoBuf.ProtoWriter.WriteInt32(83, dest);
             break;
-        case global::com.torvinex.wolf.commands.ReqRepType.STORE_LIST:
+        case global::com.torvinex.wolf.commands.ReqRepType.UpdateRoosters:
             global::ProtoBuf.ProtoWriter.WriteInt32(84, dest);
             break;
-        case global::com.torvinex.wolf.commands.ReqRepType.STORE_PURCHASE:
+        case global::com.torvinex.wolf.commands.ReqRepType.ReportOffence:
             global::ProtoBuf.ProtoWriter.WriteInt32(85, dest);
             break;
-        case global::com.torvinex.wolf.commands.ReqRepType.REPLAY_RENAME:
+        case global::com.torvinex.wolf.commands.ReqRepType.GetAllianceRecommendations:
             global::ProtoBuf.ProtoWriter.WriteInt32(87, dest);
             break;
-        case global::com.torvinex.wolf.commands.ReqRepType.REPLAY_DELETE:
+        case global::com.torvinex.wolf.commands.ReqRepType.RecordOngoingBattleStart:
             global::ProtoBuf.ProtoWriter.WriteInt32(88, dest);
             break;
-        case global::com.torvinex.wolf.commands.ReqRepType.TOGGLE_LEADER:
+        case global::com.torvinex.wolf.commands.ReqRepType.RecordOngoingBattleInput:
             global::ProtoBuf.ProtoWriter.WriteInt32(89, dest);
             break;
-        case global::com.torvinex.wolf.commands.ReqRepType.PLAYER_ACTIVATE_SHIELDS:
+        case global::com.torvinex.wolf.commands.ReqRepType.RequestTroopDonation:
             global::ProtoBuf.ProtoWriter.WriteInt32(90, dest);
             break;
-        case global::com.torvinex.wolf.commands.ReqRepType.REQUEST_BAD_EXPRESSION:
+        case global::com.torvinex.wolf.commands.ReqRepType.DonateTroop:
             global::ProtoBuf.ProtoWriter.WriteInt32(91, dest);
             break;
-        case global::com.torvinex.wolf.commands.ReqRepType.REGISTER_TEAM:
+        case global::com.torvinex.wolf.commands.ReqRepType.RedeemPromoCode:
             global::ProtoBuf.ProtoWriter.WriteInt32(92, dest);
             break;
-        case global::com.torvinex.wolf.commands.ReqRepType.RELEASE_HICORE:
+        case global::com.torvinex.wolf.commands.ReqRepType.UpdatePreviousBattleSetup:
             global::ProtoBuf.ProtoWriter.WriteInt32(93, dest);
             break;
-        case global::com.torvinex.wolf.commands.ReqRepType.STORE_ATTACH_WITHDRAW:
+        case global::com.torvinex.wolf.commands.ReqRepType.UpdateDisabledNotifications:
             global::ProtoBuf.ProtoWriter.WriteInt32(94, dest);
             break;
-        case global::com.torvinex.wolf.commands.ReqRepType.GET_KAMIKAZE_LIST:
+        case global::com.torvinex.wolf.commands.ReqRepType.UpdateSwitches:
             global::ProtoBuf.ProtoWriter.WriteInt32(96, dest);
             break;
-        case global::com.torvinex.wolf.commands.ReqRepType.AUTODEFENSE_ARRANGE:
+        case global::com.torvinex.wolf.commands.ReqRepType.UpdatePushNotificationTimes:
             global::ProtoBuf.ProtoWriter.WriteInt32(97, dest);
             break;
-        case global::com.torvinex.wolf.commands.ReqRepType.RECORD_BATTLE:
+        case global::com.torvinex.wolf.commands.ReqRepType.UpdateRateGame:
             global::ProtoBuf.ProtoWriter.WriteInt32(98, dest);
             break;
-        case global::com.torvinex.wolf.commands.ReqRepType.REQUEST_GEM_CHECKOUT:
+        case global::com.torvinex.wolf.commands.ReqRepType.StartKingdomLeague:
             global::ProtoBuf.ProtoWriter.WriteInt32(99, dest);
             break;
-        case global::com.torvinex.wolf.commands.ReqRepType.COMMUNITY_KEY_RESET:
+        case global::com.torvinex.wolf.commands.ReqRepType.StartPersonalTournament:
             global::ProtoBuf.ProtoWriter.WriteInt32(100, dest);
             break;
-        case global::com.torvinex.wolf.commands.ReqRepType.COMMUNITY_KEY_START:
+        case global::com.torvinex.wolf.commands.ReqRepType.StartEliteMode:
             global::ProtoBuf.ProtoWriter.WriteInt32(101, dest);
             break;
-        case global::com.torvinex.wolf.commands.ReqRepType.COMMUNITY_KEY_END:
+        case global::com.torvinex.wolf.commands.ReqRepType.SelectFaction:
             global::ProtoBuf.ProtoWriter.WriteInt32(102, dest);
             break;
-        case global::com.torvinex.wolf.commands.ReqRepType.REDEEM_GIFT_CODE:
+        case global::com.torvinex.wolf.commands.ReqRepType.ConfirmFaction:
             global::ProtoBuf.ProtoWriter.WriteInt32(103, dest);
             break;
-        case global::com.torvinex.wolf.commands.ReqRepType.REQUEST_SUPER_VERSION:
+        case global::com.torvinex.wolf.commands.ReqRepType.UpgradeTroop:
             global::ProtoBuf.ProtoWriter.WriteInt32(104, dest);
             break;
-        case global::com.torvinex.wolf.commands.ReqRepType.LIST_GENERAL_COMBAT_LEADERBOARD:
+        case global::com.torvinex.wolf.commands.ReqRepType.UpgradeTroopStage:
             global::ProtoBuf.ProtoWriter.WriteInt32(105, dest);
             break;
-        case global::com.torvinex.wolf.commands.ReqRepType.LIST_DETAILED_COMBAT_STATS:
+        case global::com.torvinex.wolf.commands.ReqRepType.FinishTroopStage:
             global::ProtoBuf.ProtoWriter.WriteInt32(106, dest);
             break;
-        case global::com.torvinex.wolf.commands.ReqRepType.COMBAT_STATS_SET_ACTIVE_SHIP:
+        case global::com.torvinex.wolf.commands.ReqRepType.PayToSkipTroopStage:
             global::ProtoBuf.ProtoWriter.WriteInt32(107, dest);
             break;
-        case global::com.torvinex.wolf.commands.ReqRepType.RECEIVE_Bronze_Gift:
+        case global::com.torvinex.wolf.commands.ReqRepType.UnlockTroop:
             global::ProtoBuf.ProtoWriter.WriteInt32(108, dest);
             break;
-        case global::com.torvinex.wolf.commands.ReqRepType.REGISTER_DEVICE:
+        case global::com.torvinex.wolf.commands.ReqRepType.UnlockWorkshopSlot:
             global::ProtoBuf.ProtoWriter.WriteInt32(109, dest);
             break;
         // From here the numbers jump to 200 and above, which need two varint bytes. 200 encodes as
         // C8 01, so REGISTER_PUSH_TOKEN goes out as 08 C8 01. Every number up to 127 fits in one
         // byte.
-        case global::com.torvinex.wolf.commands.ReqRepType.REGISTER_PUSH_TOKEN:
+        case global::com.torvinex.wolf.commands.ReqRepType.PlayerLevelUp:
             global::ProtoBuf.ProtoWriter.WriteInt32(200, dest);
             break;
-        case global::com.torvinex.wolf.commands.ReqRepType.BATTLE_HISTORY:
+        case global::com.torvinex.wolf.commands.ReqRepType.AssignTroopToBuilding:
             global::ProtoBuf.ProtoWriter.WriteInt32(201, dest);
             break;
-        case global::com.torvinex.wolf.commands.ReqRepType.HISTORY_STATS:
+        case global::com.torvinex.wolf.commands.ReqRepType.SwitchBuildingVariant:
             global::ProtoBuf.ProtoWriter.WriteInt32(202, dest);
             break;
-        case global::com.torvinex.wolf.commands.ReqRepType.BATTLE_HISTORY_ERROR:
+        case global::com.torvinex.wolf.commands.ReqRepType.UpgradeTechnique:
             global::ProtoBuf.ProtoWriter.WriteInt32(203, dest);
             break;
-        case global::com.torvinex.wolf.commands.ReqRepType.CLEAR_ATTACK_LOG:
+        case global::com.torvinex.wolf.commands.ReqRepType.Abdicate:
             global::ProtoBuf.ProtoWriter.WriteInt32(204, dest);
             break;
-        case global::com.torvinex.wolf.commands.ReqRepType.GET_RELATED_BATTLES:
+        case global::com.torvinex.wolf.commands.ReqRepType.CancelMembership:
             global::ProtoBuf.ProtoWriter.WriteInt32(211, dest);
             break;
-        case global::com.torvinex.wolf.commands.ReqRepType.GET_RELATED_BATTLES_RESPONSE:
+        case global::com.torvinex.wolf.commands.ReqRepType.DegradeBuilding:
             global::ProtoBuf.ProtoWriter.WriteInt32(212, dest);
             break;
-        case global::com.torvinex.wolf.commands.ReqRepType.ATTACK_LOG_ERROR:
+        case global::com.torvinex.wolf.commands.ReqRepType.DowngradeBuilding:
             global::ProtoBuf.ProtoWriter.WriteInt32(213, dest);
             break;
         // Any value not listed above is rejected rather than written as its raw integer. That
@@ -332,286 +332,286 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
         switch (num)
         {
         case 0:
-            result = global::com.torvinex.wolf.commands.ReqRepType.LOGIN;
+            result = global::com.torvinex.wolf.commands.ReqRepType.UnknownReqRepType;
             break;
         case 1:
-            result = global::com.torvinex.wolf.commands.ReqRepType.USER_CREATE;
+            result = global::com.torvinex.wolf.commands.ReqRepType.Sync;
             break;
         case 2:
-            result = global::com.torvinex.wolf.commands.ReqRepType.LIST_PLAYERS;
+            result = global::com.torvinex.wolf.commands.ReqRepType.FindPlayerToAttack;
             break;
         case 3:
-            result = global::com.torvinex.wolf.commands.ReqRepType.GET_ALLIANCES;
+            result = global::com.torvinex.wolf.commands.ReqRepType.EditVillage;
             break;
         case 4:
-            result = global::com.torvinex.wolf.commands.ReqRepType.LOGOFF;
+            result = global::com.torvinex.wolf.commands.ReqRepType.SaveBattle;
             break;
         case 5:
-            result = global::com.torvinex.wolf.commands.ReqRepType.AVATAR_GET;
+            result = global::com.torvinex.wolf.commands.ReqRepType.BuyBuilding;
             break;
         case 7:
-            result = global::com.torvinex.wolf.commands.ReqRepType.AVATAR_RENAME;
+            result = global::com.torvinex.wolf.commands.ReqRepType.UpgradeBuilding;
             break;
         case 9:
-            result = global::com.torvinex.wolf.commands.ReqRepType.CHANGE_PASSWORD;
+            result = global::com.torvinex.wolf.commands.ReqRepType.FinishBuilding;
             break;
         case 10:
-            result = global::com.torvinex.wolf.commands.ReqRepType.AVATAR_DELETE;
+            result = global::com.torvinex.wolf.commands.ReqRepType.PayToSkipBuilding;
             break;
         case 11:
-            result = global::com.torvinex.wolf.commands.ReqRepType.LOGIN_SPAAAACE;
+            result = global::com.torvinex.wolf.commands.ReqRepType.BuyResource;
             break;
         case 14:
-            result = global::com.torvinex.wolf.commands.ReqRepType.CONTACT_EDIT;
+            result = global::com.torvinex.wolf.commands.ReqRepType.HarvestResource;
             break;
         case 15:
-            result = global::com.torvinex.wolf.commands.ReqRepType.CONTACT_MESSAGES;
+            result = global::com.torvinex.wolf.commands.ReqRepType.SendChat;
             break;
         case 16:
-            result = global::com.torvinex.wolf.commands.ReqRepType.CONTACT_DELETE;
+            result = global::com.torvinex.wolf.commands.ReqRepType.GetChat;
             break;
         case 17:
-            result = global::com.torvinex.wolf.commands.ReqRepType.CONTACT_SEND;
+            result = global::com.torvinex.wolf.commands.ReqRepType.Poll;
             break;
         case 18:
-            result = global::com.torvinex.wolf.commands.ReqRepType.CONTACT_LIST;
+            result = global::com.torvinex.wolf.commands.ReqRepType.HarvestStones;
             break;
         case 19:
-            result = global::com.torvinex.wolf.commands.ReqRepType.CONTACT_ERROR;
+            result = global::com.torvinex.wolf.commands.ReqRepType.ReconcileAttacks;
             break;
         case 22:
-            result = global::com.torvinex.wolf.commands.ReqRepType.PLAYER_REPORT;
+            result = global::com.torvinex.wolf.commands.ReqRepType.ClaimReward;
             break;
         case 24:
-            result = global::com.torvinex.wolf.commands.ReqRepType.ENCYCLOPEDIA_GET_DATA;
+            result = global::com.torvinex.wolf.commands.ReqRepType.CreateAlliance;
             break;
         case 26:
-            result = global::com.torvinex.wolf.commands.ReqRepType.CONTACTS_ADDRESS;
+            result = global::com.torvinex.wolf.commands.ReqRepType.LeaveAlliance;
             break;
         case 27:
-            result = global::com.torvinex.wolf.commands.ReqRepType.EMAIL_PASSWORD;
+            result = global::com.torvinex.wolf.commands.ReqRepType.GetAllianceMembers;
             break;
         case 29:
-            result = global::com.torvinex.wolf.commands.ReqRepType.ALLIANCE_DATA_REQ;
+            result = global::com.torvinex.wolf.commands.ReqRepType.FindAlliance;
             break;
         case 30:
-            result = global::com.torvinex.wolf.commands.ReqRepType.MODIFY_ACCT_INFO;
+            result = global::com.torvinex.wolf.commands.ReqRepType.ChangeRole;
             break;
         case 31:
-            result = global::com.torvinex.wolf.commands.ReqRepType.MODIFY_ALLIANCE_SETTINGS;
+            result = global::com.torvinex.wolf.commands.ReqRepType.KickMember;
             break;
         case 33:
-            result = global::com.torvinex.wolf.commands.ReqRepType.ACCEPT_ALLIANCE_INVITE;
+            result = global::com.torvinex.wolf.commands.ReqRepType.ContributeToAllianceProject;
             break;
         case 34:
-            result = global::com.torvinex.wolf.commands.ReqRepType.PROMOTE_MEMBER;
+            result = global::com.torvinex.wolf.commands.ReqRepType.GetAllianceProjects;
             break;
         case 36:
-            result = global::com.torvinex.wolf.commands.ReqRepType.ACCEPT_ALLIANCE_JOIN;
+            result = global::com.torvinex.wolf.commands.ReqRepType.StartContest;
             break;
         case 37:
-            result = global::com.torvinex.wolf.commands.ReqRepType.INVITE_MEMBER;
+            result = global::com.torvinex.wolf.commands.ReqRepType.NudgeContest;
             break;
         case 38:
-            result = global::com.torvinex.wolf.commands.ReqRepType.REJECT_ALLIANCE_INVITE;
+            result = global::com.torvinex.wolf.commands.ReqRepType.GetWarProgress;
             break;
         case 39:
-            result = global::com.torvinex.wolf.commands.ReqRepType.REJECT_ALLIANCE_JOIN;
+            result = global::com.torvinex.wolf.commands.ReqRepType.AttackContestNode;
             break;
         case 40:
-            result = global::com.torvinex.wolf.commands.ReqRepType.DEMOTE_MEMBER;
+            result = global::com.torvinex.wolf.commands.ReqRepType.ClaimChest;
             break;
         case 41:
-            result = global::com.torvinex.wolf.commands.ReqRepType.REMOVE_MEMBER;
+            result = global::com.torvinex.wolf.commands.ReqRepType.LeaderboardDashboard;
             break;
         case 44:
-            result = global::com.torvinex.wolf.commands.ReqRepType.REQUEST_MEMBERSHIP;
+            result = global::com.torvinex.wolf.commands.ReqRepType.Replay;
             break;
         case 45:
-            result = global::com.torvinex.wolf.commands.ReqRepType.LIST_ALLIANCE_MEMBERS;
+            result = global::com.torvinex.wolf.commands.ReqRepType.Leaderboard;
             break;
         case 46:
-            result = global::com.torvinex.wolf.commands.ReqRepType.RESIGN_MEMBERSHIP;
+            result = global::com.torvinex.wolf.commands.ReqRepType.SetPersonalFlag;
             break;
         case 47:
-            result = global::com.torvinex.wolf.commands.ReqRepType.LIST_RECENT_GLOBAL;
+            result = global::com.torvinex.wolf.commands.ReqRepType.SetAllianceFlag;
             break;
         case 48:
-            result = global::com.torvinex.wolf.commands.ReqRepType.LIST_RECENT_ALLIANCE;
+            result = global::com.torvinex.wolf.commands.ReqRepType.VisitPlayer;
             break;
         case 49:
-            result = global::com.torvinex.wolf.commands.ReqRepType.LIST_RECENT_BATTLE;
+            result = global::com.torvinex.wolf.commands.ReqRepType.AllianceContestHistory;
             break;
         case 50:
-            result = global::com.torvinex.wolf.commands.ReqRepType.LIST_RECENT_PLAYER;
+            result = global::com.torvinex.wolf.commands.ReqRepType.NameVillage;
             break;
         case 51:
-            result = global::com.torvinex.wolf.commands.ReqRepType.LIST_RECENT_COMBAT;
+            result = global::com.torvinex.wolf.commands.ReqRepType.PayToSkipContest;
             break;
         case 52:
-            result = global::com.torvinex.wolf.commands.ReqRepType.RELOAD_COMMANDERS;
+            result = global::com.torvinex.wolf.commands.ReqRepType.OnlineStatus;
             break;
         case 53:
-            result = global::com.torvinex.wolf.commands.ReqRepType.RELOAD_STARBASE;
+            result = global::com.torvinex.wolf.commands.ReqRepType.CompleteQuest;
             break;
         case 55:
-            result = global::com.torvinex.wolf.commands.ReqRepType.RELOAD_STARS;
+            result = global::com.torvinex.wolf.commands.ReqRepType.RegisterDevice;
             break;
         case 56:
-            result = global::com.torvinex.wolf.commands.ReqRepType.RELOAD_EMPIRE;
+            result = global::com.torvinex.wolf.commands.ReqRepType.UpdateAllianceSettings;
             break;
         case 57:
-            result = global::com.torvinex.wolf.commands.ReqRepType.COMBAT_REPLAY;
+            result = global::com.torvinex.wolf.commands.ReqRepType.RequestMembership;
             break;
         case 58:
-            result = global::com.torvinex.wolf.commands.ReqRepType.RELOAD_ASTEROID;
+            result = global::com.torvinex.wolf.commands.ReqRepType.ClaimMembership;
             break;
         case 59:
-            result = global::com.torvinex.wolf.commands.ReqRepType.BATTLE_FORECAST;
+            result = global::com.torvinex.wolf.commands.ReqRepType.ApproveMembership;
             break;
         case 60:
-            result = global::com.torvinex.wolf.commands.ReqRepType.PLAYER_DESCRIPTION;
+            result = global::com.torvinex.wolf.commands.ReqRepType.BuyChest;
             break;
         case 61:
-            result = global::com.torvinex.wolf.commands.ReqRepType.PLAYER_CHANGE_SECRET;
+            result = global::com.torvinex.wolf.commands.ReqRepType.PayForBattle;
             break;
         case 67:
-            result = global::com.torvinex.wolf.commands.ReqRepType.STARBASE_SLOT_FILL;
+            result = global::com.torvinex.wolf.commands.ReqRepType.CancelWaitingContest;
             break;
         case 68:
-            result = global::com.torvinex.wolf.commands.ReqRepType.STARBASE_SLOT_REMOVE;
+            result = global::com.torvinex.wolf.commands.ReqRepType.ChargeBuilding;
             break;
         case 69:
-            result = global::com.torvinex.wolf.commands.ReqRepType.BUILD_FACTORY;
+            result = global::com.torvinex.wolf.commands.ReqRepType.SetAllianceName;
             break;
         case 70:
-            result = global::com.torvinex.wolf.commands.ReqRepType.ENCYCLOPEDIA_CHANGE_SPECIES;
+            result = global::com.torvinex.wolf.commands.ReqRepType.ReconcileEliteStage;
             break;
         case 71:
-            result = global::com.torvinex.wolf.commands.ReqRepType.ENCYCLOPEDIA_CHANGE_PLANETS;
+            result = global::com.torvinex.wolf.commands.ReqRepType.ChangeBuilding;
             break;
         case 72:
-            result = global::com.torvinex.wolf.commands.ReqRepType.ENCYCLOPEDIA_CHANGE_PLANETS_DETAIL;
+            result = global::com.torvinex.wolf.commands.ReqRepType.StartPurchase;
             break;
         case 73:
-            result = global::com.torvinex.wolf.commands.ReqRepType.EMAIL_USERNAME;
+            result = global::com.torvinex.wolf.commands.ReqRepType.ConsumePurchase;
             break;
         case 75:
-            result = global::com.torvinex.wolf.commands.ReqRepType.AVATAR_SET_BACKGROUND;
+            result = global::com.torvinex.wolf.commands.ReqRepType.FreeTopup;
             break;
         case 76:
-            result = global::com.torvinex.wolf.commands.ReqRepType.AVATAR_EVENT;
+            result = global::com.torvinex.wolf.commands.ReqRepType.StartCampaignBattle;
             break;
         case 77:
-            result = global::com.torvinex.wolf.commands.ReqRepType.SIEGE_STATUS;
+            result = global::com.torvinex.wolf.commands.ReqRepType.SaveCampaignBattle;
             break;
         case 80:
-            result = global::com.torvinex.wolf.commands.ReqRepType.STARBASE_BONUS;
+            result = global::com.torvinex.wolf.commands.ReqRepType.SetInAppPurchaseTimelines;
             break;
         case 81:
-            result = global::com.torvinex.wolf.commands.ReqRepType.ENCYCLOPEDIA_CHANGE_ASTEROIDS;
+            result = global::com.torvinex.wolf.commands.ReqRepType.StashReward;
             break;
         case 82:
-            result = global::com.torvinex.wolf.commands.ReqRepType.ENCYCLOPEDIA_CHANGE_ASTEROIDS_DETAIL;
+            result = global::com.torvinex.wolf.commands.ReqRepType.ConsumeInventory;
             break;
         case 83:
-            result = global::com.torvinex.wolf.commands.ReqRepType.PORTRAIT_IMPORT;
+            result = global::com.torvinex.wolf.commands.ReqRepType.PayToSkipProjectDonation;
             break;
         case 84:
-            result = global::com.torvinex.wolf.commands.ReqRepType.STORE_LIST;
+            result = global::com.torvinex.wolf.commands.ReqRepType.UpdateRoosters;
             break;
         case 85:
-            result = global::com.torvinex.wolf.commands.ReqRepType.STORE_PURCHASE;
+            result = global::com.torvinex.wolf.commands.ReqRepType.ReportOffence;
             break;
         case 87:
-            result = global::com.torvinex.wolf.commands.ReqRepType.REPLAY_RENAME;
+            result = global::com.torvinex.wolf.commands.ReqRepType.GetAllianceRecommendations;
             break;
         case 88:
-            result = global::com.torvinex.wolf.commands.ReqRepType.REPLAY_DELETE;
+            result = global::com.torvinex.wolf.commands.ReqRepType.RecordOngoingBattleStart;
             break;
         case 89:
-            result = global::com.torvinex.wolf.commands.ReqRepType.TOGGLE_LEADER;
+            result = global::com.torvinex.wolf.commands.ReqRepType.RecordOngoingBattleInput;
             break;
         case 90:
-            result = global::com.torvinex.wolf.commands.ReqRepType.PLAYER_ACTIVATE_SHIELDS;
+            result = global::com.torvinex.wolf.commands.ReqRepType.RequestTroopDonation;
             break;
         case 91:
-            result = global::com.torvinex.wolf.commands.ReqRepType.REQUEST_BAD_EXPRESSION;
+            result = global::com.torvinex.wolf.commands.ReqRepType.DonateTroop;
             break;
         case 92:
-            result = global::com.torvinex.wolf.commands.ReqRepType.REGISTER_TEAM;
+            result = global::com.torvinex.wolf.commands.ReqRepType.RedeemPromoCode;
             break;
         case 93:
-            result = global::com.torvinex.wolf.commands.ReqRepType.RELEASE_HICORE;
+            result = global::com.torvinex.wolf.commands.ReqRepType.UpdatePreviousBattleSetup;
             break;
         case 94:
-            result = global::com.torvinex.wolf.commands.ReqRepType.STORE_ATTACH_WITHDRAW;
+            result = global::com.torvinex.wolf.commands.ReqRepType.UpdateDisabledNotifications;
             break;
         case 96:
-            result = global::com.torvinex.wolf.commands.ReqRepType.GET_KAMIKAZE_LIST;
+            result = global::com.torvinex.wolf.commands.ReqRepType.UpdateSwitches;
             break;
         case 97:
-            result = global::com.torvinex.wolf.commands.ReqRepType.AUTODEFENSE_ARRANGE;
+            result = global::com.torvinex.wolf.commands.ReqRepType.UpdatePushNotificationTimes;
             break;
         case 98:
-            result = global::com.torvinex.wolf.commands.ReqRepType.RECORD_BATTLE;
+            result = global::com.torvinex.wolf.commands.ReqRepType.UpdateRateGame;
             break;
         case 99:
-            result = global::com.torvinex.wolf.commands.ReqRepType.REQUEST_GEM_CHECKOUT;
+            result = global::com.torvinex.wolf.commands.ReqRepType.StartKingdomLeague;
             break;
         case 100:
-            result = global::com.torvinex.wolf.commands.ReqRepType.COMMUNITY_KEY_RESET;
+            result = global::com.torvinex.wolf.commands.ReqRepType.StartPersonalTournament;
             break;
         case 101:
-            result = global::com.torvinex.wolf.commands.ReqRepType.COMMUNITY_KEY_START;
+            result = global::com.torvinex.wolf.commands.ReqRepType.StartEliteMode;
             break;
         case 102:
-            result = global::com.torvinex.wolf.commands.ReqRepType.COMMUNITY_KEY_END;
+            result = global::com.torvinex.wolf.commands.ReqRepType.SelectFaction;
             break;
         case 103:
-            result = global::com.torvinex.wolf.commands.ReqRepType.REDEEM_GIFT_CODE;
+            result = global::com.torvinex.wolf.commands.ReqRepType.ConfirmFaction;
             break;
         case 104:
-            result = global::com.torvinex.wolf.commands.ReqRepType.REQUEST_SUPER_VERSION;
+            result = global::com.torvinex.wolf.commands.ReqRepType.UpgradeTroop;
             break;
         case 105:
-            result = global::com.torvinex.wolf.commands.ReqRepType.LIST_GENERAL_COMBAT_LEADERBOARD;
+            result = global::com.torvinex.wolf.commands.ReqRepType.UpgradeTroopStage;
             break;
         case 106:
-            result = global::com.torvinex.wolf.commands.ReqRepType.LIST_DETAILED_COMBAT_STATS;
+            result = global::com.torvinex.wolf.commands.ReqRepType.FinishTroopStage;
             break;
         case 107:
-            result = global::com.torvinex.wolf.commands.ReqRepType.COMBAT_STATS_SET_ACTIVE_SHIP;
+            result = global::com.torvinex.wolf.commands.ReqRepType.PayToSkipTroopStage;
             break;
         case 108:
-            result = global::com.torvinex.wolf.commands.ReqRepType.RECEIVE_Bronze_Gift;
+            result = global::com.torvinex.wolf.commands.ReqRepType.UnlockTroop;
             break;
         case 109:
-            result = global::com.torvinex.wolf.commands.ReqRepType.REGISTER_DEVICE;
+            result = global::com.torvinex.wolf.commands.ReqRepType.UnlockWorkshopSlot;
             break;
         case 200:
-            result = global::com.torvinex.wolf.commands.ReqRepType.REGISTER_PUSH_TOKEN;
+            result = global::com.torvinex.wolf.commands.ReqRepType.PlayerLevelUp;
             break;
         case 201:
-            result = global::com.torvinex.wolf.commands.ReqRepType.BATTLE_HISTORY;
+            result = global::com.torvinex.wolf.commands.ReqRepType.AssignTroopToBuilding;
             break;
         case 202:
-            result = global::com.torvinex.wolf.commands.ReqRepType.HISTORY_STATS;
+            result = global::com.torvinex.wolf.commands.ReqRepType.SwitchBuildingVariant;
             break;
         case 203:
-            result = global::com.torvinex.wolf.commands.ReqRepType.BATTLE_HISTORY_ERROR;
+            result = global::com.torvinex.wolf.commands.ReqRepType.UpgradeTechnique;
             break;
         case 204:
-            result = global::com.torvinex.wolf.commands.ReqRepType.CLEAR_ATTACK_LOG;
+            result = global::com.torvinex.wolf.commands.ReqRepType.Abdicate;
             break;
         case 211:
-            result = global::com.torvinex.wolf.commands.ReqRepType.GET_RELATED_BATTLES;
+            result = global::com.torvinex.wolf.commands.ReqRepType.CancelMembership;
             break;
         case 212:
-            result = global::com.torvinex.wolf.commands.ReqRepType.GET_RELATED_BATTLES_RESPONSE;
+            result = global::com.torvinex.wolf.commands.ReqRepType.DegradeBuilding;
             break;
         case 213:
-            result = global::com.torvinex.wolf.commands.ReqRepType.ATTACK_LOG_ERROR;
+            result = global::com.torvinex.wolf.commands.ReqRepType.DowngradeBuilding;
             break;
         default:
             // The error names the enum type and the number received, so the whole message fails to

@@ -363,10 +363,10 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
         switch (storeType) {
             // The wire values are fixed by this switch (APPLE is 0, GOOGLE is 1), not by the
             // enum's numeric values. Any new store needs a case here and a matching case in Read.
-            case com.torvinex.wolf.commands.StoreType.APPLE:
+            case com.torvinex.wolf.commands.StoreType.physical:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
-            case com.torvinex.wolf.commands.StoreType.GOOGLE:
+            case com.torvinex.wolf.commands.StoreType.google:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
             default:
@@ -408,10 +408,10 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
                     com.torvinex.wolf.commands.StoreType storeType = default(com.torvinex.wolf.commands.StoreType);
                     switch (storeTypeValue) {
                         case 0:
-                            storeType = com.torvinex.wolf.commands.StoreType.APPLE;
+                            storeType = com.torvinex.wolf.commands.StoreType.physical;
                             break;
                         case 1:
-                            storeType = com.torvinex.wolf.commands.StoreType.GOOGLE;
+                            storeType = com.torvinex.wolf.commands.StoreType.google;
                             break;
                         default:
                             reader.ThrowEnumException(typeof(com.torvinex.wolf.commands.StoreType), storeTypeValue);

@@ -728,31 +728,31 @@ public sealed partial class PersistenceSerializer : TypeModel
 		// Each status maps to a fixed wire number rather than its underlying enum value.
 		// Reordering AbdicateStatus members does not change the wire, but a new member must be
 		// added here and in Read, or it throws.
-		if (abdicateStatus == AbdicateStatus.NOT_IN_CLAN)
+		if (abdicateStatus == AbdicateStatus.UnknownAbdicateStatus)
 		{
 			ProtoWriter.WriteInt32(0, writer);
 		}
-		else if (abdicateStatus == AbdicateStatus.NOT_CREATE)
+		else if (abdicateStatus == AbdicateStatus.OkAbdicateStatus)
 		{
 			ProtoWriter.WriteInt32(1, writer);
 		}
-		else if (abdicateStatus == AbdicateStatus.NOT_OPEN)
+		else if (abdicateStatus == AbdicateStatus.PlayerNotKing)
 		{
 			ProtoWriter.WriteInt32(2, writer);
 		}
-		else if (abdicateStatus == AbdicateStatus.PLAYER_NOT_FOUND)
+		else if (abdicateStatus == AbdicateStatus.BrokenOldKingMembership)
 		{
 			ProtoWriter.WriteInt32(3, writer);
 		}
-		else if (abdicateStatus == AbdicateStatus.TRANSFER_PRESIDENT_NOT_OPEN)
+		else if (abdicateStatus == AbdicateStatus.NewKingNotAMember)
 		{
 			ProtoWriter.WriteInt32(4, writer);
 		}
-		else if (abdicateStatus == AbdicateStatus.SUCCESS)
+		else if (abdicateStatus == AbdicateStatus.NewKingNotFound)
 		{
 			ProtoWriter.WriteInt32(5, writer);
 		}
-		else if (abdicateStatus != AbdicateStatus.FAIL)
+		else if (abdicateStatus != AbdicateStatus.OutOfDate)
 		{
 			// A value outside the listed members, such as an integer cast to AbdicateStatus,
 			// throws instead of writing a number the reader would reject.
@@ -816,37 +816,37 @@ public sealed partial class PersistenceSerializer : TypeModel
 										}
 										else
 										{
-											abdicateStatus = AbdicateStatus.FAIL;
+											abdicateStatus = AbdicateStatus.OutOfDate;
 										}
 									}
 									else
 									{
-										abdicateStatus = AbdicateStatus.SUCCESS;
+										abdicateStatus = AbdicateStatus.NewKingNotFound;
 									}
 								}
 								else
 								{
-									abdicateStatus = AbdicateStatus.TRANSFER_PRESIDENT_NOT_OPEN;
+									abdicateStatus = AbdicateStatus.NewKingNotAMember;
 								}
 							}
 							else
 							{
-								abdicateStatus = AbdicateStatus.PLAYER_NOT_FOUND;
+								abdicateStatus = AbdicateStatus.BrokenOldKingMembership;
 							}
 						}
 						else
 						{
-							abdicateStatus = AbdicateStatus.NOT_OPEN;
+							abdicateStatus = AbdicateStatus.PlayerNotKing;
 						}
 					}
 					else
 					{
-						abdicateStatus = AbdicateStatus.NOT_CREATE;
+						abdicateStatus = AbdicateStatus.OkAbdicateStatus;
 					}
 				}
 				else
 				{
-					abdicateStatus = AbdicateStatus.NOT_IN_CLAN;
+					abdicateStatus = AbdicateStatus.UnknownAbdicateStatus;
 				}
 				respAbdicate3.status = abdicateStatus;
 			}
@@ -873,23 +873,23 @@ public sealed partial class PersistenceSerializer : TypeModel
 		RespApproveMembership.ApproveMembershipStatus approveMembershipStatus = value.status;
 		// NOT_IN_CLAN is treated as the default and is not written at all. A reader that finds no
 		// field 1 must therefore take the status as NOT_IN_CLAN, which has wire value 0.
-		if (approveMembershipStatus != RespApproveMembership.ApproveMembershipStatus.NOT_IN_CLAN)
+		if (approveMembershipStatus != RespApproveMembership.ApproveMembershipStatus.MemberResponsesNotWaitedRespondentIsNotInGame)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			RespApproveMembership.ApproveMembershipStatus approveMembershipStatus2 = approveMembershipStatus;
-			if (approveMembershipStatus2 == RespApproveMembership.ApproveMembershipStatus.NOT_IN_CLAN)
+			if (approveMembershipStatus2 == RespApproveMembership.ApproveMembershipStatus.MemberResponsesNotWaitedRespondentIsNotInGame)
 			{
 				ProtoWriter.WriteInt32(0, writer);
 			}
-			else if (approveMembershipStatus2 == RespApproveMembership.ApproveMembershipStatus.NOT_OPEN)
+			else if (approveMembershipStatus2 == RespApproveMembership.ApproveMembershipStatus.MemberResponsesNotWaitedRespondentIsInGame)
 			{
 				ProtoWriter.WriteInt32(1, writer);
 			}
-			else if (approveMembershipStatus2 == RespApproveMembership.ApproveMembershipStatus.SUCCESS)
+			else if (approveMembershipStatus2 == RespApproveMembership.ApproveMembershipStatus.MemberResponsesWaitedRespondentIsNotInGame)
 			{
 				ProtoWriter.WriteInt32(2, writer);
 			}
-			else if (approveMembershipStatus2 != RespApproveMembership.ApproveMembershipStatus.FAIL)
+			else if (approveMembershipStatus2 != RespApproveMembership.ApproveMembershipStatus.MemberResponsesWaitedRespondentIsInGame)
 			{
 				ProtoWriter.ThrowEnumException(writer, approveMembershipStatus2);
 			}

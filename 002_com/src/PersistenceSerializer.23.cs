@@ -264,23 +264,23 @@ public sealed partial class PersistenceSerializer : TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(RespRequestMembership), instance.GetType());
         }
-        if (instance.status != RespRequestMembership.RequestMembershipStatus.OK)
+        if (instance.status != RespRequestMembership.RequestMembershipStatus.Unknown)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             RespRequestMembership.RequestMembershipStatus status = instance.status;
-            if (status != RespRequestMembership.RequestMembershipStatus.OK)
+            if (status != RespRequestMembership.RequestMembershipStatus.Unknown)
             {
-                if (status != RespRequestMembership.RequestMembershipStatus.ALREADY_ASKED)
+                if (status != RespRequestMembership.RequestMembershipStatus.Ok)
                 {
-                    if (status != RespRequestMembership.RequestMembershipStatus.INVALID_STATE)
+                    if (status != RespRequestMembership.RequestMembershipStatus.Full)
                     {
-                        if (status != RespRequestMembership.RequestMembershipStatus.INVITE_SENT)
+                        if (status != RespRequestMembership.RequestMembershipStatus.TooManyRequests)
                         {
-                            if (status != RespRequestMembership.RequestMembershipStatus.NOT_MEMBERS_ALLIANCE)
+                            if (status != RespRequestMembership.RequestMembershipStatus.HostileSide)
                             {
-                                if (status != RespRequestMembership.RequestMembershipStatus.INVALID_ALLIANCE)
+                                if (status != RespRequestMembership.RequestMembershipStatus.Empty)
                                 {
-                                    if (status != RespRequestMembership.RequestMembershipStatus.ALLIANCE_FULL)
+                                    if (status != RespRequestMembership.RequestMembershipStatus.OutOfDate)
                                     {
                                         // An enum value outside the listed members throws rather
                                         // than putting an unknown number on the wire.
@@ -355,25 +355,25 @@ public sealed partial class PersistenceSerializer : TypeModel
                 switch (num)
                 {
                     case 0:
-                        value = RespRequestMembership.RequestMembershipStatus.OK;
+                        value = RespRequestMembership.RequestMembershipStatus.Unknown;
                         break;
                     case 1:
-                        value = RespRequestMembership.RequestMembershipStatus.ALREADY_ASKED;
+                        value = RespRequestMembership.RequestMembershipStatus.Ok;
                         break;
                     case 2:
-                        value = RespRequestMembership.RequestMembershipStatus.INVALID_STATE;
+                        value = RespRequestMembership.RequestMembershipStatus.Full;
                         break;
                     case 3:
-                        value = RespRequestMembership.RequestMembershipStatus.INVITE_SENT;
+                        value = RespRequestMembership.RequestMembershipStatus.TooManyRequests;
                         break;
                     case 4:
-                        value = RespRequestMembership.RequestMembershipStatus.NOT_MEMBERS_ALLIANCE;
+                        value = RespRequestMembership.RequestMembershipStatus.HostileSide;
                         break;
                     case 5:
-                        value = RespRequestMembership.RequestMembershipStatus.INVALID_ALLIANCE;
+                        value = RespRequestMembership.RequestMembershipStatus.Empty;
                         break;
                     case 6:
-                        value = RespRequestMembership.RequestMembershipStatus.ALLIANCE_FULL;
+                        value = RespRequestMembership.RequestMembershipStatus.OutOfDate;
                         break;
                     default:
                         // ThrowEnumException throws, so an unknown status never reaches
@@ -381,7 +381,7 @@ public sealed partial class PersistenceSerializer : TypeModel
                         reader.ThrowEnumException(typeof(RespRequestMembership.RequestMembershipStatus), num);
                         // This assignment is never reached. It only satisfies C#'s
                         // definite-assignment rule for value.
-                        value = RespRequestMembership.RequestMembershipStatus.OK;
+                        value = RespRequestMembership.RequestMembershipStatus.Unknown;
                         break;
                 }
                 target.status = value;
@@ -401,33 +401,33 @@ public sealed partial class PersistenceSerializer : TypeModel
     private static void Write(RespRequestMembership.RequestMembershipStatus value, ProtoWriter dest)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        if (value == RespRequestMembership.RequestMembershipStatus.OK)
+        if (value == RespRequestMembership.RequestMembershipStatus.Unknown)
         {
             ProtoWriter.WriteInt32(0, dest);
         }
-        else if (value == RespRequestMembership.RequestMembershipStatus.ALREADY_ASKED)
+        else if (value == RespRequestMembership.RequestMembershipStatus.Ok)
         {
             ProtoWriter.WriteInt32(1, dest);
         }
-        else if (value == RespRequestMembership.RequestMembershipStatus.INVALID_STATE)
+        else if (value == RespRequestMembership.RequestMembershipStatus.Full)
         {
             ProtoWriter.WriteInt32(2, dest);
         }
-        else if (value == RespRequestMembership.RequestMembershipStatus.INVITE_SENT)
+        else if (value == RespRequestMembership.RequestMembershipStatus.TooManyRequests)
         {
             ProtoWriter.WriteInt32(3, dest);
         }
-        else if (value == RespRequestMembership.RequestMembershipStatus.NOT_MEMBERS_ALLIANCE)
+        else if (value == RespRequestMembership.RequestMembershipStatus.HostileSide)
         {
             ProtoWriter.WriteInt32(4, dest);
         }
-        else if (value == RespRequestMembership.RequestMembershipStatus.INVALID_ALLIANCE)
+        else if (value == RespRequestMembership.RequestMembershipStatus.Empty)
         {
             ProtoWriter.WriteInt32(5, dest);
         }
         else
         {
-            if (value != RespRequestMembership.RequestMembershipStatus.ALLIANCE_FULL)
+            if (value != RespRequestMembership.RequestMembershipStatus.OutOfDate)
             {
                 // This throws, so the WriteInt32(6) below runs only for ALLIANCE_FULL.
                 ProtoWriter.ThrowEnumException(dest, value);
@@ -446,25 +446,25 @@ public sealed partial class PersistenceSerializer : TypeModel
         switch (num)
         {
             case 0:
-                value = RespRequestMembership.RequestMembershipStatus.OK;
+                value = RespRequestMembership.RequestMembershipStatus.Unknown;
                 break;
             case 1:
-                value = RespRequestMembership.RequestMembershipStatus.ALREADY_ASKED;
+                value = RespRequestMembership.RequestMembershipStatus.Ok;
                 break;
             case 2:
-                value = RespRequestMembership.RequestMembershipStatus.INVALID_STATE;
+                value = RespRequestMembership.RequestMembershipStatus.Full;
                 break;
             case 3:
-                value = RespRequestMembership.RequestMembershipStatus.INVITE_SENT;
+                value = RespRequestMembership.RequestMembershipStatus.TooManyRequests;
                 break;
             case 4:
-                value = RespRequestMembership.RequestMembershipStatus.NOT_MEMBERS_ALLIANCE;
+                value = RespRequestMembership.RequestMembershipStatus.HostileSide;
                 break;
             case 5:
-                value = RespRequestMembership.RequestMembershipStatus.INVALID_ALLIANCE;
+                value = RespRequestMembership.RequestMembershipStatus.Empty;
                 break;
             case 6:
-                value = RespRequestMembership.RequestMembershipStatus.ALLIANCE_FULL;
+                value = RespRequestMembership.RequestMembershipStatus.OutOfDate;
                 break;
             default:
                 // This throws for any number outside 0 to 6, so the default starting value is
@@ -669,17 +669,17 @@ public sealed partial class PersistenceSerializer : TypeModel
         {
             ProtoWriter.WriteInt32(0, writer);
         }
-        else if (result == SetNameResult.INVALID_LENGTH)
+        else if (result == SetNameResult.INADEQUATE)
         {
             ProtoWriter.WriteInt32(1, writer);
         }
-        else if (result == SetNameResult.RESTRICTED_NAME)
+        else if (result == SetNameResult.NAME_CONFLICT)
         {
             ProtoWriter.WriteInt32(2, writer);
         }
         else
         {
-            if (result != SetNameResult.IN_USE)
+            if (result != SetNameResult.NOT_AVAILABLE)
             {
                 // This throws, so 3 is written only for IN_USE. The numbers 0 to 3 must match the
                 // switch in Read(RespSetAllianceName).
@@ -721,13 +721,13 @@ public sealed partial class PersistenceSerializer : TypeModel
                         value = SetNameResult.OK;
                         break;
                     case 1:
-                        value = SetNameResult.INVALID_LENGTH;
+                        value = SetNameResult.INADEQUATE;
                         break;
                     case 2:
-                        value = SetNameResult.RESTRICTED_NAME;
+                        value = SetNameResult.NAME_CONFLICT;
                         break;
                     case 3:
-                        value = SetNameResult.IN_USE;
+                        value = SetNameResult.NOT_AVAILABLE;
                         break;
                     default:
                         // This throws for any other number, so an unknown result never reaches

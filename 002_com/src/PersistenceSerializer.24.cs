@@ -127,25 +127,25 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel
         // example, STATUS_CREDIT_ERROR goes out as 0x08 0x06.
         switch (status)
         {
-            case com.torvinex.wolf.commands.StartStatus.STATUS_OK:
+            case com.torvinex.wolf.commands.StartStatus.SPECIES_RACE:
                 ProtoWriter.WriteInt32(0, dest);
                 break;
-            case com.torvinex.wolf.commands.StartStatus.STATUS_RUNNING:
+            case com.torvinex.wolf.commands.StartStatus.BONUS_BUILDINGS:
                 ProtoWriter.WriteInt32(1, dest);
                 break;
-            case com.torvinex.wolf.commands.StartStatus.STATUS_TO_LATE:
+            case com.torvinex.wolf.commands.StartStatus.CHEAT_ATTACK_BONUS:
                 ProtoWriter.WriteInt32(2, dest);
                 break;
-            case com.torvinex.wolf.commands.StartStatus.STATUS_COOLDOWN:
+            case com.torvinex.wolf.commands.StartStatus.CHEAT_DEFENSE_BONUS:
                 ProtoWriter.WriteInt32(3, dest);
                 break;
-            case com.torvinex.wolf.commands.StartStatus.STATUS_REGISTERED:
+            case com.torvinex.wolf.commands.StartStatus.NONE:
                 ProtoWriter.WriteInt32(4, dest);
                 break;
-            case com.torvinex.wolf.commands.StartStatus.STATUS_INVALID_STATE:
+            case com.torvinex.wolf.commands.StartStatus.RANDOM:
                 ProtoWriter.WriteInt32(5, dest);
                 break;
-            case com.torvinex.wolf.commands.StartStatus.STATUS_CREDIT_ERROR:
+            case com.torvinex.wolf.commands.StartStatus.RANDOM_CHOICE:
                 ProtoWriter.WriteInt32(6, dest);
                 break;
             default:
@@ -195,25 +195,25 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel
                     switch (wireValue)
                     {
                         case 0:
-                            read = com.torvinex.wolf.commands.StartStatus.STATUS_OK;
+                            read = com.torvinex.wolf.commands.StartStatus.SPECIES_RACE;
                             break;
                         case 1:
-                            read = com.torvinex.wolf.commands.StartStatus.STATUS_RUNNING;
+                            read = com.torvinex.wolf.commands.StartStatus.BONUS_BUILDINGS;
                             break;
                         case 2:
-                            read = com.torvinex.wolf.commands.StartStatus.STATUS_TO_LATE;
+                            read = com.torvinex.wolf.commands.StartStatus.CHEAT_ATTACK_BONUS;
                             break;
                         case 3:
-                            read = com.torvinex.wolf.commands.StartStatus.STATUS_COOLDOWN;
+                            read = com.torvinex.wolf.commands.StartStatus.CHEAT_DEFENSE_BONUS;
                             break;
                         case 4:
-                            read = com.torvinex.wolf.commands.StartStatus.STATUS_REGISTERED;
+                            read = com.torvinex.wolf.commands.StartStatus.NONE;
                             break;
                         case 5:
-                            read = com.torvinex.wolf.commands.StartStatus.STATUS_INVALID_STATE;
+                            read = com.torvinex.wolf.commands.StartStatus.RANDOM;
                             break;
                         case 6:
-                            read = com.torvinex.wolf.commands.StartStatus.STATUS_CREDIT_ERROR;
+                            read = com.torvinex.wolf.commands.StartStatus.RANDOM_CHOICE;
                             break;
                         default:
                             // Values outside 0 to 6 throw rather than fall back to STATUS_OK, so
@@ -277,25 +277,25 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel
         { com.torvinex.wolf.commands.StartStatus val = obj.status; ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); com.torvinex.wolf.commands.StartStatus status = val;
         switch (status)
         {
-            case com.torvinex.wolf.commands.StartStatus.STATUS_OK:
+            case com.torvinex.wolf.commands.StartStatus.SPECIES_RACE:
                 ProtoWriter.WriteInt32(0, dest);
                 break;
-            case com.torvinex.wolf.commands.StartStatus.STATUS_RUNNING:
+            case com.torvinex.wolf.commands.StartStatus.BONUS_BUILDINGS:
                 ProtoWriter.WriteInt32(1, dest);
                 break;
-            case com.torvinex.wolf.commands.StartStatus.STATUS_TO_LATE:
+            case com.torvinex.wolf.commands.StartStatus.CHEAT_ATTACK_BONUS:
                 ProtoWriter.WriteInt32(2, dest);
                 break;
-            case com.torvinex.wolf.commands.StartStatus.STATUS_COOLDOWN:
+            case com.torvinex.wolf.commands.StartStatus.CHEAT_DEFENSE_BONUS:
                 ProtoWriter.WriteInt32(3, dest);
                 break;
-            case com.torvinex.wolf.commands.StartStatus.STATUS_REGISTERED:
+            case com.torvinex.wolf.commands.StartStatus.NONE:
                 ProtoWriter.WriteInt32(4, dest);
                 break;
-            case com.torvinex.wolf.commands.StartStatus.STATUS_INVALID_STATE:
+            case com.torvinex.wolf.commands.StartStatus.RANDOM:
                 ProtoWriter.WriteInt32(5, dest);
                 break;
-            case com.torvinex.wolf.commands.StartStatus.STATUS_CREDIT_ERROR:
+            case com.torvinex.wolf.commands.StartStatus.RANDOM_CHOICE:
                 ProtoWriter.WriteInt32(6, dest);
                 break;
             default:
@@ -333,25 +333,25 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel
                     switch (wireValue)
                     {
                         case 0:
-                            read = com.torvinex.wolf.commands.StartStatus.STATUS_OK;
+                            read = com.torvinex.wolf.commands.StartStatus.SPECIES_RACE;
                             break;
                         case 1:
-                            read = com.torvinex.wolf.commands.StartStatus.STATUS_RUNNING;
+                            read = com.torvinex.wolf.commands.StartStatus.BONUS_BUILDINGS;
                             break;
                         case 2:
-                            read = com.torvinex.wolf.commands.StartStatus.STATUS_TO_LATE;
+                            read = com.torvinex.wolf.commands.StartStatus.CHEAT_ATTACK_BONUS;
                             break;
                         case 3:
-                            read = com.torvinex.wolf.commands.StartStatus.STATUS_COOLDOWN;
+                            read = com.torvinex.wolf.commands.StartStatus.CHEAT_DEFENSE_BONUS;
                             break;
                         case 4:
-                            read = com.torvinex.wolf.commands.StartStatus.STATUS_REGISTERED;
+                            read = com.torvinex.wolf.commands.StartStatus.NONE;
                             break;
                         case 5:
-                            read = com.torvinex.wolf.commands.StartStatus.STATUS_INVALID_STATE;
+                            read = com.torvinex.wolf.commands.StartStatus.RANDOM;
                             break;
                         case 6:
-                            read = com.torvinex.wolf.commands.StartStatus.STATUS_CREDIT_ERROR;
+                            read = com.torvinex.wolf.commands.StartStatus.RANDOM_CHOICE;
                             break;
                         default:
                             source.ThrowEnumException(typeof(com.torvinex.wolf.commands.StartStatus), wireValue);
@@ -405,25 +405,25 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel
         { com.torvinex.wolf.commands.StartStatus val = obj.status; ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); com.torvinex.wolf.commands.StartStatus status = val;
         switch (status)
         {
-            case com.torvinex.wolf.commands.StartStatus.STATUS_OK:
+            case com.torvinex.wolf.commands.StartStatus.SPECIES_RACE:
                 ProtoWriter.WriteInt32(0, dest);
                 break;
-            case com.torvinex.wolf.commands.StartStatus.STATUS_RUNNING:
+            case com.torvinex.wolf.commands.StartStatus.BONUS_BUILDINGS:
                 ProtoWriter.WriteInt32(1, dest);
                 break;
-            case com.torvinex.wolf.commands.StartStatus.STATUS_TO_LATE:
+            case com.torvinex.wolf.commands.StartStatus.CHEAT_ATTACK_BONUS:
                 ProtoWriter.WriteInt32(2, dest);
                 break;
-            case com.torvinex.wolf.commands.StartStatus.STATUS_COOLDOWN:
+            case com.torvinex.wolf.commands.StartStatus.CHEAT_DEFENSE_BONUS:
                 ProtoWriter.WriteInt32(3, dest);
                 break;
-            case com.torvinex.wolf.commands.StartStatus.STATUS_REGISTERED:
+            case com.torvinex.wolf.commands.StartStatus.NONE:
                 ProtoWriter.WriteInt32(4, dest);
                 break;
-            case com.torvinex.wolf.commands.StartStatus.STATUS_INVALID_STATE:
+            case com.torvinex.wolf.commands.StartStatus.RANDOM:
                 ProtoWriter.WriteInt32(5, dest);
                 break;
-            case com.torvinex.wolf.commands.StartStatus.STATUS_CREDIT_ERROR:
+            case com.torvinex.wolf.commands.StartStatus.RANDOM_CHOICE:
                 ProtoWriter.WriteInt32(6, dest);
                 break;
             default:
@@ -461,25 +461,25 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel
                     switch (wireValue)
                     {
                         case 0:
-                            read = com.torvinex.wolf.commands.StartStatus.STATUS_OK;
+                            read = com.torvinex.wolf.commands.StartStatus.SPECIES_RACE;
                             break;
                         case 1:
-                            read = com.torvinex.wolf.commands.StartStatus.STATUS_RUNNING;
+                            read = com.torvinex.wolf.commands.StartStatus.BONUS_BUILDINGS;
                             break;
                         case 2:
-                            read = com.torvinex.wolf.commands.StartStatus.STATUS_TO_LATE;
+                            read = com.torvinex.wolf.commands.StartStatus.CHEAT_ATTACK_BONUS;
                             break;
                         case 3:
-                            read = com.torvinex.wolf.commands.StartStatus.STATUS_COOLDOWN;
+                            read = com.torvinex.wolf.commands.StartStatus.CHEAT_DEFENSE_BONUS;
                             break;
                         case 4:
-                            read = com.torvinex.wolf.commands.StartStatus.STATUS_REGISTERED;
+                            read = com.torvinex.wolf.commands.StartStatus.NONE;
                             break;
                         case 5:
-                            read = com.torvinex.wolf.commands.StartStatus.STATUS_INVALID_STATE;
+                            read = com.torvinex.wolf.commands.StartStatus.RANDOM;
                             break;
                         case 6:
-                            read = com.torvinex.wolf.commands.StartStatus.STATUS_CREDIT_ERROR;
+                            read = com.torvinex.wolf.commands.StartStatus.RANDOM_CHOICE;
                             break;
                         default:
                             source.ThrowEnumException(typeof(com.torvinex.wolf.commands.StartStatus), wireValue);
@@ -532,25 +532,25 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel
         { com.torvinex.wolf.commands.StartStatus val = obj.status; ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); com.torvinex.wolf.commands.StartStatus status = val;
         switch (status)
         {
-            case com.torvinex.wolf.commands.StartStatus.STATUS_OK:
+            case com.torvinex.wolf.commands.StartStatus.SPECIES_RACE:
                 ProtoWriter.WriteInt32(0, dest);
                 break;
-            case com.torvinex.wolf.commands.StartStatus.STATUS_RUNNING:
+            case com.torvinex.wolf.commands.StartStatus.BONUS_BUILDINGS:
                 ProtoWriter.WriteInt32(1, dest);
                 break;
-            case com.torvinex.wolf.commands.StartStatus.STATUS_TO_LATE:
+            case com.torvinex.wolf.commands.StartStatus.CHEAT_ATTACK_BONUS:
                 ProtoWriter.WriteInt32(2, dest);
                 break;
-            case com.torvinex.wolf.commands.StartStatus.STATUS_COOLDOWN:
+            case com.torvinex.wolf.commands.StartStatus.CHEAT_DEFENSE_BONUS:
                 ProtoWriter.WriteInt32(3, dest);
                 break;
-            case com.torvinex.wolf.commands.StartStatus.STATUS_REGISTERED:
+            case com.torvinex.wolf.commands.StartStatus.NONE:
                 ProtoWriter.WriteInt32(4, dest);
                 break;
-            case com.torvinex.wolf.commands.StartStatus.STATUS_INVALID_STATE:
+            case com.torvinex.wolf.commands.StartStatus.RANDOM:
                 ProtoWriter.WriteInt32(5, dest);
                 break;
-            case com.torvinex.wolf.commands.StartStatus.STATUS_CREDIT_ERROR:
+            case com.torvinex.wolf.commands.StartStatus.RANDOM_CHOICE:
                 ProtoWriter.WriteInt32(6, dest);
                 break;
             default:
@@ -588,25 +588,25 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel
                     switch (wireValue)
                     {
                         case 0:
-                            read = com.torvinex.wolf.commands.StartStatus.STATUS_OK;
+                            read = com.torvinex.wolf.commands.StartStatus.SPECIES_RACE;
                             break;
                         case 1:
-                            read = com.torvinex.wolf.commands.StartStatus.STATUS_RUNNING;
+                            read = com.torvinex.wolf.commands.StartStatus.BONUS_BUILDINGS;
                             break;
                         case 2:
-                            read = com.torvinex.wolf.commands.StartStatus.STATUS_TO_LATE;
+                            read = com.torvinex.wolf.commands.StartStatus.CHEAT_ATTACK_BONUS;
                             break;
                         case 3:
-                            read = com.torvinex.wolf.commands.StartStatus.STATUS_COOLDOWN;
+                            read = com.torvinex.wolf.commands.StartStatus.CHEAT_DEFENSE_BONUS;
                             break;
                         case 4:
-                            read = com.torvinex.wolf.commands.StartStatus.STATUS_REGISTERED;
+                            read = com.torvinex.wolf.commands.StartStatus.NONE;
                             break;
                         case 5:
-                            read = com.torvinex.wolf.commands.StartStatus.STATUS_INVALID_STATE;
+                            read = com.torvinex.wolf.commands.StartStatus.RANDOM;
                             break;
                         case 6:
-                            read = com.torvinex.wolf.commands.StartStatus.STATUS_CREDIT_ERROR;
+                            read = com.torvinex.wolf.commands.StartStatus.RANDOM_CHOICE;
                             break;
                         default:
                             source.ThrowEnumException(typeof(com.torvinex.wolf.commands.StartStatus), wireValue);
@@ -738,39 +738,39 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel
         {
             // STATUS_SUCCESS (0) and STATUS_OK (200) are distinct codes on the wire; collapsing
             // them changes what a reader sees.
-            case com.torvinex.wolf.commands.RespStatus.STATUS_SUCCESS:
+            case com.torvinex.wolf.commands.RespStatus.UNKNOWN_RESP:
                 ProtoWriter.WriteInt32(0, dest);
                 break;
             // STATUS_OK maps to 200 here but to 0 in StartStatus. The two enums have separate
             // mappings, and changing one does not affect the other.
-            case com.torvinex.wolf.commands.RespStatus.STATUS_OK:
+            case com.torvinex.wolf.commands.RespStatus.OVERLOADED:
                 ProtoWriter.WriteInt32(200, dest);
                 break;
-            case com.torvinex.wolf.commands.RespStatus.STATUS_LOGIN_FAILED:
+            case com.torvinex.wolf.commands.RespStatus.NOT_AUTHORIZED:
                 ProtoWriter.WriteInt32(401, dest);
                 break;
-            case com.torvinex.wolf.commands.RespStatus.STATUS_CONCURRENT_CHANGE:
+            case com.torvinex.wolf.commands.RespStatus.CONFLICT:
                 ProtoWriter.WriteInt32(409, dest);
                 break;
-            case com.torvinex.wolf.commands.RespStatus.STATUS_INTERNAL_SERVER_ERROR:
+            case com.torvinex.wolf.commands.RespStatus.INTERNAL_ERROR:
                 ProtoWriter.WriteInt32(500, dest);
                 break;
-            case com.torvinex.wolf.commands.RespStatus.STATUS_MASTER_INTERNALERROR:
+            case com.torvinex.wolf.commands.RespStatus.BAD_GATEWAY:
                 ProtoWriter.WriteInt32(502, dest);
                 break;
-            case com.torvinex.wolf.commands.RespStatus.STATUS_CLUSTER_OFFLINE:
+            case com.torvinex.wolf.commands.RespStatus.SERVICE_UNAVAILABLE:
                 ProtoWriter.WriteInt32(503, dest);
                 break;
-            case com.torvinex.wolf.commands.RespStatus.STATUS_CLUSTER_MAINTENANCE:
+            case com.torvinex.wolf.commands.RespStatus.BAD_REQUEST:
                 ProtoWriter.WriteInt32(504, dest);
                 break;
-            case com.torvinex.wolf.commands.RespStatus.STATUS_CLUSTER_OVERLOAD:
+            case com.torvinex.wolf.commands.RespStatus.NOT_FOUND:
                 ProtoWriter.WriteInt32(505, dest);
                 break;
-            case com.torvinex.wolf.commands.RespStatus.STATUS_CLUSTER_BUSY:
+            case com.torvinex.wolf.commands.RespStatus.NOT_IMPLEMENTED:
                 ProtoWriter.WriteInt32(506, dest);
                 break;
-            case com.torvinex.wolf.commands.RespStatus.STATUS_SERVICE_MAINTENANCE:
+            case com.torvinex.wolf.commands.RespStatus.BAD_ROLE:
                 ProtoWriter.WriteInt32(507, dest);
                 break;
             default:

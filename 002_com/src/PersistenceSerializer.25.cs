@@ -19,7 +19,7 @@ public sealed partial class PersistenceSerializer : TypeModel
 			switch (num)
 			{
 			case 0:
-				value = global::com.torvinex.wolf.commands.RespStatus.OK;
+				value = global::com.torvinex.wolf.commands.RespStatus.UNKNOWN_RESP;
 				return value;
 			case 200:
 				value = global::com.torvinex.wolf.commands.RespStatus.OVERLOADED;

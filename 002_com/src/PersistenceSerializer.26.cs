@@ -617,7 +617,7 @@ public sealed partial class PersistenceSerializer : TypeModel {
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		// Only physical (0) and spark (1) exist on the wire. Any other StoreType value throws.
 		if (obj == global::com.torvinex.wolf.commands.StoreType.physical) { ProtoWriter.WriteInt32((int)0, writer); }
-		else if (obj == global::com.torvinex.wolf.commands.StoreType.spark) { ProtoWriter.WriteInt32((int)1, writer); }
+		else if (obj == global::com.torvinex.wolf.commands.StoreType.google) { ProtoWriter.WriteInt32((int)1, writer); }
 		else ProtoWriter.ThrowEnumException(writer, obj);
 	}
 
@@ -628,7 +628,7 @@ public sealed partial class PersistenceSerializer : TypeModel {
 		int tmp = reader.ReadInt32();
 		// Wire values other than 0 and 1 throw instead of defaulting to physical.
 		if (tmp == (int)0) { value = global::com.torvinex.wolf.commands.StoreType.physical; }
-		else if (tmp == (int)1) { value = global::com.torvinex.wolf.commands.StoreType.spark; }
+		else if (tmp == (int)1) { value = global::com.torvinex.wolf.commands.StoreType.google; }
 		else reader.ThrowEnumException(typeof(global::com.torvinex.wolf.commands.StoreType), tmp);
 		return value;
 	}

@@ -30,7 +30,7 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
         // reader must map them back with the same table.
         switch(typeFlag)
         {
-            case global::com.torvinex.wolf.commands.ReqRepType.GetCMS:
+            case global::com.torvinex.wolf.commands.ReqRepType.UnknownReqRepType:
                 global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                 break;
             case global::com.torvinex.wolf.commands.ReqRepType.Sync:
@@ -329,7 +329,7 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
         // treat a missing field 3 as OK. With nothing written, a successful response saves the
         // two-byte tag-and-value pair.
         global::com.torvinex.wolf.commands.RespStatus status = instance.status;
-        if(status != global::com.torvinex.wolf.commands.RespStatus.OK)
+        if(status != global::com.torvinex.wolf.commands.RespStatus.UNKNOWN_RESP)
         {
             // Tag byte for field 3 as a varint is (3 << 3) | 0 = 0x18. The values after it are as
             // small as 200 and as large as 507. Each needs two varint bytes: 200 encodes as 0xC8
@@ -340,28 +340,28 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
             // not change the bytes.
             switch(status)
             {
-                case global::com.torvinex.wolf.commands.RespStatus.OK:
+                case global::com.torvinex.wolf.commands.RespStatus.UNKNOWN_RESP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                     break;
-                case global::com.torvinex.wolf.commands.RespStatus.CREATED:
+                case global::com.torvinex.wolf.commands.RespStatus.OVERLOADED:
                     global::ProtoBuf.ProtoWriter.WriteInt32(200, dest);
                     break;
-                case global::com.torvinex.wolf.commands.RespStatus.UNAUTHORIZED:
+                case global::com.torvinex.wolf.commands.RespStatus.NOT_AUTHORIZED:
                     global::ProtoBuf.ProtoWriter.WriteInt32(401, dest);
                     break;
                 case global::com.torvinex.wolf.commands.RespStatus.CONFLICT:
                     global::ProtoBuf.ProtoWriter.WriteInt32(409, dest);
                     break;
-                case global::com.torvinex.wolf.commands.RespStatus.INTERNAL_SERVER_ERROR:
+                case global::com.torvinex.wolf.commands.RespStatus.INTERNAL_ERROR:
                     global::ProtoBuf.ProtoWriter.WriteInt32(500, dest);
                     break;
-                case global::com.torvinex.wolf.commands.RespStatus.NOT_IMPLEMENTED:
+                case global::com.torvinex.wolf.commands.RespStatus.BAD_GATEWAY:
                     global::ProtoBuf.ProtoWriter.WriteInt32(502, dest);
                     break;
                 case global::com.torvinex.wolf.commands.RespStatus.SERVICE_UNAVAILABLE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(503, dest);
                     break;
-                case global::com.torvinex.wolf.commands.RespStatus.GATEWAY_TIMEOUT:
+                case global::com.torvinex.wolf.commands.RespStatus.BAD_REQUEST:
                     global::ProtoBuf.ProtoWriter.WriteInt32(504, dest);
                     break;
                 // The position of the default label among the cases has no effect in C#. The
@@ -370,13 +370,13 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
                 default:
                     global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, status);
                     break;
-                case global::com.torvinex.wolf.commands.RespStatus.HTTP_VERSION_NOT_SUPPORTED:
+                case global::com.torvinex.wolf.commands.RespStatus.NOT_FOUND:
                     global::ProtoBuf.ProtoWriter.WriteInt32(505, dest);
                     break;
-                case global::com.torvinex.wolf.commands.RespStatus.VARIANT_ALSO_NEGOTIATES:
+                case global::com.torvinex.wolf.commands.RespStatus.NOT_IMPLEMENTED:
                     global::ProtoBuf.ProtoWriter.WriteInt32(506, dest);
                     break;
-                case global::com.torvinex.wolf.commands.RespStatus.INSUFFICIENT_STORAGE:
+                case global::com.torvinex.wolf.commands.RespStatus.BAD_ROLE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(507, dest);
                     break;
             }

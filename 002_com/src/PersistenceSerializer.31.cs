@@ -56,121 +56,121 @@ public sealed partial class PersistenceSerializer : TypeModel
                     // wire number needs a new case.
                     switch (typeValue)
                     {
-                        case 0: _type = ReqRepType.LOGIN_REQ;break;
-                        case 1: _type = ReqRepType.LOGIN_RESP;break;
-                        case 2: _type = ReqRepType.SWITCH_PREVIEW_REQ;break;
-                        case 3: _type = ReqRepType.SWITCH_PREVIEW_RESP;break;
-                        case 4: _type = ReqRepType.CONNECTION_CLOSED_SIGNAL;break;
+                        case 0: _type = ReqRepType.UnknownReqRepType;break;
+                        case 1: _type = ReqRepType.Sync;break;
+                        case 2: _type = ReqRepType.FindPlayerToAttack;break;
+                        case 3: _type = ReqRepType.EditVillage;break;
+                        case 4: _type = ReqRepType.SaveBattle;break;
                         // Value 6 has no case and throws.
-                        case 5: _type = ReqRepType.PURCHASE_CONFIRM_REQ;break;
+                        case 5: _type = ReqRepType.BuyBuilding;break;
                         // Value 8 has no case and throws.
-                        case 7: _type = ReqRepType.GET_CMS_REQ;break;
-                        case 9: _type = ReqRepType.SYNC_REQ;break;
-                        case 10: _type = ReqRepType.CHAT_SYNC_PUSH;break;
+                        case 7: _type = ReqRepType.UpgradeBuilding;break;
+                        case 9: _type = ReqRepType.FinishBuilding;break;
+                        case 10: _type = ReqRepType.PayToSkipBuilding;break;
                         // Values 12 and 13 have no case and throw.
-                        case 11: _type = ReqRepType.FIND_PLAYER_TO_ATTACK_REQ;break;
-                        case 14: _type = ReqRepType.EDIT_VILLAGE_REQ;break;
-                        case 15: _type = ReqRepType.SAVE_BATTLE_REQ;break;
-                        case 16: _type = ReqRepType.BUY_RESOURCE_REQ;break;
-                        case 17: _type = ReqRepType.BUY_BUILDING_REQ;break;
-                        case 18: _type = ReqRepType.UPGRADE_BUILDING_REQ;break;
-                        case 19: _type = ReqRepType.FINISH_BUILDING_REQ;break;
+                        case 11: _type = ReqRepType.BuyResource;break;
+                        case 14: _type = ReqRepType.HarvestResource;break;
+                        case 15: _type = ReqRepType.SendChat;break;
+                        case 16: _type = ReqRepType.GetChat;break;
+                        case 17: _type = ReqRepType.Poll;break;
+                        case 18: _type = ReqRepType.HarvestStones;break;
+                        case 19: _type = ReqRepType.ReconcileAttacks;break;
                         // Values 20 and 21 have no case and throw.
-                        case 22: _type = ReqRepType.PAY_TO_SKIP_BUILDING_REQ;break;
+                        case 22: _type = ReqRepType.ClaimReward;break;
                         // Value 23 has no case and throws.
-                        case 24: _type = ReqRepType.BUY_TROOP_REQ;break;
+                        case 24: _type = ReqRepType.CreateAlliance;break;
                         // Value 25 has no case and throws.
-                        case 26: _type = ReqRepType.CONSUME_TROOP_REQ;break;
-                        case 27: _type = ReqRepType.HARVEST_RESOURCE_REQ;break;
+                        case 26: _type = ReqRepType.LeaveAlliance;break;
+                        case 27: _type = ReqRepType.GetAllianceMembers;break;
                         // Value 28 has no case and throws.
-                        case 29: _type = ReqRepType.SEND_CHAT_REQ;break;
-                        case 30: _type = ReqRepType.GET_CHAT_REQ;break;
-                        case 31: _type = ReqRepType.POLL_REQ;break;
+                        case 29: _type = ReqRepType.FindAlliance;break;
+                        case 30: _type = ReqRepType.ChangeRole;break;
+                        case 31: _type = ReqRepType.KickMember;break;
                         // Value 32 has no case and throws.
-                        case 33: _type = ReqRepType.HARVEST_STONES_REQ;break;
-                        case 34: _type = ReqRepType.RECONCILE_ATTACKS_REQ;break;
+                        case 33: _type = ReqRepType.ContributeToAllianceProject;break;
+                        case 34: _type = ReqRepType.GetAllianceProjects;break;
                         // Value 35 has no case and throws.
-                        case 36: _type = ReqRepType.CLAIM_REWARD_REQ;break;
-                        case 37: _type = ReqRepType.CREATE_ALLIANCE_REQ;break;
-                        case 38: _type = ReqRepType.LEAVE_ALLIANCE_REQ;break;
-                        case 39: _type = ReqRepType.GET_ALLIANCE_MEMBERS_REQ;break;
-                        case 40: _type = ReqRepType.FIND_ALLIANCE_REQ;break;
-                        case 41: _type = ReqRepType.CLAIM_INITIAL_SPACE_REQ;break;
+                        case 36: _type = ReqRepType.StartContest;break;
+                        case 37: _type = ReqRepType.NudgeContest;break;
+                        case 38: _type = ReqRepType.GetWarProgress;break;
+                        case 39: _type = ReqRepType.AttackContestNode;break;
+                        case 40: _type = ReqRepType.ClaimChest;break;
+                        case 41: _type = ReqRepType.LeaderboardDashboard;break;
                         // Values 42 and 43 have no case and throw.
-                        case 44: _type = ReqRepType.CHANGE_ROLE_REQ;break;
-                        case 45: _type = ReqRepType.KICK_MEMBER_REQ;break;
-                        case 46: _type = ReqRepType.CONTRIBUTE_TO_ALLIANCE_PROJECT_REQ;break;
-                        case 47: _type = ReqRepType.GET_ALLIANCE_PROJECTS_REQ;break;
-                        case 48: _type = ReqRepType.START_CONTEST_REQ;break;
-                        case 49: _type = ReqRepType.NUDGE_CONTEST_REQ;break;
-                        case 50: _type = ReqRepType.GET_WAR_PROGRESS_REQ;break;
-                        case 51: _type = ReqRepType.ATTACK_CONTEST_NODE_REQ;break;
-                        case 52: _type = ReqRepType.CLAIM_CHEST_REQ;break;
-                        case 53: _type = ReqRepType.LEADERBOARD_DASHBOARD_REQ;break;
+                        case 44: _type = ReqRepType.Replay;break;
+                        case 45: _type = ReqRepType.Leaderboard;break;
+                        case 46: _type = ReqRepType.SetPersonalFlag;break;
+                        case 47: _type = ReqRepType.SetAllianceFlag;break;
+                        case 48: _type = ReqRepType.VisitPlayer;break;
+                        case 49: _type = ReqRepType.AllianceContestHistory;break;
+                        case 50: _type = ReqRepType.NameVillage;break;
+                        case 51: _type = ReqRepType.PayToSkipContest;break;
+                        case 52: _type = ReqRepType.OnlineStatus;break;
+                        case 53: _type = ReqRepType.CompleteQuest;break;
                         // Value 54 has no case and throws.
-                        case 55: _type = ReqRepType.REPLAY_REQ;break;
-                        case 56: _type = ReqRepType.LEADERBOARD_REQ;break;
-                        case 57: _type = ReqRepType.SET_PERSONAL_FLAG_REQ;break;
-                        case 58: _type = ReqRepType.SET_ALLIANCE_FLAG_REQ;break;
-                        case 59: _type = ReqRepType.VISIT_PLAYER_REQ;break;
-                        case 60: _type = ReqRepType.GET_ALLIANCE_CONTEST_HISTORY_REQ;break;
-                        case 61: _type = ReqRepType.NAME_VILLAGE_REQ;break;
+                        case 55: _type = ReqRepType.RegisterDevice;break;
+                        case 56: _type = ReqRepType.UpdateAllianceSettings;break;
+                        case 57: _type = ReqRepType.RequestMembership;break;
+                        case 58: _type = ReqRepType.ClaimMembership;break;
+                        case 59: _type = ReqRepType.ApproveMembership;break;
+                        case 60: _type = ReqRepType.BuyChest;break;
+                        case 61: _type = ReqRepType.PayForBattle;break;
                         // Values 62 to 66 have no case and throw.
-                        case 67: _type = ReqRepType.PAY_TO_SKIP_CONTEST_REQ;break;
-                        case 68: _type = ReqRepType.ONLINE_STATUS_REQ;break;
-                        case 69: _type = ReqRepType.COMPLETE_QUEST_REQ;break;
-                        case 70: _type = ReqRepType.REGISTER_DEVICE_REQ;break;
-                        case 71: _type = ReqRepType.UPDATE_ALLIANCE_SETTINGS_REQ;break;
-                        case 72: _type = ReqRepType.REQUEST_MEMBERSHIP_REQ;break;
-                        case 73: _type = ReqRepType.CLAIM_MEMBERSHIP_REQ;break;
+                        case 67: _type = ReqRepType.CancelWaitingContest;break;
+                        case 68: _type = ReqRepType.ChargeBuilding;break;
+                        case 69: _type = ReqRepType.SetAllianceName;break;
+                        case 70: _type = ReqRepType.ReconcileEliteStage;break;
+                        case 71: _type = ReqRepType.ChangeBuilding;break;
+                        case 72: _type = ReqRepType.StartPurchase;break;
+                        case 73: _type = ReqRepType.ConsumePurchase;break;
                         // Value 74 has no case and throws.
-                        case 75: _type = ReqRepType.APPROVE_MEMBERSHIP_REQ;break;
-                        case 76: _type = ReqRepType.BUY_CHEST_REQ;break;
-                        case 77: _type = ReqRepType.PAY_FOR_BATTLE_REQ;break;
+                        case 75: _type = ReqRepType.FreeTopup;break;
+                        case 76: _type = ReqRepType.StartCampaignBattle;break;
+                        case 77: _type = ReqRepType.SaveCampaignBattle;break;
                         // Values 78 and 79 have no case and throw.
-                        case 80: _type = ReqRepType.CANCEL_WAITING_CONTEST_REQ;break;
-                        case 81: _type = ReqRepType.CHARGE_BUILDING_REQ;break;
-                        case 82: _type = ReqRepType.SET_ALLIANCE_NAME_REQ;break;
-                        case 83: _type = ReqRepType.RECONCILE_ELITE_STAGE_REQ;break;
-                        case 84: _type = ReqRepType.CHANGE_BUILDING_REQ;break;
-                        case 85: _type = ReqRepType.BUY_TROOP_WITH_FP_REQ;break;
+                        case 80: _type = ReqRepType.SetInAppPurchaseTimelines;break;
+                        case 81: _type = ReqRepType.StashReward;break;
+                        case 82: _type = ReqRepType.ConsumeInventory;break;
+                        case 83: _type = ReqRepType.PayToSkipProjectDonation;break;
+                        case 84: _type = ReqRepType.UpdateRoosters;break;
+                        case 85: _type = ReqRepType.ReportOffence;break;
                         // Value 86 has no case and throws.
-                        case 87: _type = ReqRepType.START_PURCHASE_REQ;break;
-                        case 88: _type = ReqRepType.CONSUME_PURCHASE_REQ;break;
-                        case 89: _type = ReqRepType.FREE_TOPUP_REQ;break;
-                        case 90: _type = ReqRepType.CHARGE_TROOP_REQ;break;
-                        case 91: _type = ReqRepType.START_CAMPAIGN_BATTLE_REQ;break;
-                        case 92: _type = ReqRepType.SAVE_CAMPAIGN_BATTLE_REQ;break;
-                        case 93: _type = ReqRepType.SET_IN_APP_PURCHASE_TIMELINES_REQ;break;
-                        case 94: _type = ReqRepType.STASH_REWARD_REQ;break;
+                        case 87: _type = ReqRepType.GetAllianceRecommendations;break;
+                        case 88: _type = ReqRepType.RecordOngoingBattleStart;break;
+                        case 89: _type = ReqRepType.RecordOngoingBattleInput;break;
+                        case 90: _type = ReqRepType.RequestTroopDonation;break;
+                        case 91: _type = ReqRepType.DonateTroop;break;
+                        case 92: _type = ReqRepType.RedeemPromoCode;break;
+                        case 93: _type = ReqRepType.UpdatePreviousBattleSetup;break;
+                        case 94: _type = ReqRepType.UpdateDisabledNotifications;break;
                         // Value 95 has no case and throws.
-                        case 96: _type = ReqRepType.CONSUME_INVENTORY_REQ;break;
-                        case 97: _type = ReqRepType.PAY_TO_SKIP_PROJECT_DONATION_REQ;break;
-                        case 98: _type = ReqRepType.CREATE_ALLIANCE_CONTEST_REQ;break;
-                        case 99: _type = ReqRepType.UPDATE_ROOSTERS_REQ;break;
-                        case 100: _type = ReqRepType.REPORT_OFFENCE_REQ;break;
-                        case 101: _type = ReqRepType.GET_ALLIANCE_RECOMMENDATIONS_REQ;break;
-                        case 102: _type = ReqRepType.RECORD_ONGOING_BATTLE_START_REQ;break;
-                        case 103: _type = ReqRepType.RECORD_ONGOING_BATTLE_INPUT_REQ;break;
-                        case 104: _type = ReqRepType.REQUEST_TROOP_DONATION_REQ;break;
-                        case 105: _type = ReqRepType.DONATE_TROOP_REQ;break;
-                        case 106: _type = ReqRepType.REDEEM_PROMO_CODE_REQ;break;
-                        case 107: _type = ReqRepType.PURCHASE_PRIMETIME_MODIFIER_REQ;break;
-                        case 108: _type = ReqRepType.UPDATE_PREVIOUS_BATTLE_SETUP_REQ;break;
-                        case 109: _type = ReqRepType.UPDATE_DISABLED_NOTIFICATIONS_REQ;break;
+                        case 96: _type = ReqRepType.UpdateSwitches;break;
+                        case 97: _type = ReqRepType.UpdatePushNotificationTimes;break;
+                        case 98: _type = ReqRepType.UpdateRateGame;break;
+                        case 99: _type = ReqRepType.StartKingdomLeague;break;
+                        case 100: _type = ReqRepType.StartPersonalTournament;break;
+                        case 101: _type = ReqRepType.StartEliteMode;break;
+                        case 102: _type = ReqRepType.SelectFaction;break;
+                        case 103: _type = ReqRepType.ConfirmFaction;break;
+                        case 104: _type = ReqRepType.UpgradeTroop;break;
+                        case 105: _type = ReqRepType.UpgradeTroopStage;break;
+                        case 106: _type = ReqRepType.FinishTroopStage;break;
+                        case 107: _type = ReqRepType.PayToSkipTroopStage;break;
+                        case 108: _type = ReqRepType.UnlockTroop;break;
+                        case 109: _type = ReqRepType.UnlockWorkshopSlot;break;
                         // Request-type numbers and result field numbers are separate spaces that
                         // merely overlap. Type 200 is UPDATE_SWITCHES_REQ, while field 200 carries
                         // payToSkipTroopStage and updateSwitches is read from field 189.
-                        case 200: _type = ReqRepType.UPDATE_SWITCHES_REQ;break;
-                        case 201: _type = ReqRepType.UPDATE_PUSH_NOTIFICATION_TIMES_REQ;break;
-                        case 202: _type = ReqRepType.UPDATE_RATE_GAME_REQ;break;
-                        case 203: _type = ReqRepType.START_KINGDOM_LEAGUE_REQ;break;
-                        case 204: _type = ReqRepType.START_PERSONAL_TOURNAMENT_REQ;break;
+                        case 200: _type = ReqRepType.PlayerLevelUp;break;
+                        case 201: _type = ReqRepType.AssignTroopToBuilding;break;
+                        case 202: _type = ReqRepType.SwitchBuildingVariant;break;
+                        case 203: _type = ReqRepType.UpgradeTechnique;break;
+                        case 204: _type = ReqRepType.Abdicate;break;
                         // Same separation: type 211 is START_ELITE_MODE_REQ, while field 211
                         // carries upgradeTechnique and startEliteMode is read from field 194.
-                        case 211: _type = ReqRepType.START_ELITE_MODE_REQ;break;
-                        case 212: _type = ReqRepType.SELECT_FACTION_REQ;break;
-                        case 213: _type = ReqRepType.CONFIRM_FACTION_REQ;break;
+                        case 211: _type = ReqRepType.CancelMembership;break;
+                        case 212: _type = ReqRepType.DegradeBuilding;break;
+                        case 213: _type = ReqRepType.DowngradeBuilding;break;
                         default:
                             // ThrowEnumException throws, so an unmapped number never reaches
                             // obj.type and the whole read fails. The break is there only because
@@ -197,17 +197,17 @@ public sealed partial class PersistenceSerializer : TypeModel
                     {
                         // Wire 0 maps to OK only when field 3 is actually present. A message
                         // without field 3 leaves obj.status as it was and does not set OK.
-                        case 0: _status = RespStatus.OK;break;
-                        case 200: _status = RespStatus.INSUFFICIENT_RESOURCE;break;
-                        case 401: _status = RespStatus.AUTHENTICATION_FAILURE;break;
-                        case 409: _status = RespStatus.HIT_TARGET_NOT_AVAILABLE;break;
+                        case 0: _status = RespStatus.UNKNOWN_RESP;break;
+                        case 200: _status = RespStatus.OVERLOADED;break;
+                        case 401: _status = RespStatus.NOT_AUTHORIZED;break;
+                        case 409: _status = RespStatus.CONFLICT;break;
                         case 500: _status = RespStatus.INTERNAL_ERROR;break;
-                        case 502: _status = RespStatus.REMOTE_SERVER_ERROR;break;
-                        case 503: _status = RespStatus.SERVER_NOT_READY;break;
-                        case 504: _status = RespStatus.REMOTE_SERVER_TIMEOUT;break;
-                        case 505: _status = RespStatus.RESOURCES_CAPPED;break;
-                        case 506: _status = RespStatus.ATTACK_SUCCESSFUL;break;
-                        case 507: _status = RespStatus.ATTACK_FAILURE;break;
+                        case 502: _status = RespStatus.BAD_GATEWAY;break;
+                        case 503: _status = RespStatus.SERVICE_UNAVAILABLE;break;
+                        case 504: _status = RespStatus.BAD_REQUEST;break;
+                        case 505: _status = RespStatus.NOT_FOUND;break;
+                        case 506: _status = RespStatus.NOT_IMPLEMENTED;break;
+                        case 507: _status = RespStatus.BAD_ROLE;break;
                         default:
                             // Throws in the same way as the type mapping, so obj.status never
                             // holds an unmapped number.

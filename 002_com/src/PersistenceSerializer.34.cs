@@ -319,7 +319,7 @@ public sealed partial class PersistenceSerializer : TypeModel {
   /// </summary>
   private static void Write (BattleType a, ProtoWriter b) {
     ProtoWriter.WriteFieldHeader (1, WireType.Variant, b);
-    if (a == BattleType.Undefined) {
+    if (a == BattleType.BTUnknown) {
       ProtoWriter.WriteInt32 (0, b);
     } else if (a == BattleType.Tutorial) {
       ProtoWriter.WriteInt32 (1, b);
@@ -343,7 +343,7 @@ public sealed partial class PersistenceSerializer : TypeModel {
     int num = b.ReadInt32 ();
     switch (num) {
       case 0:
-        battleType = BattleType.Undefined;
+        battleType = BattleType.BTUnknown;
         break;
       case 1:
         battleType = BattleType.Tutorial;

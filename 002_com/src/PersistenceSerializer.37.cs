@@ -20,17 +20,17 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
     global::com.torvinex.wolf.config.BooleanOrDontCare obj2;
     // IGNORE is never written. An absent field 3 leaves underConstruction at the object's initial
     // value on read.
-    if (underConstruction != global::com.torvinex.wolf.config.BooleanOrDontCare.IGNORE)
+    if (underConstruction != global::com.torvinex.wolf.config.BooleanOrDontCare.False)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
       obj2 = underConstruction;
       // The wire values 0, 1 and 2 are mapped explicitly rather than taken from the enum's
       // underlying numbers. They must match the switches in Read.
-      if (obj2 == global::com.torvinex.wolf.config.BooleanOrDontCare.IGNORE)
+      if (obj2 == global::com.torvinex.wolf.config.BooleanOrDontCare.False)
         global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
-      else if (obj2 == global::com.torvinex.wolf.config.BooleanOrDontCare.TRUE)
+      else if (obj2 == global::com.torvinex.wolf.config.BooleanOrDontCare.True)
         global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
-      else if (obj2 == global::com.torvinex.wolf.config.BooleanOrDontCare.FALSE)
+      else if (obj2 == global::com.torvinex.wolf.config.BooleanOrDontCare.DontCare)
         global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
       else
         global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object) obj2);
@@ -44,15 +44,15 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
       global::ProtoBuf.ProtoWriter.WriteString(tag, dest);
     }
     global::com.torvinex.wolf.config.BooleanOrDontCare readyToFinish = instance.readyToFinish;
-    if (readyToFinish != global::com.torvinex.wolf.config.BooleanOrDontCare.IGNORE)
+    if (readyToFinish != global::com.torvinex.wolf.config.BooleanOrDontCare.False)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
       obj2 = readyToFinish;
-      if (obj2 == global::com.torvinex.wolf.config.BooleanOrDontCare.IGNORE)
+      if (obj2 == global::com.torvinex.wolf.config.BooleanOrDontCare.False)
         global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
-      else if (obj2 == global::com.torvinex.wolf.config.BooleanOrDontCare.TRUE)
+      else if (obj2 == global::com.torvinex.wolf.config.BooleanOrDontCare.True)
         global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
-      else if (obj2 == global::com.torvinex.wolf.config.BooleanOrDontCare.FALSE)
+      else if (obj2 == global::com.torvinex.wolf.config.BooleanOrDontCare.DontCare)
         global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
       else
         global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object) obj2);
@@ -129,13 +129,13 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
               switch (int32)
               {
                 case 0:
-                  booleanOrDontCare = global::com.torvinex.wolf.config.BooleanOrDontCare.IGNORE;
+                  booleanOrDontCare = global::com.torvinex.wolf.config.BooleanOrDontCare.False;
                   break;
                 case 1:
-                  booleanOrDontCare = global::com.torvinex.wolf.config.BooleanOrDontCare.TRUE;
+                  booleanOrDontCare = global::com.torvinex.wolf.config.BooleanOrDontCare.True;
                   break;
                 case 2:
-                  booleanOrDontCare = global::com.torvinex.wolf.config.BooleanOrDontCare.FALSE;
+                  booleanOrDontCare = global::com.torvinex.wolf.config.BooleanOrDontCare.DontCare;
                   break;
                 default:
                   source.ThrowEnumException(typeof (global::com.torvinex.wolf.config.BooleanOrDontCare), int32);
@@ -171,13 +171,13 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
           switch (int32)
           {
             case 0:
-              booleanOrDontCare = global::com.torvinex.wolf.config.BooleanOrDontCare.IGNORE;
+              booleanOrDontCare = global::com.torvinex.wolf.config.BooleanOrDontCare.False;
               break;
             case 1:
-              booleanOrDontCare = global::com.torvinex.wolf.config.BooleanOrDontCare.TRUE;
+              booleanOrDontCare = global::com.torvinex.wolf.config.BooleanOrDontCare.True;
               break;
             case 2:
-              booleanOrDontCare = global::com.torvinex.wolf.config.BooleanOrDontCare.FALSE;
+              booleanOrDontCare = global::com.torvinex.wolf.config.BooleanOrDontCare.DontCare;
               break;
             default:
               source.ThrowEnumException(typeof (global::com.torvinex.wolf.config.BooleanOrDontCare), int32);

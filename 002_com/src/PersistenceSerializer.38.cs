@@ -175,7 +175,7 @@ public sealed partial class PersistenceSerializer : TypeModel
                         // aborts the whole read.
                         if (num2 == 0)
                         {
-                            tmp19 = com.torvinex.wolf.config.ResourceType.WATER;
+                            tmp19 = com.torvinex.wolf.config.ResourceType.NA;
                         }
                         else
                         {
@@ -209,62 +209,62 @@ public sealed partial class PersistenceSerializer : TypeModel
                                                                         }
                                                                         else
                                                                         {
-                                                                            tmp19 = com.torvinex.wolf.config.ResourceType.POPULATION_FRAGMENT;
+                                                                            tmp19 = com.torvinex.wolf.config.ResourceType.CentrifugeEffect;
                                                                         }
                                                                     }
                                                                     else
                                                                     {
-                                                                        tmp19 = com.torvinex.wolf.config.ResourceType.SUPPLIES;
+                                                                        tmp19 = com.torvinex.wolf.config.ResourceType.ConsortiumChance;
                                                                     }
                                                                 }
                                                                 else
                                                                 {
-                                                                    tmp19 = com.torvinex.wolf.config.ResourceType.MAGIC_DUST_YELLOW;
+                                                                    tmp19 = com.torvinex.wolf.config.ResourceType.LottodroidEffect;
                                                                 }
                                                             }
                                                             else
                                                             {
-                                                                tmp19 = com.torvinex.wolf.config.ResourceType.MAGIC_DUST_GREEN;
+                                                                tmp19 = com.torvinex.wolf.config.ResourceType.AdmiralEffect;
                                                             }
                                                         }
                                                         else
                                                         {
-                                                            tmp19 = com.torvinex.wolf.config.ResourceType.MAGIC_DUST_BLUE;
+                                                            tmp19 = com.torvinex.wolf.config.ResourceType.MarketConfID;
                                                         }
                                                     }
                                                     else
                                                     {
-                                                        tmp19 = com.torvinex.wolf.config.ResourceType.MAGIC_DUST_RED;
+                                                        tmp19 = com.torvinex.wolf.config.ResourceType.AmoebaId;
                                                     }
                                                 }
                                                 else
                                                 {
-                                                    tmp19 = com.torvinex.wolf.config.ResourceType.GENERIC;
+                                                    tmp19 = com.torvinex.wolf.config.ResourceType.FlightID;
                                                 }
                                             }
                                             else
                                             {
-                                                tmp19 = com.torvinex.wolf.config.ResourceType.TIMESTONE;
+                                                tmp19 = com.torvinex.wolf.config.ResourceType.Diuturnity;
                                             }
                                         }
                                         else
                                         {
-                                            tmp19 = com.torvinex.wolf.config.ResourceType.STONE;
+                                            tmp19 = com.torvinex.wolf.config.ResourceType.Mission;
                                         }
                                     }
                                     else
                                     {
-                                        tmp19 = com.torvinex.wolf.config.ResourceType.METAL;
+                                        tmp19 = com.torvinex.wolf.config.ResourceType.FoodEtOlium;
                                     }
                                 }
                                 else
                                 {
-                                    tmp19 = com.torvinex.wolf.config.ResourceType.COAL;
+                                    tmp19 = com.torvinex.wolf.config.ResourceType.MineralsDermagen;
                                 }
                             }
                             else
                             {
-                                tmp19 = com.torvinex.wolf.config.ResourceType.OIL;
+                                tmp19 = com.torvinex.wolf.config.ResourceType.EnergyGasMining;
                             }
                         }
                         // The value is assigned only after the code has been mapped successfully.
@@ -418,7 +418,7 @@ public sealed partial class PersistenceSerializer : TypeModel
                     int num3 = source.ReadInt32();
                     if (num3 == 0)
                     {
-                        tmp46 = com.torvinex.wolf.config.BuildingType.SINGLE_PRODUCTION;
+                        tmp46 = com.torvinex.wolf.config.BuildingType.UndefinedBuildingType;
                     }
                     else if (num3 != 1)
                     {
@@ -460,87 +460,87 @@ public sealed partial class PersistenceSerializer : TypeModel
                                                                                     }
                                                                                     else
                                                                                     {
-                                                                                        tmp46 = com.torvinex.wolf.config.BuildingType.CONSTRUCTION_YARD;
+                                                                                        tmp46 = com.torvinex.wolf.config.BuildingType.HEALING;
                                                                                     }
                                                                                 }
                                                                                 else
                                                                                 {
-                                                                                    tmp46 = com.torvinex.wolf.config.BuildingType.VISIBILITY;
+                                                                                    tmp46 = com.torvinex.wolf.config.BuildingType.BIOME_ROCK;
                                                                                 }
                                                                             }
                                                                             else
                                                                             {
-                                                                                tmp46 = com.torvinex.wolf.config.BuildingType.TIMESTONE_EXTRACTOR;
+                                                                                tmp46 = com.torvinex.wolf.config.BuildingType.BIOME_SUMMON;
                                                                             }
                                                                         }
                                                                         else
                                                                         {
-                                                                            tmp46 = com.torvinex.wolf.config.BuildingType.ATTACK_CRIPPLING;
+                                                                            tmp46 = com.torvinex.wolf.config.BuildingType.SPAWNER;
                                                                         }
                                                                     }
                                                                     else
                                                                     {
-                                                                        tmp46 = com.torvinex.wolf.config.BuildingType.DEFENCE_CRIPPLING;
+                                                                        tmp46 = com.torvinex.wolf.config.BuildingType.PARENT;
                                                                     }
                                                                 }
                                                                 else
                                                                 {
-                                                                    tmp46 = com.torvinex.wolf.config.BuildingType.DEFENCE;
+                                                                    tmp46 = com.torvinex.wolf.config.BuildingType.BIOME_SPECIAL_COUNT_METER;
                                                                 }
                                                             }
                                                             else
                                                             {
-                                                                tmp46 = com.torvinex.wolf.config.BuildingType.WATER_EXTRACTOR;
+                                                                tmp46 = com.torvinex.wolf.config.BuildingType.BIOME_MIXED_COUNT_METER;
                                                             }
                                                         }
                                                         else
                                                         {
-                                                            tmp46 = com.torvinex.wolf.config.BuildingType.ARKAZ_NODE;
+                                                            tmp46 = com.torvinex.wolf.config.BuildingType.BIOME_MAGE_COUNT_METER;
                                                         }
                                                     }
                                                     else
                                                     {
-                                                        tmp46 = com.torvinex.wolf.config.BuildingType.ATTACK;
+                                                        tmp46 = com.torvinex.wolf.config.BuildingType.BIOME_RANGED_COUNT_METER;
                                                     }
                                                 }
                                                 else
                                                 {
-                                                    tmp46 = com.torvinex.wolf.config.BuildingType.MULTIPLE_PRODUCTION;
+                                                    tmp46 = com.torvinex.wolf.config.BuildingType.BIOME_MELEE_COUNT_METER;
                                                 }
                                             }
                                             else
                                             {
-                                                tmp46 = com.torvinex.wolf.config.BuildingType.CITY_CENTER;
+                                                tmp46 = com.torvinex.wolf.config.BuildingType.BIOME_DEPLOY_UNIT;
                                             }
                                         }
                                         else
                                         {
-                                            tmp46 = com.torvinex.wolf.config.BuildingType.ARTIFACT;
+                                            tmp46 = com.torvinex.wolf.config.BuildingType.SHIELD_GENERATOR;
                                         }
                                     }
                                     else
                                     {
-                                        tmp46 = com.torvinex.wolf.config.BuildingType.GENERIC;
+                                        tmp46 = com.torvinex.wolf.config.BuildingType.BIOME_SHIELD_METER;
                                     }
                                 }
                                 else
                                 {
-                                    tmp46 = com.torvinex.wolf.config.BuildingType.STARTER;
+                                    tmp46 = com.torvinex.wolf.config.BuildingType.BIOME_FIRE_METER;
                                 }
                             }
                             else
                             {
-                                tmp46 = com.torvinex.wolf.config.BuildingType.BUILD_MODULE;
+                                tmp46 = com.torvinex.wolf.config.BuildingType.GATE;
                             }
                         }
                         else
                         {
-                            tmp46 = com.torvinex.wolf.config.BuildingType.ARKAZ_NEXUS;
+                            tmp46 = com.torvinex.wolf.config.BuildingType.WALL;
                         }
                     }
                     else
                     {
-                        tmp46 = com.torvinex.wolf.config.BuildingType.OIL_EXTRACTOR;
+                        tmp46 = com.torvinex.wolf.config.BuildingType.Trap;
                     }
                     // The mapping in Write below must mirror this one. If a code is changed on one
                     // side only, building types silently swap after a round trip.
@@ -660,7 +660,7 @@ public sealed partial class PersistenceSerializer : TypeModel
                     int num4 = source.ReadInt32();
                     if (num4 == 0)
                     {
-                        tmp19 = com.torvinex.wolf.config.ResourceType.WATER;
+                        tmp19 = com.torvinex.wolf.config.ResourceType.NA;
                     }
                     else
                     {
@@ -692,62 +692,62 @@ public sealed partial class PersistenceSerializer : TypeModel
                                                                     }
                                                                     else
                                                                     {
-                                                                        tmp19 = com.torvinex.wolf.config.ResourceType.POPULATION_FRAGMENT;
+                                                                        tmp19 = com.torvinex.wolf.config.ResourceType.CentrifugeEffect;
                                                                     }
                                                                 }
                                                                 else
                                                                 {
-                                                                    tmp19 = com.torvinex.wolf.config.ResourceType.SUPPLIES;
+                                                                    tmp19 = com.torvinex.wolf.config.ResourceType.ConsortiumChance;
                                                                 }
                                                             }
                                                             else
                                                             {
-                                                                tmp19 = com.torvinex.wolf.config.ResourceType.MAGIC_DUST_YELLOW;
+                                                                tmp19 = com.torvinex.wolf.config.ResourceType.LottodroidEffect;
                                                             }
                                                         }
                                                         else
                                                         {
-                                                            tmp19 = com.torvinex.wolf.config.ResourceType.MAGIC_DUST_GREEN;
+                                                            tmp19 = com.torvinex.wolf.config.ResourceType.AdmiralEffect;
                                                         }
                                                     }
                                                     else
                                                     {
-                                                        tmp19 = com.torvinex.wolf.config.ResourceType.MAGIC_DUST_BLUE;
+                                                        tmp19 = com.torvinex.wolf.config.ResourceType.MarketConfID;
                                                     }
                                                 }
                                                 else
                                                 {
-                                                    tmp19 = com.torvinex.wolf.config.ResourceType.MAGIC_DUST_RED;
+                                                    tmp19 = com.torvinex.wolf.config.ResourceType.AmoebaId;
                                                 }
                                             }
                                             else
                                             {
-                                                tmp19 = com.torvinex.wolf.config.ResourceType.GENERIC;
+                                                tmp19 = com.torvinex.wolf.config.ResourceType.FlightID;
                                             }
                                         }
                                         else
                                         {
-                                            tmp19 = com.torvinex.wolf.config.ResourceType.TIMESTONE;
+                                            tmp19 = com.torvinex.wolf.config.ResourceType.Diuturnity;
                                         }
                                     }
                                     else
                                     {
-                                        tmp19 = com.torvinex.wolf.config.ResourceType.STONE;
+                                        tmp19 = com.torvinex.wolf.config.ResourceType.Mission;
                                     }
                                 }
                                 else
                                 {
-                                    tmp19 = com.torvinex.wolf.config.ResourceType.METAL;
+                                    tmp19 = com.torvinex.wolf.config.ResourceType.FoodEtOlium;
                                 }
                             }
                             else
                             {
-                                tmp19 = com.torvinex.wolf.config.ResourceType.COAL;
+                                tmp19 = com.torvinex.wolf.config.ResourceType.MineralsDermagen;
                             }
                         }
                         else
                         {
-                            tmp19 = com.torvinex.wolf.config.ResourceType.OIL;
+                            tmp19 = com.torvinex.wolf.config.ResourceType.EnergyGasMining;
                         }
                     }
                     // The value is stored only after the code has been mapped successfully.
@@ -946,92 +946,92 @@ public sealed partial class PersistenceSerializer : TypeModel
             // The field header is written before the value is checked. An unmapped value therefore
             // throws after the header is already in the output.
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            if (value == com.torvinex.wolf.config.BuildingType.SINGLE_PRODUCTION)
+            if (value == com.torvinex.wolf.config.BuildingType.UndefinedBuildingType)
             {
                 ProtoWriter.WriteInt32(0, dest);
                 return;
             }
-            if (value == com.torvinex.wolf.config.BuildingType.OIL_EXTRACTOR)
+            if (value == com.torvinex.wolf.config.BuildingType.Trap)
             {
                 ProtoWriter.WriteInt32(1, dest);
                 return;
             }
-            if (value == com.torvinex.wolf.config.BuildingType.ARKAZ_NEXUS)
+            if (value == com.torvinex.wolf.config.BuildingType.WALL)
             {
                 ProtoWriter.WriteInt32(2, dest);
                 return;
             }
-            if (value == com.torvinex.wolf.config.BuildingType.BUILD_MODULE)
+            if (value == com.torvinex.wolf.config.BuildingType.GATE)
             {
                 ProtoWriter.WriteInt32(3, dest);
                 return;
             }
-            if (value == com.torvinex.wolf.config.BuildingType.STARTER)
+            if (value == com.torvinex.wolf.config.BuildingType.BIOME_FIRE_METER)
             {
                 ProtoWriter.WriteInt32(4, dest);
                 return;
             }
-            if (value == com.torvinex.wolf.config.BuildingType.GENERIC)
+            if (value == com.torvinex.wolf.config.BuildingType.BIOME_SHIELD_METER)
             {
                 ProtoWriter.WriteInt32(5, dest);
                 return;
             }
-            if (value == com.torvinex.wolf.config.BuildingType.ARTIFACT)
+            if (value == com.torvinex.wolf.config.BuildingType.SHIELD_GENERATOR)
             {
                 ProtoWriter.WriteInt32(6, dest);
                 return;
             }
-            if (value == com.torvinex.wolf.config.BuildingType.CITY_CENTER)
+            if (value == com.torvinex.wolf.config.BuildingType.BIOME_DEPLOY_UNIT)
             {
                 ProtoWriter.WriteInt32(7, dest);
                 return;
             }
-            if (value == com.torvinex.wolf.config.BuildingType.MULTIPLE_PRODUCTION)
+            if (value == com.torvinex.wolf.config.BuildingType.BIOME_MELEE_COUNT_METER)
             {
                 ProtoWriter.WriteInt32(8, dest);
                 return;
             }
-            if (value == com.torvinex.wolf.config.BuildingType.ATTACK)
+            if (value == com.torvinex.wolf.config.BuildingType.BIOME_RANGED_COUNT_METER)
             {
                 ProtoWriter.WriteInt32(9, dest);
                 return;
             }
-            if (value == com.torvinex.wolf.config.BuildingType.ARKAZ_NODE)
+            if (value == com.torvinex.wolf.config.BuildingType.BIOME_MAGE_COUNT_METER)
             {
                 ProtoWriter.WriteInt32(10, dest);
                 return;
             }
-            if (value == com.torvinex.wolf.config.BuildingType.WATER_EXTRACTOR)
+            if (value == com.torvinex.wolf.config.BuildingType.BIOME_MIXED_COUNT_METER)
             {
                 ProtoWriter.WriteInt32(11, dest);
                 return;
             }
-            if (value == com.torvinex.wolf.config.BuildingType.DEFENCE)
+            if (value == com.torvinex.wolf.config.BuildingType.BIOME_SPECIAL_COUNT_METER)
             {
                 ProtoWriter.WriteInt32(12, dest);
                 return;
             }
-            if (value == com.torvinex.wolf.config.BuildingType.DEFENCE_CRIPPLING)
+            if (value == com.torvinex.wolf.config.BuildingType.PARENT)
             {
                 ProtoWriter.WriteInt32(13, dest);
                 return;
             }
-            if (value == com.torvinex.wolf.config.BuildingType.ATTACK_CRIPPLING)
+            if (value == com.torvinex.wolf.config.BuildingType.SPAWNER)
             {
                 ProtoWriter.WriteInt32(14, dest);
                 return;
             }
-            if (value == com.torvinex.wolf.config.BuildingType.TIMESTONE_EXTRACTOR)
+            if (value == com.torvinex.wolf.config.BuildingType.BIOME_SUMMON)
             {
                 ProtoWriter.WriteInt32(15, dest);
                 return;
             }
-            if (value == com.torvinex.wolf.config.BuildingType.VISIBILITY)
+            if (value == com.torvinex.wolf.config.BuildingType.BIOME_ROCK)
             {
                 ProtoWriter.WriteInt32(16, dest);
                 return;
             }
-            if (value == com.torvinex.wolf.config.BuildingType.CONSTRUCTION_YARD)
+            if (value == com.torvinex.wolf.config.BuildingType.HEALING)
             {
                 ProtoWriter.WriteInt32(17, dest);
                 return;

@@ -50,7 +50,7 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
         // The wire number is chosen by member name, not by the enum's numeric value. Renumbering
         // the enum leaves stored data intact, but these 0–12 codes must not change.
         switch(tmp25) {
-        case CampaignNodeType.Dialog: ProtoWriter.WriteInt32((int)0, dest); break;
+        case CampaignNodeType.UnknownCampaignNodeType: ProtoWriter.WriteInt32((int)0, dest); break;
         case CampaignNodeType.CampaignNode: ProtoWriter.WriteInt32((int)1, dest); break;
         case CampaignNodeType.TradingNode: ProtoWriter.WriteInt32((int)2, dest); break;
         case CampaignNodeType.TournamentNode: ProtoWriter.WriteInt32((int)3, dest); break;
@@ -200,7 +200,7 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
           // An integer outside 0–12 throws rather than storing an undefined enum value.
           int tmp44 = source.ReadInt32();
           switch(tmp44) {
-          case (int)0: tmp40.type = CampaignNodeType.Dialog; break;
+          case (int)0: tmp40.type = CampaignNodeType.UnknownCampaignNodeType; break;
           case (int)1: tmp40.type = CampaignNodeType.CampaignNode; break;
           case (int)2: tmp40.type = CampaignNodeType.TradingNode; break;
           case (int)3: tmp40.type = CampaignNodeType.TournamentNode; break;
@@ -359,7 +359,7 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
   private static void Write(CampaignNodeType instance, ProtoWriter writer) {
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     switch(instance) {
-    case CampaignNodeType.Dialog: ProtoWriter.WriteInt32((int)0, writer); break;
+    case CampaignNodeType.UnknownCampaignNodeType: ProtoWriter.WriteInt32((int)0, writer); break;
     case CampaignNodeType.CampaignNode: ProtoWriter.WriteInt32((int)1, writer); break;
     case CampaignNodeType.TradingNode: ProtoWriter.WriteInt32((int)2, writer); break;
     case CampaignNodeType.TournamentNode: ProtoWriter.WriteInt32((int)3, writer); break;
@@ -381,7 +381,7 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
   private static CampaignNodeType Read(CampaignNodeType value, ProtoReader source) {
     int tmp3 = source.ReadInt32();
     switch(tmp3) {
-    case (int)0: return CampaignNodeType.Dialog;
+    case (int)0: return CampaignNodeType.UnknownCampaignNodeType;
     case (int)1: return CampaignNodeType.CampaignNode;
     case (int)2: return CampaignNodeType.TradingNode;
     case (int)3: return CampaignNodeType.TournamentNode;

@@ -306,25 +306,25 @@ public sealed partial class PersistenceSerializer : TypeModel
                         {
                             case 0:
                                 {
-                                    respStatus = com.torvinex.wolf.admin.AdminRespStatus.Success;
+                                    respStatus = com.torvinex.wolf.admin.AdminRespStatus.UNKNOWN_RESP;
                                     break;
                                 }
 
                             case 200:
                                 {
-                                    respStatus = com.torvinex.wolf.admin.AdminRespStatus.Success_JSON;
+                                    respStatus = com.torvinex.wolf.admin.AdminRespStatus.OK;
                                     break;
                                 }
 
                             case 401:
                                 {
-                                    respStatus = com.torvinex.wolf.admin.AdminRespStatus.Failure_Auth;
+                                    respStatus = com.torvinex.wolf.admin.AdminRespStatus.NOT_AUTHORIZED;
                                     break;
                                 }
 
                             case 500:
                                 {
-                                    respStatus = com.torvinex.wolf.admin.AdminRespStatus.Failure_Unknown;
+                                    respStatus = com.torvinex.wolf.admin.AdminRespStatus.SERVER_ERROR;
                                     break;
                                 }
 
@@ -360,511 +360,511 @@ public sealed partial class PersistenceSerializer : TypeModel
                     {
                         case 0:
                             {
-                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.RESP_ERROR;
+                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.UnknownAdminReqRepType;
                                 break;
                             }
 
                         case 100:
                             {
-                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.RESP_SUCCESS;
+                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.CreateFakePlayer;
                                 break;
                             }
 
                         case 20010:
                             {
-                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.RESP_CREATEFAKEPLAYER;
+                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.MatchingStats;
                                 break;
                             }
 
                         case 20011:
                             {
-                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.RESP_PUBLISHDEBUGCMS;
+                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.PublishDebugCMS;
                                 break;
                             }
 
                         case 20012:
                             {
-                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.RESP_UPDATEAPPCONFIG;
+                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.LookupPlayers;
                                 break;
                             }
 
                         case 20013:
                             {
-                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.RESP_QUERYAUTHORITY;
+                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.CreateBackup;
                                 break;
                             }
 
                         case 20014:
                             {
-                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.RESP_UPDATE_PERMANENT_AUTHORITY;
+                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.RestoreBackup;
                                 break;
                             }
 
                         case 20015:
                             {
-                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.RESP_WIPEPLAYERACCOUNTS;
+                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.FindBackups;
                                 break;
                             }
 
                         case 20016:
                             {
-                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.RESP_UPDATE_APPSTATUS;
+                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.GetPlayerDetail;
                                 break;
                             }
 
                         case 20019:
                             {
-                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.RESP_AWARDMAIL;
+                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.ErrorReport;
                                 break;
                             }
 
                         case 20020:
                             {
-                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.RESP_AWARDPLAYERALL;
+                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.BattleInfo;
                                 break;
                             }
 
                         case 20021:
                             {
-                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.RESP_AWARDRULE;
+                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.CmsVersion;
                                 break;
                             }
 
                         case 20022:
                             {
-                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.RESP_SIMULATEATTACK;
+                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.SimulateAttack;
                                 break;
                             }
 
                         case 20023:
                             {
-                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.RESP_SCHEDULEDEBUGATTACK;
+                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.ScheduleDebugAttack;
                                 break;
                             }
 
                         case 20024:
                             {
-                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.RESP_FORCEPLAYERSTATUS;
+                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.GiveReward;
                                 break;
                             }
 
                         case 20025:
                             {
-                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.RESP_FETCH_PENDING_QUESTS;
+                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.GetVersions;
                                 break;
                             }
 
                         case 20026:
                             {
-                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.RESP_GRANT_QUEST;
+                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.SetVersions;
                                 break;
                             }
 
                         case 20027:
                             {
-                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.RESP_CREATE_ALLIANCE;
+                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.GetAllianceDetail;
                                 break;
                             }
 
                         case 20028:
                             {
-                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.RESP_ACTIVATE_ALLIANCEQUEST;
+                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.AddPerks;
                                 break;
                             }
 
                         case 20029:
                             {
-                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.RESP_SEND_ALLIANCEQUESTPRIVATEMSG;
+                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.RemovePerk;
                                 break;
                             }
 
                         case 20030:
                             {
-                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.RESP_GET_ALLIANCEQUESTMEMBERSTATISTIC;
+                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.GetAllPerks;
                                 break;
                             }
 
                         case 20031:
                             {
-                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.RESP_SWITCH_ALLIANCECONTESTSTAGE;
+                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.ShiftContestStage;
                                 break;
                             }
 
                         case 20032:
                             {
-                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.RESP_AUDITLOG;
+                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.AdjustServerTime;
                                 break;
                             }
 
                         case 20033:
                             {
-                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.RESP_SAVE_TEST_BATTLE;
+                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.SaveTestBattle;
                                 break;
                             }
 
                         case 20034:
                             {
-                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.RESP_LOAD_TEST_BATTLE;
+                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.LoadTestBattle;
                                 break;
                             }
 
                         case 20035:
                             {
-                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.RESP_GET_DETAILED_HQ_STATUS;
+                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.SendMessage;
                                 break;
                             }
 
                         case 20036:
                             {
-                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.RESP_GET_IN_APP_PURCHASE_LOG;
+                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.SetMaintenance;
                                 break;
                             }
 
                         case 20037:
                             {
-                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.RESP_QUERYHOLY;
+                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.GetMaintenance;
                                 break;
                             }
 
                         case 20038:
                             {
-                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.RESP_QUERYHARDLEVELALLIANCE;
+                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.CancelWaiting;
                                 break;
                             }
 
                         case 20039:
                             {
-                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.RESP_QUERY_CMSASSET;
+                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.GetContest;
                                 break;
                             }
 
                         case 20040:
                             {
-                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.RESP_MODIFYHOLY;
+                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.GetRecentContests;
                                 break;
                             }
 
                         case 20041:
                             {
-                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.RESP_ADD_PLAYER_NOTE;
+                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.AbortContest;
                                 break;
                             }
 
                         case 20042:
                             {
-                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.RESP_AWARD_SEASON_SCORE;
+                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.RenamePlayer;
                                 break;
                             }
 
                         case 20043:
                             {
-                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.RESP_QUERY_MATCH_REPLAY;
+                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.RenameAlliance;
                                 break;
                             }
 
                         case 20044:
                             {
-                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.RESP_UPDATE_LIVE_OPS;
+                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.NudgeContest;
                                 break;
                             }
 
                         case 20045:
                             {
-                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.RESP_IN_HOUSE_IAP;
+                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.EditPlayerInfo;
                                 break;
                             }
 
                         case 20046:
                             {
-                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.RESP_GET_SHOP_KEY;
+                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.FindMatchingQueues;
                                 break;
                             }
 
                         case 20048:
                             {
-                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.RESP_BATTLESTATUS;
+                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.ChangeStat;
                                 break;
                             }
 
                         case 20049:
                             {
-                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.RESP_CONSUMEPURCHASE;
+                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.DebugConsumePurchase;
                                 break;
                             }
 
                         case 20050:
                             {
-                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.RESP_GET_PLAYER_SHOP;
+                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.SetLeague;
                                 break;
                             }
 
                         case 20051:
                             {
-                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.RESP_PREVIEW_NEW_PLAYER_REWARDS;
+                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.ClaimReward;
                                 break;
                             }
 
                         case 20052:
                             {
-                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.RESP_START_PROJECT;
+                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.DeleteReward;
                                 break;
                             }
 
                         case 20054:
                             {
-                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.RESP_RESET_SIGN_UP_COOLDOWN;
+                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.GetPaymentHistory;
                                 break;
                             }
 
                         case 20055:
                             {
-                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.RESP_FETCH_ALLIANCE_PROJECT_STATUS;
+                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.AdminStartKingdomLeague;
                                 break;
                             }
 
                         case 20056:
                             {
-                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.RESP_RECALCULATE_ALLIANCE_SCORE;
+                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.GetAudits;
                                 break;
                             }
 
                         case 20057:
                             {
-                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.RESP_SWITCH_ALLIANCE_CONTEST_STAGE_WITH_DETAIL;
+                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.StashReward;
                                 break;
                             }
 
                         case 20058:
                             {
-                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.RESP_COMPLETE_PROJECT;
+                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.CompleteProject;
                                 break;
                             }
 
                         case 20059:
                             {
-                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.RESP_ASSIGN_ALLIANCE_PROJECT;
+                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.GetOffenceReport;
                                 break;
                             }
 
                         case 20060:
                             {
-                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.RESP_CHANGE_ALLIANCE_NAME;
+                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.DeleteReports;
                                 break;
                             }
 
                         case 20061:
                             {
-                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.RESP_SET_VIP_TO_STARBURST;
+                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.EditAllianceInfo;
                                 break;
                             }
 
                         case 20062:
                             {
-                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.RESP_BROADCAST_MAIL;
+                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.SetTimelineStepExpiry;
                                 break;
                             }
 
                         case 20063:
                             {
-                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.RESP_BLACKLIST_PLAYERS;
+                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.AdminChangeRole;
                                 break;
                             }
 
                         case 20064:
                             {
-                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.RESP_REMOVE_PLAYER_FROM_ALLIANCE;
+                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.PeekMatchingQueue;
                                 break;
                             }
 
                         case 20065:
                             {
-                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.RESP_START_SEASON_OR_SCHEDULE_CLOSE;
+                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.ReconfigureMatchingQueues;
                                 break;
                             }
 
                         case 20066:
                             {
-                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.RESP_COMPENSATION_FOR_ALLIANCE_REMOVAL;
+                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.SplitMatchingQueue;
                                 break;
                             }
 
                         case 20067:
                             {
-                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.RESP_AWARD_ARTIFACT;
+                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.ReindexPlayer;
                                 break;
                             }
 
                         case 20068:
                             {
-                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.RESP_INVITE_ALLIANCE_MEMBER;
+                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.ResetPlayerSkill;
                                 break;
                             }
 
                         case 20069:
                             {
-                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.RESP_QUERY_FORBIDDEN_WORDS;
+                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.MergeMatchingQueueUp;
                                 break;
                             }
 
                         case 20070:
                             {
-                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.RESP_GET_FORBIDDEN_NAME_LIST;
+                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.CreatePromoCode;
                                 break;
                             }
 
                         case 20071:
                             {
-                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.RESP_SAVE_FORBIDDEN_WORDS;
+                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.VerifyAlliance;
                                 break;
                             }
 
                         case 20072:
                             {
-                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.RESP_GET_INAPP_ORDER_REQUEST;
+                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.SearchPromoCode;
                                 break;
                             }
 
                         case 20073:
                             {
-                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.RESP_RESYNC_ALLIANCE_SCORE;
+                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.ListPromoCodeFiles;
                                 break;
                             }
 
                         case 20074:
                             {
-                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.RESP_UPDATE_PLAYER_NOTE;
+                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.ListPromoCodes;
                                 break;
                             }
 
                         case 20075:
                             {
-                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.RESP_RESYNC_PLAYER_SCORE;
+                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.ExpirePromoCodes;
                                 break;
                             }
 
                         case 20076:
                             {
-                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.RESP_TEST_WEAPON_RATE;
+                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.ShareMessage;
                                 break;
                             }
 
                         case 20077:
                             {
-                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.RESP_SET_PLAYER_ARTIFACT;
+                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.DeleteAlliance;
                                 break;
                             }
 
                         case 20078:
                             {
-                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.RESP_SET_PLAYER_WEAPON;
+                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.GeneratePromoCodes;
                                 break;
                             }
 
                         case 20079:
                             {
-                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.RESP_REMOVE_PLAYER_ARTIFACT;
+                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.ResetTroops;
                                 break;
                             }
 
                         case 20080:
                             {
-                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.RESP_REMOVE_PLAYER_WEAPON;
+                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.SetPlayerLevel;
                                 break;
                             }
 
                         case 20081:
                             {
-                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.RESP_LIST_EXPIRED_PLAYERS;
+                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.CreateFakeAlliance;
                                 break;
                             }
 
                         case 20082:
                             {
-                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.RESP_LIST_EXPIRED_PROMPTS;
+                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.EmptySlot;
                                 break;
                             }
 
                         case 20086:
                             {
-                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.RESP_LIST_ALLIANCE_MEMBERS;
+                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.ResetBattleSession;
                                 break;
                             }
 
                         case 20089:
                             {
-                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.RESP_MASS_INVITATION;
+                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.GetKingdomLeagueEnrolledAlliances;
                                 break;
                             }
 
                         case 20090:
                             {
-                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.RESP_QUERY_PLAYER_BY_MEMBERSHIP;
+                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.RemoveFromKingdomLeagueQueue;
                                 break;
                             }
 
                         case 20091:
                             {
-                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.RESP_LIST_EXP_PORTRAITS;
+                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.EditTroop;
                                 break;
                             }
 
                         case 20092:
                             {
-                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.RESP_REMOVE_EXP_PORTRAIT;
+                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.ClearCampaignNode;
                                 break;
                             }
 
                         case 20093:
                             {
-                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.RESP_MASS_VIP_DEACTIVATION;
+                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.CompleteUpToCampaignNode;
                                 break;
                             }
 
                         case 20094:
                             {
-                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.RESP_LIST_VIP_PLAYERS;
+                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.ClearCampaignGroup;
                                 break;
                             }
 
                         case 20095:
                             {
-                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.RESP_GRANT_MEDALS;
+                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.ClearPlayerStats;
                                 break;
                             }
 
                         case 20096:
                             {
-                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.RESP_LIST_PLAYERS_BASIC;
+                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.DeleteTrackingId;
                                 break;
                             }
 
                         case 20097:
                             {
-                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.RESP_CLEAR_MATCH_RECORDS;
+                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.EditTrackingId;
                                 break;
                             }
 
                         case 20098:
                             {
-                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.RESP_GET_ALLIANCE_MATCH_RECORD;
+                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.UnenrollKingdomLeague;
                                 break;
                             }
 
                         case 20099:
                             {
-                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.RESP_TYPE_20099;
+                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.ViewBattleSession;
                                 break;
                             }
 
                         case 20100:
                             {
-                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.RESP_TYPE_20100;
+                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.EditSwitches;
                                 break;
                             }
 
                         case 200101:
                             {
-                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.RESP_DM_CODE;
+                                reqRepType = com.torvinex.wolf.admin.AdminReqRepType.CreateFakeKingdomLeague;
                                 break;
                             }
 
@@ -914,25 +914,25 @@ public sealed partial class PersistenceSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         switch (value)
         {
-            case com.torvinex.wolf.admin.AdminRespStatus.Success:
+            case com.torvinex.wolf.admin.AdminRespStatus.UNKNOWN_RESP:
                 {
                     ProtoWriter.WriteInt32(0, dest);
                     break;
                 }
 
-            case com.torvinex.wolf.admin.AdminRespStatus.Success_JSON:
+            case com.torvinex.wolf.admin.AdminRespStatus.OK:
                 {
                     ProtoWriter.WriteInt32(200, dest);
                     break;
                 }
 
-            case com.torvinex.wolf.admin.AdminRespStatus.Failure_Auth:
+            case com.torvinex.wolf.admin.AdminRespStatus.NOT_AUTHORIZED:
                 {
                     ProtoWriter.WriteInt32(401, dest);
                     break;
                 }
 
-            case com.torvinex.wolf.admin.AdminRespStatus.Failure_Unknown:
+            case com.torvinex.wolf.admin.AdminRespStatus.SERVER_ERROR:
                 {
                     ProtoWriter.WriteInt32(500, dest);
                     break;
@@ -960,25 +960,25 @@ public sealed partial class PersistenceSerializer : TypeModel
         {
             case 0:
                 {
-                    resultValue = com.torvinex.wolf.admin.AdminRespStatus.Success;
+                    resultValue = com.torvinex.wolf.admin.AdminRespStatus.UNKNOWN_RESP;
                     break;
                 }
 
             case 200:
                 {
-                    resultValue = com.torvinex.wolf.admin.AdminRespStatus.Success_JSON;
+                    resultValue = com.torvinex.wolf.admin.AdminRespStatus.OK;
                     break;
                 }
 
             case 401:
                 {
-                    resultValue = com.torvinex.wolf.admin.AdminRespStatus.Failure_Auth;
+                    resultValue = com.torvinex.wolf.admin.AdminRespStatus.NOT_AUTHORIZED;
                     break;
                 }
 
             case 500:
                 {
-                    resultValue = com.torvinex.wolf.admin.AdminRespStatus.Failure_Unknown;
+                    resultValue = com.torvinex.wolf.admin.AdminRespStatus.SERVER_ERROR;
                     break;
                 }
 

@@ -88,11 +88,11 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
             // values, so renumbering the enum does not change the stored form. This switch and the
             // one in Read must stay exact mirrors. Any other value throws.
             switch (chestFrequency) {
-                case ChestFrequency.Single:             global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer); break;
+                case ChestFrequency.None:             global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer); break;
 
-                case ChestFrequency.Once_Per_Campaign:  global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
+                case ChestFrequency.Weak:  global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
 
-                case ChestFrequency.Once_Per_Stage:     global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer); break;
+                case ChestFrequency.Strong:     global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer); break;
                 default:                                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, chestFrequency); break;
             }
         }
@@ -254,9 +254,9 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
                     // Stored data with a frequency this mapping does not list cannot be read by
                     // this code.
                     switch (rawFrequency) {
-                        case 0: chestFrequency = global::com.torvinex.wolf.config.ChestFrequency.Single; break;
-                        case 1: chestFrequency = global::com.torvinex.wolf.config.ChestFrequency.Once_Per_Campaign; break;
-                        case 2: chestFrequency = global::com.torvinex.wolf.config.ChestFrequency.Once_Per_Stage; break;
+                        case 0: chestFrequency = global::com.torvinex.wolf.config.ChestFrequency.None; break;
+                        case 1: chestFrequency = global::com.torvinex.wolf.config.ChestFrequency.Weak; break;
+                        case 2: chestFrequency = global::com.torvinex.wolf.config.ChestFrequency.Strong; break;
                         default: reader.ThrowEnumException(typeof(global::com.torvinex.wolf.config.ChestFrequency), rawFrequency); break;
                     }
                     value.chestFrequency = chestFrequency;

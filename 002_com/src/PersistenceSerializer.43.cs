@@ -251,25 +251,25 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel
                 // stages cost three headers. An empty or null list writes nothing at all.
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
                 com.torvinex.wolf.config.ContestStageType contestStageType = current;
-                if (contestStageType != com.torvinex.wolf.config.ContestStageType.CONTEST_STAGE_TYPE_0)
+                if (contestStageType != com.torvinex.wolf.config.ContestStageType.REGISTRATION)
                 {
-                    if (contestStageType != com.torvinex.wolf.config.ContestStageType.CONTEST_STAGE_TYPE_1)
+                    if (contestStageType != com.torvinex.wolf.config.ContestStageType.ROOM_WAITING_TIME)
                     {
-                        if (contestStageType != com.torvinex.wolf.config.ContestStageType.CONTEST_STAGE_TYPE_2)
+                        if (contestStageType != com.torvinex.wolf.config.ContestStageType.FIRST_DEAL)
                         {
-                            if (contestStageType != com.torvinex.wolf.config.ContestStageType.CONTEST_STAGE_TYPE_3)
+                            if (contestStageType != com.torvinex.wolf.config.ContestStageType.DEAL)
                             {
-                                if (contestStageType != com.torvinex.wolf.config.ContestStageType.CONTEST_STAGE_TYPE_4)
+                                if (contestStageType != com.torvinex.wolf.config.ContestStageType.PLAYOFF)
                                 {
-                                    if (contestStageType != com.torvinex.wolf.config.ContestStageType.CONTEST_STAGE_TYPE_5)
+                                    if (contestStageType != com.torvinex.wolf.config.ContestStageType.RANKED_SELECTION)
                                     {
-                                        if (contestStageType != com.torvinex.wolf.config.ContestStageType.CONTEST_STAGE_TYPE_6)
+                                        if (contestStageType != com.torvinex.wolf.config.ContestStageType.CONTEST_END)
                                         {
-                                            if (contestStageType != com.torvinex.wolf.config.ContestStageType.CONTEST_STAGE_TYPE_7)
+                                            if (contestStageType != com.torvinex.wolf.config.ContestStageType.COMPLETE)
                                             {
-                                                if (contestStageType != com.torvinex.wolf.config.ContestStageType.CONTEST_STAGE_TYPE_8)
+                                                if (contestStageType != com.torvinex.wolf.config.ContestStageType.DEAL_FINAL)
                                                 {
-                                                    if (contestStageType != com.torvinex.wolf.config.ContestStageType.CONTEST_STAGE_TYPE_9)
+                                                    if (contestStageType != com.torvinex.wolf.config.ContestStageType.FAKE_LOSER_PERIOD)
                                                     {
                                                         ProtoBuf.ProtoWriter.ThrowEnumException(dest, contestStageType);
                                                     }
@@ -473,52 +473,52 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel
                                                             }
                                                             else
                                                             {
-                                                                item = com.torvinex.wolf.config.ContestStageType.CONTEST_STAGE_TYPE_9;
+                                                                item = com.torvinex.wolf.config.ContestStageType.FAKE_LOSER_PERIOD;
                                                             }
                                                         }
                                                         else
                                                         {
-                                                            item = com.torvinex.wolf.config.ContestStageType.CONTEST_STAGE_TYPE_8;
+                                                            item = com.torvinex.wolf.config.ContestStageType.DEAL_FINAL;
                                                         }
                                                     }
                                                     else
                                                     {
-                                                        item = com.torvinex.wolf.config.ContestStageType.CONTEST_STAGE_TYPE_7;
+                                                        item = com.torvinex.wolf.config.ContestStageType.COMPLETE;
                                                     }
                                                 }
                                                 else
                                                 {
-                                                    item = com.torvinex.wolf.config.ContestStageType.CONTEST_STAGE_TYPE_6;
+                                                    item = com.torvinex.wolf.config.ContestStageType.CONTEST_END;
                                                 }
                                             }
                                             else
                                             {
-                                                item = com.torvinex.wolf.config.ContestStageType.CONTEST_STAGE_TYPE_5;
+                                                item = com.torvinex.wolf.config.ContestStageType.RANKED_SELECTION;
                                             }
                                         }
                                         else
                                         {
-                                            item = com.torvinex.wolf.config.ContestStageType.CONTEST_STAGE_TYPE_4;
+                                            item = com.torvinex.wolf.config.ContestStageType.PLAYOFF;
                                         }
                                     }
                                     else
                                     {
-                                        item = com.torvinex.wolf.config.ContestStageType.CONTEST_STAGE_TYPE_3;
+                                        item = com.torvinex.wolf.config.ContestStageType.DEAL;
                                     }
                                 }
                                 else
                                 {
-                                    item = com.torvinex.wolf.config.ContestStageType.CONTEST_STAGE_TYPE_2;
+                                    item = com.torvinex.wolf.config.ContestStageType.FIRST_DEAL;
                                 }
                             }
                             else
                             {
-                                item = com.torvinex.wolf.config.ContestStageType.CONTEST_STAGE_TYPE_1;
+                                item = com.torvinex.wolf.config.ContestStageType.ROOM_WAITING_TIME;
                             }
                         }
                         else
                         {
-                            item = com.torvinex.wolf.config.ContestStageType.CONTEST_STAGE_TYPE_0;
+                            item = com.torvinex.wolf.config.ContestStageType.REGISTRATION;
                         }
                         list.Add(item);
                     }
@@ -556,52 +556,52 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel
                                                             }
                                                             else
                                                             {
-                                                                item = com.torvinex.wolf.config.ContestStageType.CONTEST_STAGE_TYPE_9;
+                                                                item = com.torvinex.wolf.config.ContestStageType.FAKE_LOSER_PERIOD;
                                                             }
                                                         }
                                                         else
                                                         {
-                                                            item = com.torvinex.wolf.config.ContestStageType.CONTEST_STAGE_TYPE_8;
+                                                            item = com.torvinex.wolf.config.ContestStageType.DEAL_FINAL;
                                                         }
                                                     }
                                                     else
                                                     {
-                                                        item = com.torvinex.wolf.config.ContestStageType.CONTEST_STAGE_TYPE_7;
+                                                        item = com.torvinex.wolf.config.ContestStageType.COMPLETE;
                                                     }
                                                 }
                                                 else
                                                 {
-                                                    item = com.torvinex.wolf.config.ContestStageType.CONTEST_STAGE_TYPE_6;
+                                                    item = com.torvinex.wolf.config.ContestStageType.CONTEST_END;
                                                 }
                                             }
                                             else
                                             {
-                                                item = com.torvinex.wolf.config.ContestStageType.CONTEST_STAGE_TYPE_5;
+                                                item = com.torvinex.wolf.config.ContestStageType.RANKED_SELECTION;
                                             }
                                         }
                                         else
                                         {
-                                            item = com.torvinex.wolf.config.ContestStageType.CONTEST_STAGE_TYPE_4;
+                                            item = com.torvinex.wolf.config.ContestStageType.PLAYOFF;
                                         }
                                     }
                                     else
                                     {
-                                        item = com.torvinex.wolf.config.ContestStageType.CONTEST_STAGE_TYPE_3;
+                                        item = com.torvinex.wolf.config.ContestStageType.DEAL;
                                     }
                                 }
                                 else
                                 {
-                                    item = com.torvinex.wolf.config.ContestStageType.CONTEST_STAGE_TYPE_2;
+                                    item = com.torvinex.wolf.config.ContestStageType.FIRST_DEAL;
                                 }
                             }
                             else
                             {
-                                item = com.torvinex.wolf.config.ContestStageType.CONTEST_STAGE_TYPE_1;
+                                item = com.torvinex.wolf.config.ContestStageType.ROOM_WAITING_TIME;
                             }
                         }
                         else
                         {
-                            item = com.torvinex.wolf.config.ContestStageType.CONTEST_STAGE_TYPE_0;
+                            item = com.torvinex.wolf.config.ContestStageType.REGISTRATION;
                         }
                         list.Add(item);
                     }
@@ -645,29 +645,29 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel
         com.torvinex.wolf.config.ContestStageType type = obj.type;
         // CONTEST_STAGE_TYPE_0 is the default and is not written. Note that stage type goes to
         // field 4 here, while requirements use field 3 for their stage list.
-        if (type != com.torvinex.wolf.config.ContestStageType.CONTEST_STAGE_TYPE_0)
+        if (type != com.torvinex.wolf.config.ContestStageType.REGISTRATION)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
             com.torvinex.wolf.config.ContestStageType contestStageType = type;
-            if (contestStageType != com.torvinex.wolf.config.ContestStageType.CONTEST_STAGE_TYPE_0)
+            if (contestStageType != com.torvinex.wolf.config.ContestStageType.REGISTRATION)
             {
-                if (contestStageType != com.torvinex.wolf.config.ContestStageType.CONTEST_STAGE_TYPE_1)
+                if (contestStageType != com.torvinex.wolf.config.ContestStageType.ROOM_WAITING_TIME)
                 {
-                    if (contestStageType != com.torvinex.wolf.config.ContestStageType.CONTEST_STAGE_TYPE_2)
+                    if (contestStageType != com.torvinex.wolf.config.ContestStageType.FIRST_DEAL)
                     {
-                        if (contestStageType != com.torvinex.wolf.config.ContestStageType.CONTEST_STAGE_TYPE_3)
+                        if (contestStageType != com.torvinex.wolf.config.ContestStageType.DEAL)
                         {
-                            if (contestStageType != com.torvinex.wolf.config.ContestStageType.CONTEST_STAGE_TYPE_4)
+                            if (contestStageType != com.torvinex.wolf.config.ContestStageType.PLAYOFF)
                             {
-                                if (contestStageType != com.torvinex.wolf.config.ContestStageType.CONTEST_STAGE_TYPE_5)
+                                if (contestStageType != com.torvinex.wolf.config.ContestStageType.RANKED_SELECTION)
                                 {
-                                    if (contestStageType != com.torvinex.wolf.config.ContestStageType.CONTEST_STAGE_TYPE_6)
+                                    if (contestStageType != com.torvinex.wolf.config.ContestStageType.CONTEST_END)
                                     {
-                                        if (contestStageType != com.torvinex.wolf.config.ContestStageType.CONTEST_STAGE_TYPE_7)
+                                        if (contestStageType != com.torvinex.wolf.config.ContestStageType.COMPLETE)
                                         {
-                                            if (contestStageType != com.torvinex.wolf.config.ContestStageType.CONTEST_STAGE_TYPE_8)
+                                            if (contestStageType != com.torvinex.wolf.config.ContestStageType.DEAL_FINAL)
                                             {
-                                                if (contestStageType != com.torvinex.wolf.config.ContestStageType.CONTEST_STAGE_TYPE_9)
+                                                if (contestStageType != com.torvinex.wolf.config.ContestStageType.FAKE_LOSER_PERIOD)
                                                 {
                                                     // Values outside CONTEST_STAGE_TYPE_0..9 throw. A
                                                     // new member needs a branch here, in the requirement

@@ -156,7 +156,7 @@ public sealed partial class PersistenceSerializer : TypeModel {
         // DontCare is the skipped default, so it never reaches the wire; a reader that sees no
         // field 1 leaves attackerWon at whatever the constructor set, which makes DontCare
         // round-trip only if that constructor default is DontCare.
-        if(__field != BooleanOrDontCare.DontCare) {
+        if(__field != BooleanOrDontCare.True) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             // Wire numbers are fixed per member, not taken from the enum's underlying values:
             // False is 0, DontCare 1, True 2. Reordering the enum must not change these numbers.
@@ -166,10 +166,10 @@ public sealed partial class PersistenceSerializer : TypeModel {
                     break;
                 // Unreachable while the guard above excludes DontCare; it keeps the wire mapping
                 // symmetric with the reader, where 1 decodes to DontCare.
-                case BooleanOrDontCare.DontCare:
+                case BooleanOrDontCare.True:
                     ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
                     break;
-                case BooleanOrDontCare.True:
+                case BooleanOrDontCare.DontCare:
                     ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
                     break;
                 default:
@@ -192,8 +192,8 @@ public sealed partial class PersistenceSerializer : TypeModel {
                     int __raw = reader.ReadInt32();
                     switch(__raw) {
                         case 0: __value = BooleanOrDontCare.False; break;
-                        case 1: __value = BooleanOrDontCare.DontCare; break;
-                        case 2: __value = BooleanOrDontCare.True; break;
+                        case 1: __value = BooleanOrDontCare.True; break;
+                        case 2: __value = BooleanOrDontCare.DontCare; break;
                         // Any raw value other than 0, 1 or 2 throws, so a newer writer adding an
                         // enum member breaks older readers instead of being kept as unknown data.
                         default: reader.ThrowEnumException(typeof(BooleanOrDontCare), __raw); break;

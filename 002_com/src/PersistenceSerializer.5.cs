@@ -346,13 +346,13 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
         // being written as a raw number.
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         switch (value) {
-            case com.torvinex.wolf.commands.AbdicateStatus.Unknown: ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
-            case com.torvinex.wolf.commands.AbdicateStatus.Success: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
-            case com.torvinex.wolf.commands.AbdicateStatus.NotMayor: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
-            case com.torvinex.wolf.commands.AbdicateStatus.NewMayorNotInAlliance: ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
-            case com.torvinex.wolf.commands.AbdicateStatus.NewMayorInAllianceTurretsResetForbidden: ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
-            case com.torvinex.wolf.commands.AbdicateStatus.NotRightLeague: ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
-            case com.torvinex.wolf.commands.AbdicateStatus.NotEnoughContributions: ProtoBuf.ProtoWriter.WriteInt32(6, writer); break;
+            case com.torvinex.wolf.commands.AbdicateStatus.UnknownAbdicateStatus: ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
+            case com.torvinex.wolf.commands.AbdicateStatus.OkAbdicateStatus: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+            case com.torvinex.wolf.commands.AbdicateStatus.PlayerNotKing: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+            case com.torvinex.wolf.commands.AbdicateStatus.BrokenOldKingMembership: ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
+            case com.torvinex.wolf.commands.AbdicateStatus.NewKingNotAMember: ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
+            case com.torvinex.wolf.commands.AbdicateStatus.NewKingNotFound: ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
+            case com.torvinex.wolf.commands.AbdicateStatus.OutOfDate: ProtoBuf.ProtoWriter.WriteInt32(6, writer); break;
             default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, value); break;
         }
     }
@@ -364,13 +364,13 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
         // an enum value this model lacks is not passed through the way unknown fields are.
         int raw = reader.ReadInt32();
         switch (raw) {
-            case 0: result = com.torvinex.wolf.commands.AbdicateStatus.Unknown; break;
-            case 1: result = com.torvinex.wolf.commands.AbdicateStatus.Success; break;
-            case 2: result = com.torvinex.wolf.commands.AbdicateStatus.NotMayor; break;
-            case 3: result = com.torvinex.wolf.commands.AbdicateStatus.NewMayorNotInAlliance; break;
-            case 4: result = com.torvinex.wolf.commands.AbdicateStatus.NewMayorInAllianceTurretsResetForbidden; break;
-            case 5: result = com.torvinex.wolf.commands.AbdicateStatus.NotRightLeague; break;
-            case 6: result = com.torvinex.wolf.commands.AbdicateStatus.NotEnoughContributions; break;
+            case 0: result = com.torvinex.wolf.commands.AbdicateStatus.UnknownAbdicateStatus; break;
+            case 1: result = com.torvinex.wolf.commands.AbdicateStatus.OkAbdicateStatus; break;
+            case 2: result = com.torvinex.wolf.commands.AbdicateStatus.PlayerNotKing; break;
+            case 3: result = com.torvinex.wolf.commands.AbdicateStatus.BrokenOldKingMembership; break;
+            case 4: result = com.torvinex.wolf.commands.AbdicateStatus.NewKingNotAMember; break;
+            case 5: result = com.torvinex.wolf.commands.AbdicateStatus.NewKingNotFound; break;
+            case 6: result = com.torvinex.wolf.commands.AbdicateStatus.OutOfDate; break;
             default: reader.ThrowEnumException(typeof(com.torvinex.wolf.commands.AbdicateStatus), raw);
                 break;
         }

@@ -8,38 +8,38 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel
         if ((object) instance.GetType() != typeof(com.torvinex.wolf.config.ProfileRequirementTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.torvinex.wolf.config.ProfileRequirementTO), instance.GetType());
         // BOOLEAN_FALSE is treated as the default and never written, so a round trip only holds if
         // a fresh instance also starts at BOOLEAN_FALSE.
-        if (instance.hasName != com.torvinex.wolf.config.BooleanOrDontCare.BOOLEAN_FALSE)
+        if (instance.hasName != com.torvinex.wolf.config.BooleanOrDontCare.False)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             // This switch only passes through the three named members. Any other value cast into
             // the enum throws instead of being written as a raw integer.
             switch (instance.hasName)
             {
-                case com.torvinex.wolf.config.BooleanOrDontCare.BOOLEAN_FALSE: ProtoBuf.ProtoWriter.WriteInt32((int) com.torvinex.wolf.config.BooleanOrDontCare.BOOLEAN_FALSE, dest); break;
-                case com.torvinex.wolf.config.BooleanOrDontCare.BOOLEAN_TRUE: ProtoBuf.ProtoWriter.WriteInt32((int) com.torvinex.wolf.config.BooleanOrDontCare.BOOLEAN_TRUE, dest); break;
-                case com.torvinex.wolf.config.BooleanOrDontCare.BOOLEAN_DONT_CARE: ProtoBuf.ProtoWriter.WriteInt32((int) com.torvinex.wolf.config.BooleanOrDontCare.BOOLEAN_DONT_CARE, dest); break;
+                case com.torvinex.wolf.config.BooleanOrDontCare.False: ProtoBuf.ProtoWriter.WriteInt32((int) com.torvinex.wolf.config.BooleanOrDontCare.False, dest); break;
+                case com.torvinex.wolf.config.BooleanOrDontCare.True: ProtoBuf.ProtoWriter.WriteInt32((int) com.torvinex.wolf.config.BooleanOrDontCare.True, dest); break;
+                case com.torvinex.wolf.config.BooleanOrDontCare.DontCare: ProtoBuf.ProtoWriter.WriteInt32((int) com.torvinex.wolf.config.BooleanOrDontCare.DontCare, dest); break;
                 default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, instance.hasName); break;
             }
         }
-        if (instance.hasFlag != com.torvinex.wolf.config.BooleanOrDontCare.BOOLEAN_FALSE)
+        if (instance.hasFlag != com.torvinex.wolf.config.BooleanOrDontCare.False)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             switch (instance.hasFlag)
             {
-                case com.torvinex.wolf.config.BooleanOrDontCare.BOOLEAN_FALSE: ProtoBuf.ProtoWriter.WriteInt32((int) com.torvinex.wolf.config.BooleanOrDontCare.BOOLEAN_FALSE, dest); break;
-                case com.torvinex.wolf.config.BooleanOrDontCare.BOOLEAN_TRUE: ProtoBuf.ProtoWriter.WriteInt32((int) com.torvinex.wolf.config.BooleanOrDontCare.BOOLEAN_TRUE, dest); break;
-                case com.torvinex.wolf.config.BooleanOrDontCare.BOOLEAN_DONT_CARE: ProtoBuf.ProtoWriter.WriteInt32((int) com.torvinex.wolf.config.BooleanOrDontCare.BOOLEAN_DONT_CARE, dest); break;
+                case com.torvinex.wolf.config.BooleanOrDontCare.False: ProtoBuf.ProtoWriter.WriteInt32((int) com.torvinex.wolf.config.BooleanOrDontCare.False, dest); break;
+                case com.torvinex.wolf.config.BooleanOrDontCare.True: ProtoBuf.ProtoWriter.WriteInt32((int) com.torvinex.wolf.config.BooleanOrDontCare.True, dest); break;
+                case com.torvinex.wolf.config.BooleanOrDontCare.DontCare: ProtoBuf.ProtoWriter.WriteInt32((int) com.torvinex.wolf.config.BooleanOrDontCare.DontCare, dest); break;
                 default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, instance.hasFlag); break;
             }
         }
-        if (instance.hasAlliance != com.torvinex.wolf.config.BooleanOrDontCare.BOOLEAN_FALSE)
+        if (instance.hasAlliance != com.torvinex.wolf.config.BooleanOrDontCare.False)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             switch (instance.hasAlliance)
             {
-                case com.torvinex.wolf.config.BooleanOrDontCare.BOOLEAN_FALSE: ProtoBuf.ProtoWriter.WriteInt32((int) com.torvinex.wolf.config.BooleanOrDontCare.BOOLEAN_FALSE, dest); break;
-                case com.torvinex.wolf.config.BooleanOrDontCare.BOOLEAN_TRUE: ProtoBuf.ProtoWriter.WriteInt32((int) com.torvinex.wolf.config.BooleanOrDontCare.BOOLEAN_TRUE, dest); break;
-                case com.torvinex.wolf.config.BooleanOrDontCare.BOOLEAN_DONT_CARE: ProtoBuf.ProtoWriter.WriteInt32((int) com.torvinex.wolf.config.BooleanOrDontCare.BOOLEAN_DONT_CARE, dest); break;
+                case com.torvinex.wolf.config.BooleanOrDontCare.False: ProtoBuf.ProtoWriter.WriteInt32((int) com.torvinex.wolf.config.BooleanOrDontCare.False, dest); break;
+                case com.torvinex.wolf.config.BooleanOrDontCare.True: ProtoBuf.ProtoWriter.WriteInt32((int) com.torvinex.wolf.config.BooleanOrDontCare.True, dest); break;
+                case com.torvinex.wolf.config.BooleanOrDontCare.DontCare: ProtoBuf.ProtoWriter.WriteInt32((int) com.torvinex.wolf.config.BooleanOrDontCare.DontCare, dest); break;
                 default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, instance.hasAlliance); break;
             }
         }
@@ -64,9 +64,9 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel
                         token = default(global::com.torvinex.wolf.config.BooleanOrDontCare);
                         switch (token = (com.torvinex.wolf.config.BooleanOrDontCare) source.ReadInt32())
                         {
-                            case com.torvinex.wolf.config.BooleanOrDontCare.BOOLEAN_FALSE:
-                            case com.torvinex.wolf.config.BooleanOrDontCare.BOOLEAN_TRUE:
-                            case com.torvinex.wolf.config.BooleanOrDontCare.BOOLEAN_DONT_CARE: break;
+                            case com.torvinex.wolf.config.BooleanOrDontCare.False:
+                            case com.torvinex.wolf.config.BooleanOrDontCare.True:
+                            case com.torvinex.wolf.config.BooleanOrDontCare.DontCare: break;
                             // An unknown number on the wire throws rather than being stored as an
                             // out-of-range enum value.
                             default: source.ThrowEnumException(typeof(com.torvinex.wolf.config.BooleanOrDontCare), (int) token); break;
@@ -81,9 +81,9 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel
                         token = default(global::com.torvinex.wolf.config.BooleanOrDontCare);
                         switch (token = (com.torvinex.wolf.config.BooleanOrDontCare) source.ReadInt32())
                         {
-                            case com.torvinex.wolf.config.BooleanOrDontCare.BOOLEAN_FALSE:
-                            case com.torvinex.wolf.config.BooleanOrDontCare.BOOLEAN_TRUE:
-                            case com.torvinex.wolf.config.BooleanOrDontCare.BOOLEAN_DONT_CARE: break;
+                            case com.torvinex.wolf.config.BooleanOrDontCare.False:
+                            case com.torvinex.wolf.config.BooleanOrDontCare.True:
+                            case com.torvinex.wolf.config.BooleanOrDontCare.DontCare: break;
                             default: source.ThrowEnumException(typeof(com.torvinex.wolf.config.BooleanOrDontCare), (int) token); break;
                         }
                         typedInstance.hasFlag = token;
@@ -96,9 +96,9 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel
                         token = default(global::com.torvinex.wolf.config.BooleanOrDontCare);
                         switch (token = (com.torvinex.wolf.config.BooleanOrDontCare) source.ReadInt32())
                         {
-                            case com.torvinex.wolf.config.BooleanOrDontCare.BOOLEAN_FALSE:
-                            case com.torvinex.wolf.config.BooleanOrDontCare.BOOLEAN_TRUE:
-                            case com.torvinex.wolf.config.BooleanOrDontCare.BOOLEAN_DONT_CARE: break;
+                            case com.torvinex.wolf.config.BooleanOrDontCare.False:
+                            case com.torvinex.wolf.config.BooleanOrDontCare.True:
+                            case com.torvinex.wolf.config.BooleanOrDontCare.DontCare: break;
                             default: source.ThrowEnumException(typeof(com.torvinex.wolf.config.BooleanOrDontCare), (int) token); break;
                         }
                         typedInstance.hasAlliance = token;
@@ -208,13 +208,13 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel
         }
         // RAYCAST is the skipped default. Only RAYCAST and MELEE pass the switch, and anything
         // else throws.
-        if (instance.projectileType != com.torvinex.wolf.config.ProjectileType.RAYCAST)
+        if (instance.projectileType != com.torvinex.wolf.config.ProjectileType.Tracking)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             switch (instance.projectileType)
             {
-                case com.torvinex.wolf.config.ProjectileType.RAYCAST: ProtoBuf.ProtoWriter.WriteInt32((int) com.torvinex.wolf.config.ProjectileType.RAYCAST, dest); break;
-                case com.torvinex.wolf.config.ProjectileType.MELEE: ProtoBuf.ProtoWriter.WriteInt32((int) com.torvinex.wolf.config.ProjectileType.MELEE, dest); break;
+                case com.torvinex.wolf.config.ProjectileType.Tracking: ProtoBuf.ProtoWriter.WriteInt32((int) com.torvinex.wolf.config.ProjectileType.Tracking, dest); break;
+                case com.torvinex.wolf.config.ProjectileType.Linear: ProtoBuf.ProtoWriter.WriteInt32((int) com.torvinex.wolf.config.ProjectileType.Linear, dest); break;
                 default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, instance.projectileType); break;
             }
         }

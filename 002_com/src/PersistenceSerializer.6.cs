@@ -408,37 +408,37 @@ public sealed partial class PersistenceSerializer: ProtoBuf.Meta.TypeModel
     // not come back as the member it left as.
     switch(status)
     {
-      case global::com.torvinex.wolf.commands.RespStatus.OK:
+      case global::com.torvinex.wolf.commands.RespStatus.UNKNOWN_RESP:
         global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
         break;
-      case global::com.torvinex.wolf.commands.RespStatus.OK_200:
+      case global::com.torvinex.wolf.commands.RespStatus.OVERLOADED:
         global::ProtoBuf.ProtoWriter.WriteInt32(200, writer);
         break;
-      case global::com.torvinex.wolf.commands.RespStatus.ACCESS_DENIED:
+      case global::com.torvinex.wolf.commands.RespStatus.NOT_AUTHORIZED:
         global::ProtoBuf.ProtoWriter.WriteInt32(401, writer);
         break;
       case global::com.torvinex.wolf.commands.RespStatus.CONFLICT:
         global::ProtoBuf.ProtoWriter.WriteInt32(409, writer);
         break;
-      case global::com.torvinex.wolf.commands.RespStatus.ERROR:
+      case global::com.torvinex.wolf.commands.RespStatus.INTERNAL_ERROR:
         global::ProtoBuf.ProtoWriter.WriteInt32(500, writer);
         break;
-      case global::com.torvinex.wolf.commands.RespStatus.SERVER_ERROR_500:
+      case global::com.torvinex.wolf.commands.RespStatus.BAD_GATEWAY:
         global::ProtoBuf.ProtoWriter.WriteInt32(502, writer);
         break;
-      case global::com.torvinex.wolf.commands.RespStatus.SERVER_ERROR_503:
+      case global::com.torvinex.wolf.commands.RespStatus.SERVICE_UNAVAILABLE:
         global::ProtoBuf.ProtoWriter.WriteInt32(503, writer);
         break;
-      case global::com.torvinex.wolf.commands.RespStatus.SERVER_ERROR_504:
+      case global::com.torvinex.wolf.commands.RespStatus.BAD_REQUEST:
         global::ProtoBuf.ProtoWriter.WriteInt32(504, writer);
         break;
-      case global::com.torvinex.wolf.commands.RespStatus.SERVER_ERROR_505:
+      case global::com.torvinex.wolf.commands.RespStatus.NOT_FOUND:
         global::ProtoBuf.ProtoWriter.WriteInt32(505, writer);
         break;
-      case global::com.torvinex.wolf.commands.RespStatus.SERVER_ERROR_506:
+      case global::com.torvinex.wolf.commands.RespStatus.NOT_IMPLEMENTED:
         global::ProtoBuf.ProtoWriter.WriteInt32(506, writer);
         break;
-      case global::com.torvinex.wolf.commands.RespStatus.SERVER_ERROR_507:
+      case global::com.torvinex.wolf.commands.RespStatus.BAD_ROLE:
         global::ProtoBuf.ProtoWriter.WriteInt32(507, writer);
         break;
       // A status outside this table throws instead of writing a number the reader would reject.
@@ -548,37 +548,37 @@ public sealed partial class PersistenceSerializer: ProtoBuf.Meta.TypeModel
           {
             case 0:
               // 0 maps to OK, matching what Write emits for OK.
-              batchResp.status = global::com.torvinex.wolf.commands.RespStatus.OK;
+              batchResp.status = global::com.torvinex.wolf.commands.RespStatus.UNKNOWN_RESP;
               break;
             case 200:
-              batchResp.status = global::com.torvinex.wolf.commands.RespStatus.OK_200;
+              batchResp.status = global::com.torvinex.wolf.commands.RespStatus.OVERLOADED;
               break;
             case 401:
-              batchResp.status = global::com.torvinex.wolf.commands.RespStatus.ACCESS_DENIED;
+              batchResp.status = global::com.torvinex.wolf.commands.RespStatus.NOT_AUTHORIZED;
               break;
             case 409:
               batchResp.status = global::com.torvinex.wolf.commands.RespStatus.CONFLICT;
               break;
             case 500:
-              batchResp.status = global::com.torvinex.wolf.commands.RespStatus.ERROR;
+              batchResp.status = global::com.torvinex.wolf.commands.RespStatus.INTERNAL_ERROR;
               break;
             case 502:
-              batchResp.status = global::com.torvinex.wolf.commands.RespStatus.SERVER_ERROR_500;
+              batchResp.status = global::com.torvinex.wolf.commands.RespStatus.BAD_GATEWAY;
               break;
             case 503:
-              batchResp.status = global::com.torvinex.wolf.commands.RespStatus.SERVER_ERROR_503;
+              batchResp.status = global::com.torvinex.wolf.commands.RespStatus.SERVICE_UNAVAILABLE;
               break;
             case 504:
-              batchResp.status = global::com.torvinex.wolf.commands.RespStatus.SERVER_ERROR_504;
+              batchResp.status = global::com.torvinex.wolf.commands.RespStatus.BAD_REQUEST;
               break;
             case 505:
-              batchResp.status = global::com.torvinex.wolf.commands.RespStatus.SERVER_ERROR_505;
+              batchResp.status = global::com.torvinex.wolf.commands.RespStatus.NOT_FOUND;
               break;
             case 506:
-              batchResp.status = global::com.torvinex.wolf.commands.RespStatus.SERVER_ERROR_506;
+              batchResp.status = global::com.torvinex.wolf.commands.RespStatus.NOT_IMPLEMENTED;
               break;
             case 507:
-              batchResp.status = global::com.torvinex.wolf.commands.RespStatus.SERVER_ERROR_507;
+              batchResp.status = global::com.torvinex.wolf.commands.RespStatus.BAD_ROLE;
               break;
             default:
               reader.ThrowEnumException(typeof(global::com.torvinex.wolf.commands.RespStatus), statusValue);

@@ -92,10 +92,10 @@ public sealed partial class PersistenceSerializer : TypeModel
 		// would.
 		switch (@operator)
 		{
-		case RequirementOperator.And:
+		case RequirementOperator.AND:
 			ProtoWriter.WriteInt32(0, b);
 			break;
-		case RequirementOperator.Or:
+		case RequirementOperator.OR:
 			ProtoWriter.WriteInt32(1, b);
 			break;
 		case RequirementOperator.Xor:
@@ -152,10 +152,10 @@ public sealed partial class PersistenceSerializer : TypeModel
 				switch (value)
 				{
 				case 0:
-					requirementOperator = RequirementOperator.And;
+					requirementOperator = RequirementOperator.AND;
 					break;
 				case 1:
-					requirementOperator = RequirementOperator.Or;
+					requirementOperator = RequirementOperator.OR;
 					break;
 				case 2:
 					requirementOperator = RequirementOperator.Xor;
@@ -230,10 +230,10 @@ public sealed partial class PersistenceSerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 		switch (a)
 		{
-		case RequirementOperator.And:
+		case RequirementOperator.AND:
 			ProtoWriter.WriteInt32(0, b);
 			break;
-		case RequirementOperator.Or:
+		case RequirementOperator.OR:
 			ProtoWriter.WriteInt32(1, b);
 			break;
 		case RequirementOperator.Xor:
@@ -255,10 +255,10 @@ public sealed partial class PersistenceSerializer : TypeModel
 		switch (value)
 		{
 		case 0:
-			result = RequirementOperator.And;
+			result = RequirementOperator.AND;
 			break;
 		case 1:
-			result = RequirementOperator.Or;
+			result = RequirementOperator.OR;
 			break;
 		case 2:
 			result = RequirementOperator.Xor;

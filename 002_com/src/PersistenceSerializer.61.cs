@@ -30,19 +30,19 @@ public sealed partial class PersistenceSerializer : TypeModel {
             // switch identical to the one in Read.
             switch (tmp3)
             {
-                case global::com.torvinex.wolf.config.ResourceType.gold: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
-                case global::com.torvinex.wolf.config.ResourceType.gold_c: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-                case global::com.torvinex.wolf.config.ResourceType.gold_a: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
-                case global::com.torvinex.wolf.config.ResourceType.gold_p: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
-                case global::com.torvinex.wolf.config.ResourceType.gold_or: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
-                case global::com.torvinex.wolf.config.ResourceType.ore: global::ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
-                case global::com.torvinex.wolf.config.ResourceType.ore_c: global::ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
-                case global::com.torvinex.wolf.config.ResourceType.ore_a: global::ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
-                case global::com.torvinex.wolf.config.ResourceType.ore_p: global::ProtoBuf.ProtoWriter.WriteInt32(8, dest); break;
-                case global::com.torvinex.wolf.config.ResourceType.servers: global::ProtoBuf.ProtoWriter.WriteInt32(10, dest); break;
-                case global::com.torvinex.wolf.config.ResourceType.servers_c: global::ProtoBuf.ProtoWriter.WriteInt32(11, dest); break;
-                case global::com.torvinex.wolf.config.ResourceType.servers_a: global::ProtoBuf.ProtoWriter.WriteInt32(12, dest); break;
-                case global::com.torvinex.wolf.config.ResourceType.servers_p: global::ProtoBuf.ProtoWriter.WriteInt32(13, dest); break;
+                case global::com.torvinex.wolf.config.ResourceType.NA: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+                case global::com.torvinex.wolf.config.ResourceType.EnergyGasMining: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+                case global::com.torvinex.wolf.config.ResourceType.MineralsDermagen: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+                case global::com.torvinex.wolf.config.ResourceType.FoodEtOlium: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+                case global::com.torvinex.wolf.config.ResourceType.Mission: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
+                case global::com.torvinex.wolf.config.ResourceType.Diuturnity: global::ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
+                case global::com.torvinex.wolf.config.ResourceType.FlightID: global::ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
+                case global::com.torvinex.wolf.config.ResourceType.AmoebaId: global::ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
+                case global::com.torvinex.wolf.config.ResourceType.MarketConfID: global::ProtoBuf.ProtoWriter.WriteInt32(8, dest); break;
+                case global::com.torvinex.wolf.config.ResourceType.AdmiralEffect: global::ProtoBuf.ProtoWriter.WriteInt32(10, dest); break;
+                case global::com.torvinex.wolf.config.ResourceType.LottodroidEffect: global::ProtoBuf.ProtoWriter.WriteInt32(11, dest); break;
+                case global::com.torvinex.wolf.config.ResourceType.ConsortiumChance: global::ProtoBuf.ProtoWriter.WriteInt32(12, dest); break;
+                case global::com.torvinex.wolf.config.ResourceType.CentrifugeEffect: global::ProtoBuf.ProtoWriter.WriteInt32(13, dest); break;
                 // A value outside the listed members throws instead of writing an unknown number.
                 default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, tmp3); break;
             }
@@ -89,19 +89,19 @@ public sealed partial class PersistenceSerializer : TypeModel {
                     // read.
                     switch (tmp7)
                     {
-                        case 0: tmp1 = global::com.torvinex.wolf.config.ResourceType.gold; break;
-                        case 1: tmp1 = global::com.torvinex.wolf.config.ResourceType.gold_c; break;
-                        case 2: tmp1 = global::com.torvinex.wolf.config.ResourceType.gold_a; break;
-                        case 3: tmp1 = global::com.torvinex.wolf.config.ResourceType.gold_p; break;
-                        case 4: tmp1 = global::com.torvinex.wolf.config.ResourceType.gold_or; break;
-                        case 5: tmp1 = global::com.torvinex.wolf.config.ResourceType.ore; break;
-                        case 6: tmp1 = global::com.torvinex.wolf.config.ResourceType.ore_c; break;
-                        case 7: tmp1 = global::com.torvinex.wolf.config.ResourceType.ore_a; break;
-                        case 8: tmp1 = global::com.torvinex.wolf.config.ResourceType.ore_p; break;
-                        case 10: tmp1 = global::com.torvinex.wolf.config.ResourceType.servers; break;
-                        case 11: tmp1 = global::com.torvinex.wolf.config.ResourceType.servers_c; break;
-                        case 12: tmp1 = global::com.torvinex.wolf.config.ResourceType.servers_a; break;
-                        case 13: tmp1 = global::com.torvinex.wolf.config.ResourceType.servers_p; break;
+                        case 0: tmp1 = global::com.torvinex.wolf.config.ResourceType.NA; break;
+                        case 1: tmp1 = global::com.torvinex.wolf.config.ResourceType.EnergyGasMining; break;
+                        case 2: tmp1 = global::com.torvinex.wolf.config.ResourceType.MineralsDermagen; break;
+                        case 3: tmp1 = global::com.torvinex.wolf.config.ResourceType.FoodEtOlium; break;
+                        case 4: tmp1 = global::com.torvinex.wolf.config.ResourceType.Mission; break;
+                        case 5: tmp1 = global::com.torvinex.wolf.config.ResourceType.Diuturnity; break;
+                        case 6: tmp1 = global::com.torvinex.wolf.config.ResourceType.FlightID; break;
+                        case 7: tmp1 = global::com.torvinex.wolf.config.ResourceType.AmoebaId; break;
+                        case 8: tmp1 = global::com.torvinex.wolf.config.ResourceType.MarketConfID; break;
+                        case 10: tmp1 = global::com.torvinex.wolf.config.ResourceType.AdmiralEffect; break;
+                        case 11: tmp1 = global::com.torvinex.wolf.config.ResourceType.LottodroidEffect; break;
+                        case 12: tmp1 = global::com.torvinex.wolf.config.ResourceType.ConsortiumChance; break;
+                        case 13: tmp1 = global::com.torvinex.wolf.config.ResourceType.CentrifugeEffect; break;
                         default: source.ThrowEnumException(typeof(com.torvinex.wolf.config.ResourceType), tmp7); break;
                     }
                     tmp6.type = tmp1;
@@ -188,19 +188,19 @@ public sealed partial class PersistenceSerializer : TypeModel {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             switch (tmp2)
             {
-                case global::com.torvinex.wolf.config.ResourceType.gold: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
-                case global::com.torvinex.wolf.config.ResourceType.gold_c: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-                case global::com.torvinex.wolf.config.ResourceType.gold_a: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
-                case global::com.torvinex.wolf.config.ResourceType.gold_p: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
-                case global::com.torvinex.wolf.config.ResourceType.gold_or: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
-                case global::com.torvinex.wolf.config.ResourceType.ore: global::ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
-                case global::com.torvinex.wolf.config.ResourceType.ore_c: global::ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
-                case global::com.torvinex.wolf.config.ResourceType.ore_a: global::ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
-                case global::com.torvinex.wolf.config.ResourceType.ore_p: global::ProtoBuf.ProtoWriter.WriteInt32(8, dest); break;
-                case global::com.torvinex.wolf.config.ResourceType.servers: global::ProtoBuf.ProtoWriter.WriteInt32(10, dest); break;
-                case global::com.torvinex.wolf.config.ResourceType.servers_c: global::ProtoBuf.ProtoWriter.WriteInt32(11, dest); break;
-                case global::com.torvinex.wolf.config.ResourceType.servers_a: global::ProtoBuf.ProtoWriter.WriteInt32(12, dest); break;
-                case global::com.torvinex.wolf.config.ResourceType.servers_p: global::ProtoBuf.ProtoWriter.WriteInt32(13, dest); break;
+                case global::com.torvinex.wolf.config.ResourceType.NA: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+                case global::com.torvinex.wolf.config.ResourceType.EnergyGasMining: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+                case global::com.torvinex.wolf.config.ResourceType.MineralsDermagen: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+                case global::com.torvinex.wolf.config.ResourceType.FoodEtOlium: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+                case global::com.torvinex.wolf.config.ResourceType.Mission: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
+                case global::com.torvinex.wolf.config.ResourceType.Diuturnity: global::ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
+                case global::com.torvinex.wolf.config.ResourceType.FlightID: global::ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
+                case global::com.torvinex.wolf.config.ResourceType.AmoebaId: global::ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
+                case global::com.torvinex.wolf.config.ResourceType.MarketConfID: global::ProtoBuf.ProtoWriter.WriteInt32(8, dest); break;
+                case global::com.torvinex.wolf.config.ResourceType.AdmiralEffect: global::ProtoBuf.ProtoWriter.WriteInt32(10, dest); break;
+                case global::com.torvinex.wolf.config.ResourceType.LottodroidEffect: global::ProtoBuf.ProtoWriter.WriteInt32(11, dest); break;
+                case global::com.torvinex.wolf.config.ResourceType.ConsortiumChance: global::ProtoBuf.ProtoWriter.WriteInt32(12, dest); break;
+                case global::com.torvinex.wolf.config.ResourceType.CentrifugeEffect: global::ProtoBuf.ProtoWriter.WriteInt32(13, dest); break;
                 default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, tmp2); break;
             }
         }
@@ -390,19 +390,19 @@ public sealed partial class PersistenceSerializer : TypeModel {
                     var tmp5 = source.ReadInt32();
                     switch (tmp5)
                     {
-                        case 0: tmp1 = global::com.torvinex.wolf.config.ResourceType.gold; break;
-                        case 1: tmp1 = global::com.torvinex.wolf.config.ResourceType.gold_c; break;
-                        case 2: tmp1 = global::com.torvinex.wolf.config.ResourceType.gold_a; break;
-                        case 3: tmp1 = global::com.torvinex.wolf.config.ResourceType.gold_p; break;
-                        case 4: tmp1 = global::com.torvinex.wolf.config.ResourceType.gold_or; break;
-                        case 5: tmp1 = global::com.torvinex.wolf.config.ResourceType.ore; break;
-                        case 6: tmp1 = global::com.torvinex.wolf.config.ResourceType.ore_c; break;
-                        case 7: tmp1 = global::com.torvinex.wolf.config.ResourceType.ore_a; break;
-                        case 8: tmp1 = global::com.torvinex.wolf.config.ResourceType.ore_p; break;
-                        case 10: tmp1 = global::com.torvinex.wolf.config.ResourceType.servers; break;
-                        case 11: tmp1 = global::com.torvinex.wolf.config.ResourceType.servers_c; break;
-                        case 12: tmp1 = global::com.torvinex.wolf.config.ResourceType.servers_a; break;
-                        case 13: tmp1 = global::com.torvinex.wolf.config.ResourceType.servers_p; break;
+                        case 0: tmp1 = global::com.torvinex.wolf.config.ResourceType.NA; break;
+                        case 1: tmp1 = global::com.torvinex.wolf.config.ResourceType.EnergyGasMining; break;
+                        case 2: tmp1 = global::com.torvinex.wolf.config.ResourceType.MineralsDermagen; break;
+                        case 3: tmp1 = global::com.torvinex.wolf.config.ResourceType.FoodEtOlium; break;
+                        case 4: tmp1 = global::com.torvinex.wolf.config.ResourceType.Mission; break;
+                        case 5: tmp1 = global::com.torvinex.wolf.config.ResourceType.Diuturnity; break;
+                        case 6: tmp1 = global::com.torvinex.wolf.config.ResourceType.FlightID; break;
+                        case 7: tmp1 = global::com.torvinex.wolf.config.ResourceType.AmoebaId; break;
+                        case 8: tmp1 = global::com.torvinex.wolf.config.ResourceType.MarketConfID; break;
+                        case 10: tmp1 = global::com.torvinex.wolf.config.ResourceType.AdmiralEffect; break;
+                        case 11: tmp1 = global::com.torvinex.wolf.config.ResourceType.LottodroidEffect; break;
+                        case 12: tmp1 = global::com.torvinex.wolf.config.ResourceType.ConsortiumChance; break;
+                        case 13: tmp1 = global::com.torvinex.wolf.config.ResourceType.CentrifugeEffect; break;
                         default: source.ThrowEnumException(typeof(com.torvinex.wolf.config.ResourceType), tmp5); break;
                     }
                     tmp4.type = tmp1;

@@ -17,7 +17,7 @@ public sealed partial class PersistenceSerializer : TypeModel
 		// ReputationPoints maps to wire value 0, the protobuf default. It is left off the wire,
 		// and Read falls back to default(ResourceType) when field 1 is missing. That round trip
 		// only holds while ReputationPoints stays the enum's default (zero) member.
-		if (resourceType != global::com.torvinex.wolf.config.ResourceType.ReputationPoints)
+		if (resourceType != global::com.torvinex.wolf.config.ResourceType.NA)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			// The wire numbers must stay identical to those in both Read methods and the
@@ -25,7 +25,7 @@ public sealed partial class PersistenceSerializer : TypeModel
 			// enum value throws instead of writing an unreadable number.
 			switch (resourceType)
 			{
-			case global::com.torvinex.wolf.config.ResourceType.ReputationPoints:
+			case global::com.torvinex.wolf.config.ResourceType.NA:
 				ProtoWriter.WriteInt32(0, b);
 				break;
 			case global::com.torvinex.wolf.config.ResourceType.EnergyGasMining:
@@ -136,7 +136,7 @@ public sealed partial class PersistenceSerializer : TypeModel
 				switch (num2)
 				{
 				case 0:
-					resourceType = global::com.torvinex.wolf.config.ResourceType.ReputationPoints;
+					resourceType = global::com.torvinex.wolf.config.ResourceType.NA;
 					break;
 				case 1:
 					resourceType = global::com.torvinex.wolf.config.ResourceType.EnergyGasMining;
@@ -199,7 +199,7 @@ public sealed partial class PersistenceSerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 		switch (a)
 		{
-		case global::com.torvinex.wolf.config.ResourceType.ReputationPoints:
+		case global::com.torvinex.wolf.config.ResourceType.NA:
 			ProtoWriter.WriteInt32(0, b);
 			break;
 		case global::com.torvinex.wolf.config.ResourceType.EnergyGasMining:
@@ -254,7 +254,7 @@ public sealed partial class PersistenceSerializer : TypeModel
 		switch (num)
 		{
 		case 0:
-			return global::com.torvinex.wolf.config.ResourceType.ReputationPoints;
+			return global::com.torvinex.wolf.config.ResourceType.NA;
 		case 1:
 			return global::com.torvinex.wolf.config.ResourceType.EnergyGasMining;
 		case 2:
@@ -296,14 +296,14 @@ public sealed partial class PersistenceSerializer : TypeModel
 		global::com.torvinex.wolf.config.RewardSourceType rewardSourceType = a.type;
 		// Campaign (wire 0) is the default and is omitted, following the same default-value rule
 		// as ResourceType.ReputationPoints.
-		if (rewardSourceType != global::com.torvinex.wolf.config.RewardSourceType.Campaign)
+		if (rewardSourceType != global::com.torvinex.wolf.config.RewardSourceType.UnknownRewardSourceType)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			// Wire values 0 to 16 here must match the RewardDialogByTypeTO reader and the
 			// standalone RewardSourceType methods.
 			switch (rewardSourceType)
 			{
-			case global::com.torvinex.wolf.config.RewardSourceType.Campaign:
+			case global::com.torvinex.wolf.config.RewardSourceType.UnknownRewardSourceType:
 				ProtoWriter.WriteInt32(0, b);
 				break;
 			case global::com.torvinex.wolf.config.RewardSourceType.Casino:
@@ -421,7 +421,7 @@ public sealed partial class PersistenceSerializer : TypeModel
 				switch (num2)
 				{
 				case 0:
-					rewardSourceType = global::com.torvinex.wolf.config.RewardSourceType.Campaign;
+					rewardSourceType = global::com.torvinex.wolf.config.RewardSourceType.UnknownRewardSourceType;
 					break;
 				case 1:
 					rewardSourceType = global::com.torvinex.wolf.config.RewardSourceType.Casino;
@@ -496,7 +496,7 @@ public sealed partial class PersistenceSerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 		switch (a)
 		{
-		case global::com.torvinex.wolf.config.RewardSourceType.Campaign:
+		case global::com.torvinex.wolf.config.RewardSourceType.UnknownRewardSourceType:
 			ProtoWriter.WriteInt32(0, b);
 			break;
 		case global::com.torvinex.wolf.config.RewardSourceType.Casino:
@@ -562,7 +562,7 @@ public sealed partial class PersistenceSerializer : TypeModel
 		switch (num)
 		{
 		case 0:
-			return global::com.torvinex.wolf.config.RewardSourceType.Campaign;
+			return global::com.torvinex.wolf.config.RewardSourceType.UnknownRewardSourceType;
 		case 1:
 			return global::com.torvinex.wolf.config.RewardSourceType.Casino;
 		case 2:

@@ -649,7 +649,7 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
         // Wire numbers 0 to 7 are spelled out per member, so the stored number comes from this
         // table and not from the enum's own values. Any other value goes to ThrowEnumException.
         switch (value) {
-            case com.torvinex.wolf.config.TroopOnTroopAttackType.DEFAULT : ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
+            case com.torvinex.wolf.config.TroopOnTroopAttackType.AtkNone : ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
             case com.torvinex.wolf.config.TroopOnTroopAttackType.PUNCH : ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
             case com.torvinex.wolf.config.TroopOnTroopAttackType.PUNCH_WIND : ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
             case com.torvinex.wolf.config.TroopOnTroopAttackType.KICK : ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
@@ -668,7 +668,7 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
         int raw = reader.ReadInt32();
         // Only 0 to 7 map to members. Any other stored number goes to ThrowEnumException.
         switch (raw) {
-            case 0 : result = com.torvinex.wolf.config.TroopOnTroopAttackType.DEFAULT; break;
+            case 0 : result = com.torvinex.wolf.config.TroopOnTroopAttackType.AtkNone; break;
             case 1 : result = com.torvinex.wolf.config.TroopOnTroopAttackType.PUNCH; break;
             case 2 : result = com.torvinex.wolf.config.TroopOnTroopAttackType.PUNCH_WIND; break;
             case 3 : result = com.torvinex.wolf.config.TroopOnTroopAttackType.KICK; break;

@@ -15,13 +15,13 @@ public sealed partial class PersistenceSerializer : TypeModel {
         ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         switch (subValue)
         {
-            case com.torvinex.wolf.commands.PurchaseResult.FAIL_CONSUME_PERMANENT: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer); break;
-            case com.torvinex.wolf.commands.PurchaseResult.FAIL_CONSUME_TIME_LIMITED: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
-            case com.torvinex.wolf.commands.PurchaseResult.FAIL_FINALIZE_PERMANENT: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer); break;
-            case com.torvinex.wolf.commands.PurchaseResult.FAIL_FINALIZE_TIME_LIMITED: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer); break;
-            case com.torvinex.wolf.commands.PurchaseResult.FAIL_NOT_IN_INVENTORY: global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer); break;
-            case com.torvinex.wolf.commands.PurchaseResult.FAIL_RETRY_LATER: global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer); break;
-            case com.torvinex.wolf.commands.PurchaseResult.SUCCESS: global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer); break;
+            case com.torvinex.wolf.commands.PurchaseResult.ACCEPTED: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer); break;
+            case com.torvinex.wolf.commands.PurchaseResult.REJECTED: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
+            case com.torvinex.wolf.commands.PurchaseResult.EMPTY_PURCHASE: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer); break;
+            case com.torvinex.wolf.commands.PurchaseResult.ALREADY_REDEEMED: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer); break;
+            case com.torvinex.wolf.commands.PurchaseResult.UNUSED_3: global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer); break;
+            case com.torvinex.wolf.commands.PurchaseResult.UNUSED_4: global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer); break;
+            case com.torvinex.wolf.commands.PurchaseResult.UNUSED_5: global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer); break;
             // A value outside the seven listed members, such as one produced by a cast, is
             // rejected here instead of being written as a raw integer.
             default: ProtoWriter.ThrowEnumException(writer, subValue); break;
@@ -72,13 +72,13 @@ public sealed partial class PersistenceSerializer : TypeModel {
                     // throws, so data holding a result this build does not know cannot be read.
                     switch (tmpEnum = reader.ReadInt32())
                     {
-                        case 0: obj0.result = com.torvinex.wolf.commands.PurchaseResult.FAIL_CONSUME_PERMANENT; break;
-                        case 1: obj0.result = com.torvinex.wolf.commands.PurchaseResult.FAIL_CONSUME_TIME_LIMITED; break;
-                        case 2: obj0.result = com.torvinex.wolf.commands.PurchaseResult.FAIL_FINALIZE_PERMANENT; break;
-                        case 3: obj0.result = com.torvinex.wolf.commands.PurchaseResult.FAIL_FINALIZE_TIME_LIMITED; break;
-                        case 4: obj0.result = com.torvinex.wolf.commands.PurchaseResult.FAIL_NOT_IN_INVENTORY; break;
-                        case 5: obj0.result = com.torvinex.wolf.commands.PurchaseResult.FAIL_RETRY_LATER; break;
-                        case 6: obj0.result = com.torvinex.wolf.commands.PurchaseResult.SUCCESS; break;
+                        case 0: obj0.result = com.torvinex.wolf.commands.PurchaseResult.ACCEPTED; break;
+                        case 1: obj0.result = com.torvinex.wolf.commands.PurchaseResult.REJECTED; break;
+                        case 2: obj0.result = com.torvinex.wolf.commands.PurchaseResult.EMPTY_PURCHASE; break;
+                        case 3: obj0.result = com.torvinex.wolf.commands.PurchaseResult.ALREADY_REDEEMED; break;
+                        case 4: obj0.result = com.torvinex.wolf.commands.PurchaseResult.UNUSED_3; break;
+                        case 5: obj0.result = com.torvinex.wolf.commands.PurchaseResult.UNUSED_4; break;
+                        case 6: obj0.result = com.torvinex.wolf.commands.PurchaseResult.UNUSED_5; break;
                         default: reader.ThrowEnumException(typeof(com.torvinex.wolf.commands.PurchaseResult), tmpEnum); break;
                     }
                     

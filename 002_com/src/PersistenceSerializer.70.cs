@@ -211,28 +211,28 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
             // depend on the member's underlying value. Read keeps the same table, so a change here
             // must be mirrored there, or stored data will decode to other members.
             switch(attackType) {
-                case global::com.torvinex.wolf.config.TroopOnTroopAttackType.MELEE_ATTACK:
+                case global::com.torvinex.wolf.config.TroopOnTroopAttackType.AtkNone:
                     global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     break;
-                case global::com.torvinex.wolf.config.TroopOnTroopAttackType.SPECIAL_MELEE_ATTACK:
+                case global::com.torvinex.wolf.config.TroopOnTroopAttackType.PUNCH:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
-                case global::com.torvinex.wolf.config.TroopOnTroopAttackType.CHARGE_ATTACK:
+                case global::com.torvinex.wolf.config.TroopOnTroopAttackType.PUNCH_WIND:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
-                case global::com.torvinex.wolf.config.TroopOnTroopAttackType.DOT_ATTACK:
+                case global::com.torvinex.wolf.config.TroopOnTroopAttackType.KICK:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
-                case global::com.torvinex.wolf.config.TroopOnTroopAttackType.STRUCTURE_BUFF_ATTACK:
+                case global::com.torvinex.wolf.config.TroopOnTroopAttackType.STAB:
                     global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                     break;
-                case global::com.torvinex.wolf.config.TroopOnTroopAttackType.DEBUFF_ATTACK:
+                case global::com.torvinex.wolf.config.TroopOnTroopAttackType.BLADE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                     break;
-                case global::com.torvinex.wolf.config.TroopOnTroopAttackType.MUTE:
+                case global::com.torvinex.wolf.config.TroopOnTroopAttackType.BOW:
                     global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                     break;
-                case global::com.torvinex.wolf.config.TroopOnTroopAttackType.RANGED_ATTACK:
+                case global::com.torvinex.wolf.config.TroopOnTroopAttackType.TURRET:
                     global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                     break;
                 // An undefined enum value throws at this point, so a cast integer outside the
@@ -295,28 +295,28 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
                 // here.
                 switch(value = reader.ReadInt32()) {
                     case 0:
-                        attackType = global::com.torvinex.wolf.config.TroopOnTroopAttackType.MELEE_ATTACK;
+                        attackType = global::com.torvinex.wolf.config.TroopOnTroopAttackType.AtkNone;
                     break;
                     case 1:
-                        attackType = global::com.torvinex.wolf.config.TroopOnTroopAttackType.SPECIAL_MELEE_ATTACK;
+                        attackType = global::com.torvinex.wolf.config.TroopOnTroopAttackType.PUNCH;
                     break;
                     case 2:
-                        attackType = global::com.torvinex.wolf.config.TroopOnTroopAttackType.CHARGE_ATTACK;
+                        attackType = global::com.torvinex.wolf.config.TroopOnTroopAttackType.PUNCH_WIND;
                     break;
                     case 3:
-                        attackType = global::com.torvinex.wolf.config.TroopOnTroopAttackType.DOT_ATTACK;
+                        attackType = global::com.torvinex.wolf.config.TroopOnTroopAttackType.KICK;
                     break;
                     case 4:
-                        attackType = global::com.torvinex.wolf.config.TroopOnTroopAttackType.STRUCTURE_BUFF_ATTACK;
+                        attackType = global::com.torvinex.wolf.config.TroopOnTroopAttackType.STAB;
                     break;
                     case 5:
-                        attackType = global::com.torvinex.wolf.config.TroopOnTroopAttackType.DEBUFF_ATTACK;
+                        attackType = global::com.torvinex.wolf.config.TroopOnTroopAttackType.BLADE;
                     break;
                     case 6:
-                        attackType = global::com.torvinex.wolf.config.TroopOnTroopAttackType.MUTE;
+                        attackType = global::com.torvinex.wolf.config.TroopOnTroopAttackType.BOW;
                     break;
                     case 7:
-                        attackType = global::com.torvinex.wolf.config.TroopOnTroopAttackType.RANGED_ATTACK;
+                        attackType = global::com.torvinex.wolf.config.TroopOnTroopAttackType.TURRET;
                     break;
                     default:
                         reader.ThrowEnumException(typeof(global::com.torvinex.wolf.config.TroopOnTroopAttackType), value);

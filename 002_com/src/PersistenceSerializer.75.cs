@@ -512,7 +512,7 @@ public sealed partial class PersistenceSerializer : TypeModel
 		PerkModifierType perkType = obj.perkType;
 		// NA is treated as the default and skipped, so a reader sees no field 1 and leaves
 		// perkType as constructed.
-		bool flag = perkType != PerkModifierType.NA;
+		bool flag = perkType != PerkModifierType.Unassigned;
 		if (flag)
 		{
 			// The wire value is a fixed number per member, from NA = 0 up to
@@ -521,7 +521,7 @@ public sealed partial class PersistenceSerializer : TypeModel
 			// through ThrowEnumException.
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			PerkModifierType perkModifierType = perkType;
-			if (perkModifierType != PerkModifierType.NA)
+			if (perkModifierType != PerkModifierType.Unassigned)
 			{
 				if (perkModifierType != PerkModifierType.IncreasePVPMMR)
 				{
@@ -659,7 +659,7 @@ public sealed partial class PersistenceSerializer : TypeModel
 	{
 		// The local starts at NA and keeps its value across fields, so the last field 1 in the
 		// message wins.
-		PerkModifierType perkType = PerkModifierType.NA;
+		PerkModifierType perkType = PerkModifierType.Unassigned;
 		while (true)
 		{
 			int num = reader.ReadFieldHeader();
@@ -821,7 +821,7 @@ public sealed partial class PersistenceSerializer : TypeModel
 				}
 				else
 				{
-					perkType = PerkModifierType.NA;
+					perkType = PerkModifierType.Unassigned;
 				}
 				obj.perkType = perkType;
 			}

@@ -419,7 +419,7 @@ public sealed partial class PersistenceSerializer : TypeModel
 		global::com.torvinex.wolf.commands.NotificationType type = obj.type;
 		// PLAYER is treated as the default and is not written. A reader that finds no field 2 must
 		// fall back to PLAYER, so the enum's default has to remain PLAYER.
-		if (type != global::com.torvinex.wolf.commands.NotificationType.PLAYER)
+		if (type != global::com.torvinex.wolf.commands.NotificationType.Unknown)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			// Each member maps to a fixed wire number, from PLAYER = 0 to all_troop_donate = 26.
@@ -427,85 +427,85 @@ public sealed partial class PersistenceSerializer : TypeModel
 			// enum does not change stored data. A new member needs its own case here.
 			switch (type)
 			{
-			case global::com.torvinex.wolf.commands.NotificationType.PLAYER:
+			case global::com.torvinex.wolf.commands.NotificationType.Unknown:
 				ProtoWriter.WriteInt32(0, dest);
 				break;
-			case global::com.torvinex.wolf.commands.NotificationType.plr_dmg:
+			case global::com.torvinex.wolf.commands.NotificationType.BattleResult:
 				ProtoWriter.WriteInt32(1, dest);
 				break;
-			case global::com.torvinex.wolf.commands.NotificationType.plr_dmg_spy:
+			case global::com.torvinex.wolf.commands.NotificationType.Chat:
 				ProtoWriter.WriteInt32(2, dest);
 				break;
-			case global::com.torvinex.wolf.commands.NotificationType.plr_atk:
+			case global::com.torvinex.wolf.commands.NotificationType.Reward:
 				ProtoWriter.WriteInt32(3, dest);
 				break;
-			case global::com.torvinex.wolf.commands.NotificationType.plr_atk_spy:
+			case global::com.torvinex.wolf.commands.NotificationType.AllianceMembership:
 				ProtoWriter.WriteInt32(4, dest);
 				break;
-			case global::com.torvinex.wolf.commands.NotificationType.plr_atk_loot:
+			case global::com.torvinex.wolf.commands.NotificationType.ProjectStatus:
 				ProtoWriter.WriteInt32(5, dest);
 				break;
-			case global::com.torvinex.wolf.commands.NotificationType.plr_sym:
+			case global::com.torvinex.wolf.commands.NotificationType.ProjectDonation:
 				ProtoWriter.WriteInt32(6, dest);
 				break;
-			case global::com.torvinex.wolf.commands.NotificationType.plr_bld:
+			case global::com.torvinex.wolf.commands.NotificationType.WarProgressUpdate:
 				ProtoWriter.WriteInt32(7, dest);
 				break;
-			case global::com.torvinex.wolf.commands.NotificationType.plr_resp:
+			case global::com.torvinex.wolf.commands.NotificationType.ContestStageChange:
 				ProtoWriter.WriteInt32(8, dest);
 				break;
-			case global::com.torvinex.wolf.commands.NotificationType.plr_war:
+			case global::com.torvinex.wolf.commands.NotificationType.WarProgress:
 				ProtoWriter.WriteInt32(9, dest);
 				break;
-			case global::com.torvinex.wolf.commands.NotificationType.ALLIANCE:
+			case global::com.torvinex.wolf.commands.NotificationType.AllianceInfoUpdated:
 				ProtoWriter.WriteInt32(10, dest);
 				break;
-			case global::com.torvinex.wolf.commands.NotificationType.all_mem:
+			case global::com.torvinex.wolf.commands.NotificationType.ContestParticipantUpdate:
 				ProtoWriter.WriteInt32(11, dest);
 				break;
-			case global::com.torvinex.wolf.commands.NotificationType.all_rol:
+			case global::com.torvinex.wolf.commands.NotificationType.AllianceLeagueChange:
 				ProtoWriter.WriteInt32(12, dest);
 				break;
-			case global::com.torvinex.wolf.commands.NotificationType.all_jnd:
+			case global::com.torvinex.wolf.commands.NotificationType.EliteChange:
 				ProtoWriter.WriteInt32(13, dest);
 				break;
-			case global::com.torvinex.wolf.commands.NotificationType.all_lft:
+			case global::com.torvinex.wolf.commands.NotificationType.TroopDonationRequest:
 				ProtoWriter.WriteInt32(14, dest);
 				break;
-			case global::com.torvinex.wolf.commands.NotificationType.all_bld:
+			case global::com.torvinex.wolf.commands.NotificationType.TroopDonation:
 				ProtoWriter.WriteInt32(15, dest);
 				break;
-			case global::com.torvinex.wolf.commands.NotificationType.all_prj_all:
+			case global::com.torvinex.wolf.commands.NotificationType.SystemMessage:
 				ProtoWriter.WriteInt32(16, dest);
 				break;
-			case global::com.torvinex.wolf.commands.NotificationType.all_war:
+			case global::com.torvinex.wolf.commands.NotificationType.ShieldChanged:
 				ProtoWriter.WriteInt32(17, dest);
 				break;
-			case global::com.torvinex.wolf.commands.NotificationType.all_prj_dmg:
+			case global::com.torvinex.wolf.commands.NotificationType.Unused18:
 				ProtoWriter.WriteInt32(18, dest);
 				break;
-			case global::com.torvinex.wolf.commands.NotificationType.all_base:
+			case global::com.torvinex.wolf.commands.NotificationType.Unused19:
 				ProtoWriter.WriteInt32(19, dest);
 				break;
-			case global::com.torvinex.wolf.commands.NotificationType.all_bonus:
+			case global::com.torvinex.wolf.commands.NotificationType.Unused20:
 				ProtoWriter.WriteInt32(20, dest);
 				break;
-			case global::com.torvinex.wolf.commands.NotificationType.all_kick:
+			case global::com.torvinex.wolf.commands.NotificationType.Unused21:
 				ProtoWriter.WriteInt32(21, dest);
 				break;
-			case global::com.torvinex.wolf.commands.NotificationType.all_place:
+			case global::com.torvinex.wolf.commands.NotificationType.Unused22:
 				ProtoWriter.WriteInt32(22, dest);
 				break;
-			case global::com.torvinex.wolf.commands.NotificationType.all_league:
+			case global::com.torvinex.wolf.commands.NotificationType.Unused23:
 				ProtoWriter.WriteInt32(23, dest);
 				break;
-			case global::com.torvinex.wolf.commands.NotificationType.all_elite:
+			case global::com.torvinex.wolf.commands.NotificationType.Unused24:
 				ProtoWriter.WriteInt32(24, dest);
 				break;
-			case global::com.torvinex.wolf.commands.NotificationType.all_troop_req:
+			case global::com.torvinex.wolf.commands.NotificationType.Unused25:
 				ProtoWriter.WriteInt32(25, dest);
 				break;
-			case global::com.torvinex.wolf.commands.NotificationType.all_troop_donate:
+			case global::com.torvinex.wolf.commands.NotificationType.Unused26:
 				ProtoWriter.WriteInt32(26, dest);
 				break;
 			// A value that matches no listed member, such as an integer cast to the enum, throws

@@ -519,16 +519,16 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
         {
             var val = obj.type;
             // PRIVATE is never written, so a PRIVATE alliance produces no field 3 at all.
-            if(val != com.torvinex.wolf.model.AllianceTO.AllianceType.PRIVATE)
+            if(val != com.torvinex.wolf.model.AllianceTO.AllianceType.Open)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
                 // The wire numbers are fixed here: PRIVATE 0, PUBLIC 1, CLOSED 2. Reordering the
                 // enum members must not change them, or stored data would decode to other types.
                 switch(val)
                 {
-                    case com.torvinex.wolf.model.AllianceTO.AllianceType.PRIVATE: ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);break;
-                    case com.torvinex.wolf.model.AllianceTO.AllianceType.PUBLIC: ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);break;
-                    case com.torvinex.wolf.model.AllianceTO.AllianceType.CLOSED: ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);break;
+                    case com.torvinex.wolf.model.AllianceTO.AllianceType.Open: ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);break;
+                    case com.torvinex.wolf.model.AllianceTO.AllianceType.PvP: ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);break;
+                    case com.torvinex.wolf.model.AllianceTO.AllianceType.Clan: ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);break;
                     // A value outside the three named members, such as an int cast to the enum,
                     // throws instead of writing an unknown number.
                     default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, val); break;
@@ -654,14 +654,14 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
             var val = obj.verification;
             // Same pattern as the alliance type: NONE is skipped, and CAPTCHA and ROUTING_NUMBER
             // are stored as 1 and 2.
-            if(val != com.torvinex.wolf.model.VerificationType.NONE)
+            if(val != com.torvinex.wolf.model.VerificationType.DISCONNECTED)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Variant, writer);
                 switch(val)
                 {
-                    case com.torvinex.wolf.model.VerificationType.NONE: ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);break;
-                    case com.torvinex.wolf.model.VerificationType.CAPTCHA: ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);break;
-                    case com.torvinex.wolf.model.VerificationType.ROUTING_NUMBER: ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);break;
+                    case com.torvinex.wolf.model.VerificationType.DISCONNECTED: ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);break;
+                    case com.torvinex.wolf.model.VerificationType.AUTHENTICATED: ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);break;
+                    case com.torvinex.wolf.model.VerificationType.VERIFIED: ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);break;
                     default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, val); break;
                 }
             }

@@ -72,7 +72,7 @@ public sealed partial class PersistenceSerializer : TypeModel
                         switch (typeValue)
                         {
                             case 0:
-                                allianceTo3.type = AllianceTO.AllianceType.PvE;
+                                allianceTo3.type = AllianceTO.AllianceType.Open;
                                 continue;
                             case 1:
                                 allianceTo3.type = AllianceTO.AllianceType.PvP;
@@ -260,13 +260,13 @@ public sealed partial class PersistenceSerializer : TypeModel
                         switch (verificationValue)
                         {
                             case 0:
-                                allianceTo6.verification = VerificationType.AutoAccept;
+                                allianceTo6.verification = VerificationType.DISCONNECTED;
                                 continue;
                             case 1:
-                                allianceTo6.verification = VerificationType.OnInvitation;
+                                allianceTo6.verification = VerificationType.AUTHENTICATED;
                                 continue;
                             case 2:
-                                allianceTo6.verification = VerificationType.RequiresVerification;
+                                allianceTo6.verification = VerificationType.VERIFIED;
                                 continue;
                             default:
                                 source.ThrowEnumException(typeof(VerificationType), verificationValue);
@@ -344,7 +344,7 @@ public sealed partial class PersistenceSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch (value)
         {
-            case AllianceTO.AllianceType.PvE:
+            case AllianceTO.AllianceType.Open:
                 ProtoWriter.WriteInt32(0, dest);
                 break;
             case AllianceTO.AllianceType.PvP:
@@ -370,7 +370,7 @@ public sealed partial class PersistenceSerializer : TypeModel
         switch (readValue)
         {
             case 0:
-                allianceType = AllianceTO.AllianceType.PvE;
+                allianceType = AllianceTO.AllianceType.Open;
                 break;
             case 1:
                 allianceType = AllianceTO.AllianceType.PvP;

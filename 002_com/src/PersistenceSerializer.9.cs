@@ -102,27 +102,27 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
 		global::com.torvinex.wolf.config.BattleType battleType = obj.battleType;
 		// Training is the zero-valued default and is never emitted, so the case for Training
 		// inside the switch cannot be reached from this branch.
-		if (battleType != global::com.torvinex.wolf.config.BattleType.Training) {
+		if (battleType != global::com.torvinex.wolf.config.BattleType.BTUnknown) {
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)12, (global::ProtoBuf.WireType)0, dest);
 			// Enum values are mapped by name to fixed wire numbers rather than cast, so reordering
 			// the C# enum does not change the wire format; any unlisted value throws.
 			switch (battleType) {
-				case global::com.torvinex.wolf.config.BattleType.Training:
+				case global::com.torvinex.wolf.config.BattleType.BTUnknown:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
 					break;
-				case global::com.torvinex.wolf.config.BattleType.Attack:
+				case global::com.torvinex.wolf.config.BattleType.Tutorial:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
 					break;
-				case global::com.torvinex.wolf.config.BattleType.Revenge:
+				case global::com.torvinex.wolf.config.BattleType.Normal:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
 					break;
-				case global::com.torvinex.wolf.config.BattleType.Revenge_Poach:
+				case global::com.torvinex.wolf.config.BattleType.Event:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
 					break;
-				case global::com.torvinex.wolf.config.BattleType.WorldDefense:
+				case global::com.torvinex.wolf.config.BattleType.Arcade:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
 					break;
-				case global::com.torvinex.wolf.config.BattleType.WorldPve:
+				case global::com.torvinex.wolf.config.BattleType.ArcadeGroup:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
 					break;
 				default: {
@@ -333,27 +333,27 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
 					int battleTypeValue = (int)source.ReadInt32();
 					switch (battleTypeValue) {
 						case 0: {
-							obj.battleType = global::com.torvinex.wolf.config.BattleType.Training;
+							obj.battleType = global::com.torvinex.wolf.config.BattleType.BTUnknown;
 							break;
 						}
 						case 1: {
-							obj.battleType = global::com.torvinex.wolf.config.BattleType.Attack;
+							obj.battleType = global::com.torvinex.wolf.config.BattleType.Tutorial;
 							break;
 						}
 						case 2: {
-							obj.battleType = global::com.torvinex.wolf.config.BattleType.Revenge;
+							obj.battleType = global::com.torvinex.wolf.config.BattleType.Normal;
 							break;
 						}
 						case 3: {
-							obj.battleType = global::com.torvinex.wolf.config.BattleType.Revenge_Poach;
+							obj.battleType = global::com.torvinex.wolf.config.BattleType.Event;
 							break;
 						}
 						case 4: {
-							obj.battleType = global::com.torvinex.wolf.config.BattleType.WorldDefense;
+							obj.battleType = global::com.torvinex.wolf.config.BattleType.Arcade;
 							break;
 						}
 						case 5: {
-							obj.battleType = global::com.torvinex.wolf.config.BattleType.WorldPve;
+							obj.battleType = global::com.torvinex.wolf.config.BattleType.ArcadeGroup;
 							break;
 						}
 						default: {
@@ -420,25 +420,25 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
 	private static void Write(global::com.torvinex.wolf.commands.PurchaseResult obj, global::ProtoBuf.ProtoWriter dest) {
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, (global::ProtoBuf.WireType)0, dest);
 		switch (obj) {
-			case global::com.torvinex.wolf.commands.PurchaseResult.Okay:
+			case global::com.torvinex.wolf.commands.PurchaseResult.ACCEPTED:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
 				break;
-			case global::com.torvinex.wolf.commands.PurchaseResult.Insufficient_Funds:
+			case global::com.torvinex.wolf.commands.PurchaseResult.REJECTED:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
 				break;
-			case global::com.torvinex.wolf.commands.PurchaseResult.Inactive:
+			case global::com.torvinex.wolf.commands.PurchaseResult.EMPTY_PURCHASE:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
 				break;
-			case global::com.torvinex.wolf.commands.PurchaseResult.Sold_Out:
+			case global::com.torvinex.wolf.commands.PurchaseResult.ALREADY_REDEEMED:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
 				break;
-			case global::com.torvinex.wolf.commands.PurchaseResult.Maxed_Out:
+			case global::com.torvinex.wolf.commands.PurchaseResult.UNUSED_3:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
 				break;
-			case global::com.torvinex.wolf.commands.PurchaseResult.Park_Full:
+			case global::com.torvinex.wolf.commands.PurchaseResult.UNUSED_4:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
 				break;
-			case global::com.torvinex.wolf.commands.PurchaseResult.Pack_Occupied:
+			case global::com.torvinex.wolf.commands.PurchaseResult.UNUSED_5:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
 				break;
 			default: {
@@ -460,31 +460,31 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
 				break;
 			}
 			case 0: {
-				result = global::com.torvinex.wolf.commands.PurchaseResult.Okay;
+				result = global::com.torvinex.wolf.commands.PurchaseResult.ACCEPTED;
 				break;
 			}
 			case 1: {
-				result = global::com.torvinex.wolf.commands.PurchaseResult.Insufficient_Funds;
+				result = global::com.torvinex.wolf.commands.PurchaseResult.REJECTED;
 				break;
 			}
 			case 2: {
-				result = global::com.torvinex.wolf.commands.PurchaseResult.Inactive;
+				result = global::com.torvinex.wolf.commands.PurchaseResult.EMPTY_PURCHASE;
 				break;
 			}
 			case 3: {
-				result = global::com.torvinex.wolf.commands.PurchaseResult.Sold_Out;
+				result = global::com.torvinex.wolf.commands.PurchaseResult.ALREADY_REDEEMED;
 				break;
 			}
 			case 4: {
-				result = global::com.torvinex.wolf.commands.PurchaseResult.Maxed_Out;
+				result = global::com.torvinex.wolf.commands.PurchaseResult.UNUSED_3;
 				break;
 			}
 			case 5: {
-				result = global::com.torvinex.wolf.commands.PurchaseResult.Park_Full;
+				result = global::com.torvinex.wolf.commands.PurchaseResult.UNUSED_4;
 				break;
 			}
 			case 6: {
-				result = global::com.torvinex.wolf.commands.PurchaseResult.Pack_Occupied;
+				result = global::com.torvinex.wolf.commands.PurchaseResult.UNUSED_5;
 				break;
 			}
 		}
@@ -497,16 +497,16 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
 	private static void Write(global::com.torvinex.wolf.commands.ReportReason obj, global::ProtoBuf.ProtoWriter dest) {
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, (global::ProtoBuf.WireType)0, dest);
 		switch (obj) {
-			case global::com.torvinex.wolf.commands.ReportReason.Harassment:
+			case global::com.torvinex.wolf.commands.ReportReason.ReportReasonUnknown:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
 				break;
-			case global::com.torvinex.wolf.commands.ReportReason.Hate_Speech:
+			case global::com.torvinex.wolf.commands.ReportReason.OffensiveChat:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
 				break;
-			case global::com.torvinex.wolf.commands.ReportReason.Inappropriate_Content:
+			case global::com.torvinex.wolf.commands.ReportReason.OffensivePlayerName:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
 				break;
-			case global::com.torvinex.wolf.commands.ReportReason.Advertising:
+			case global::com.torvinex.wolf.commands.ReportReason.OffensiveAllianceName:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
 				break;
 			default: {
@@ -528,19 +528,19 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
 				break;
 			}
 			case 0: {
-				result = global::com.torvinex.wolf.commands.ReportReason.Harassment;
+				result = global::com.torvinex.wolf.commands.ReportReason.ReportReasonUnknown;
 				break;
 			}
 			case 1: {
-				result = global::com.torvinex.wolf.commands.ReportReason.Hate_Speech;
+				result = global::com.torvinex.wolf.commands.ReportReason.OffensiveChat;
 				break;
 			}
 			case 2: {
-				result = global::com.torvinex.wolf.commands.ReportReason.Inappropriate_Content;
+				result = global::com.torvinex.wolf.commands.ReportReason.OffensivePlayerName;
 				break;
 			}
 			case 3: {
-				result = global::com.torvinex.wolf.commands.ReportReason.Advertising;
+				result = global::com.torvinex.wolf.commands.ReportReason.OffensiveAllianceName;
 				break;
 			}
 		}

@@ -761,11 +761,11 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
 		// for untouched nodes.
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 		global::com.torvinex.wolf.model.WarNodeState warNodeState = value;
-		if (warNodeState != global::com.torvinex.wolf.model.WarNodeState.NONE)
+		if (warNodeState != global::com.torvinex.wolf.model.WarNodeState.Neutral)
 		{
-			if (warNodeState != global::com.torvinex.wolf.model.WarNodeState.PASS)
+			if (warNodeState != global::com.torvinex.wolf.model.WarNodeState.AtWar)
 			{
-				if (warNodeState != global::com.torvinex.wolf.model.WarNodeState.FAIL)
+				if (warNodeState != global::com.torvinex.wolf.model.WarNodeState.Ally)
 				{
 					global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
 				}
@@ -868,17 +868,17 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
 							}
 							else
 							{
-								state = global::com.torvinex.wolf.model.WarNodeState.FAIL;
+								state = global::com.torvinex.wolf.model.WarNodeState.Ally;
 							}
 						}
 						else
 						{
-							state = global::com.torvinex.wolf.model.WarNodeState.PASS;
+							state = global::com.torvinex.wolf.model.WarNodeState.AtWar;
 						}
 					}
 					else
 					{
-						state = global::com.torvinex.wolf.model.WarNodeState.NONE;
+						state = global::com.torvinex.wolf.model.WarNodeState.Neutral;
 					}
 					target2.state = state;
 				}

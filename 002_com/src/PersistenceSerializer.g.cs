@@ -12,19 +12,19 @@ public sealed partial class PersistenceSerializer : TypeModel {
                 int irValue = source.ReadInt32();
                 switch(irValue)
                 {
-                    case (int)com.torvinex.wolf.config.ResourceType.RESOURCE_NONE: tmpType = com.torvinex.wolf.config.ResourceType.RESOURCE_NONE; break;
-                    case (int)com.torvinex.wolf.config.ResourceType.RESOURCE_HEALTH: tmpType = com.torvinex.wolf.config.ResourceType.RESOURCE_HEALTH; break;
-                    case (int)com.torvinex.wolf.config.ResourceType.RESOURCE_SHIELD: tmpType = com.torvinex.wolf.config.ResourceType.RESOURCE_SHIELD; break;
-                    case (int)com.torvinex.wolf.config.ResourceType.RESOURCE_COURAGE: tmpType = com.torvinex.wolf.config.ResourceType.RESOURCE_COURAGE; break;
-                    case (int)com.torvinex.wolf.config.ResourceType.RESOURCE_CLOAK: tmpType = com.torvinex.wolf.config.ResourceType.RESOURCE_CLOAK; break;
-                    case (int)com.torvinex.wolf.config.ResourceType.RESOURCE_SPARKS: tmpType = com.torvinex.wolf.config.ResourceType.RESOURCE_SPARKS; break;
-                    case (int)com.torvinex.wolf.config.ResourceType.RESOURCE_STARPOWER: tmpType = com.torvinex.wolf.config.ResourceType.RESOURCE_STARPOWER; break;
-                    case (int)com.torvinex.wolf.config.ResourceType.RESOURCE_DAMAGE: tmpType = com.torvinex.wolf.config.ResourceType.RESOURCE_DAMAGE; break;
-                    case (int)com.torvinex.wolf.config.ResourceType.RESOURCE_BEAMS: tmpType = com.torvinex.wolf.config.ResourceType.RESOURCE_BEAMS; break;
-                    case (int)com.torvinex.wolf.config.ResourceType.RESOURCE_EXPERIENCE: tmpType = com.torvinex.wolf.config.ResourceType.RESOURCE_EXPERIENCE; break;
-                    case (int)com.torvinex.wolf.config.ResourceType.RESOURCE_LEVEL: tmpType = com.torvinex.wolf.config.ResourceType.RESOURCE_LEVEL; break;
-                    case (int)com.torvinex.wolf.config.ResourceType.RESOURCE_NUM_WALL: tmpType = com.torvinex.wolf.config.ResourceType.RESOURCE_NUM_WALL; break;
-                    case (int)com.torvinex.wolf.config.ResourceType.RESOURCE_NUM_MINE: tmpType = com.torvinex.wolf.config.ResourceType.RESOURCE_NUM_MINE; break;
+                    case (int)com.torvinex.wolf.config.ResourceType.NA: tmpType = com.torvinex.wolf.config.ResourceType.NA; break;
+                    case (int)com.torvinex.wolf.config.ResourceType.EnergyGasMining: tmpType = com.torvinex.wolf.config.ResourceType.EnergyGasMining; break;
+                    case (int)com.torvinex.wolf.config.ResourceType.MineralsDermagen: tmpType = com.torvinex.wolf.config.ResourceType.MineralsDermagen; break;
+                    case (int)com.torvinex.wolf.config.ResourceType.FoodEtOlium: tmpType = com.torvinex.wolf.config.ResourceType.FoodEtOlium; break;
+                    case (int)com.torvinex.wolf.config.ResourceType.Mission: tmpType = com.torvinex.wolf.config.ResourceType.Mission; break;
+                    case (int)com.torvinex.wolf.config.ResourceType.Diuturnity: tmpType = com.torvinex.wolf.config.ResourceType.Diuturnity; break;
+                    case (int)com.torvinex.wolf.config.ResourceType.FlightID: tmpType = com.torvinex.wolf.config.ResourceType.FlightID; break;
+                    case (int)com.torvinex.wolf.config.ResourceType.AmoebaId: tmpType = com.torvinex.wolf.config.ResourceType.AmoebaId; break;
+                    case (int)com.torvinex.wolf.config.ResourceType.MarketConfID: tmpType = com.torvinex.wolf.config.ResourceType.MarketConfID; break;
+                    case (int)com.torvinex.wolf.config.ResourceType.HC: tmpType = com.torvinex.wolf.config.ResourceType.HC; break;
+                    case (int)com.torvinex.wolf.config.ResourceType.AdmiralEffect: tmpType = com.torvinex.wolf.config.ResourceType.AdmiralEffect; break;
+                    case (int)com.torvinex.wolf.config.ResourceType.LottodroidEffect: tmpType = com.torvinex.wolf.config.ResourceType.LottodroidEffect; break;
+                    case (int)com.torvinex.wolf.config.ResourceType.ConsortiumChance: tmpType = com.torvinex.wolf.config.ResourceType.ConsortiumChance; break;
                     default: source.ThrowEnumException(typeof(com.torvinex.wolf.config.ResourceType), irValue); break;
                 }
                 tmp.type = tmpType;
@@ -128,19 +128,19 @@ public sealed partial class PersistenceSerializer : TypeModel {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 switch(tmpType)
                 {
-                    case com.torvinex.wolf.config.ResourceType.RESOURCE_NONE: ProtoBuf.ProtoWriter.WriteInt32((int)com.torvinex.wolf.config.ResourceType.RESOURCE_NONE, dest); break;
-                    case com.torvinex.wolf.config.ResourceType.RESOURCE_HEALTH: ProtoBuf.ProtoWriter.WriteInt32((int)com.torvinex.wolf.config.ResourceType.RESOURCE_HEALTH, dest); break;
-                    case com.torvinex.wolf.config.ResourceType.RESOURCE_SHIELD: ProtoBuf.ProtoWriter.WriteInt32((int)com.torvinex.wolf.config.ResourceType.RESOURCE_SHIELD, dest); break;
-                    case com.torvinex.wolf.config.ResourceType.RESOURCE_COURAGE: ProtoBuf.ProtoWriter.WriteInt32((int)com.torvinex.wolf.config.ResourceType.RESOURCE_COURAGE, dest); break;
-                    case com.torvinex.wolf.config.ResourceType.RESOURCE_CLOAK: ProtoBuf.ProtoWriter.WriteInt32((int)com.torvinex.wolf.config.ResourceType.RESOURCE_CLOAK, dest); break;
-                    case com.torvinex.wolf.config.ResourceType.RESOURCE_SPARKS: ProtoBuf.ProtoWriter.WriteInt32((int)com.torvinex.wolf.config.ResourceType.RESOURCE_SPARKS, dest); break;
-                    case com.torvinex.wolf.config.ResourceType.RESOURCE_STARPOWER: ProtoBuf.ProtoWriter.WriteInt32((int)com.torvinex.wolf.config.ResourceType.RESOURCE_STARPOWER, dest); break;
-                    case com.torvinex.wolf.config.ResourceType.RESOURCE_DAMAGE: ProtoBuf.ProtoWriter.WriteInt32((int)com.torvinex.wolf.config.ResourceType.RESOURCE_DAMAGE, dest); break;
-                    case com.torvinex.wolf.config.ResourceType.RESOURCE_BEAMS: ProtoBuf.ProtoWriter.WriteInt32((int)com.torvinex.wolf.config.ResourceType.RESOURCE_BEAMS, dest); break;
-                    case com.torvinex.wolf.config.ResourceType.RESOURCE_EXPERIENCE: ProtoBuf.ProtoWriter.WriteInt32((int)com.torvinex.wolf.config.ResourceType.RESOURCE_EXPERIENCE, dest); break;
-                    case com.torvinex.wolf.config.ResourceType.RESOURCE_LEVEL: ProtoBuf.ProtoWriter.WriteInt32((int)com.torvinex.wolf.config.ResourceType.RESOURCE_LEVEL, dest); break;
-                    case com.torvinex.wolf.config.ResourceType.RESOURCE_NUM_WALL: ProtoBuf.ProtoWriter.WriteInt32((int)com.torvinex.wolf.config.ResourceType.RESOURCE_NUM_WALL, dest); break;
-                    case com.torvinex.wolf.config.ResourceType.RESOURCE_NUM_MINE: ProtoBuf.ProtoWriter.WriteInt32((int)com.torvinex.wolf.config.ResourceType.RESOURCE_NUM_MINE, dest); break;
+                    case com.torvinex.wolf.config.ResourceType.NA: ProtoBuf.ProtoWriter.WriteInt32((int)com.torvinex.wolf.config.ResourceType.NA, dest); break;
+                    case com.torvinex.wolf.config.ResourceType.EnergyGasMining: ProtoBuf.ProtoWriter.WriteInt32((int)com.torvinex.wolf.config.ResourceType.EnergyGasMining, dest); break;
+                    case com.torvinex.wolf.config.ResourceType.MineralsDermagen: ProtoBuf.ProtoWriter.WriteInt32((int)com.torvinex.wolf.config.ResourceType.MineralsDermagen, dest); break;
+                    case com.torvinex.wolf.config.ResourceType.FoodEtOlium: ProtoBuf.ProtoWriter.WriteInt32((int)com.torvinex.wolf.config.ResourceType.FoodEtOlium, dest); break;
+                    case com.torvinex.wolf.config.ResourceType.Mission: ProtoBuf.ProtoWriter.WriteInt32((int)com.torvinex.wolf.config.ResourceType.Mission, dest); break;
+                    case com.torvinex.wolf.config.ResourceType.Diuturnity: ProtoBuf.ProtoWriter.WriteInt32((int)com.torvinex.wolf.config.ResourceType.Diuturnity, dest); break;
+                    case com.torvinex.wolf.config.ResourceType.FlightID: ProtoBuf.ProtoWriter.WriteInt32((int)com.torvinex.wolf.config.ResourceType.FlightID, dest); break;
+                    case com.torvinex.wolf.config.ResourceType.AmoebaId: ProtoBuf.ProtoWriter.WriteInt32((int)com.torvinex.wolf.config.ResourceType.AmoebaId, dest); break;
+                    case com.torvinex.wolf.config.ResourceType.MarketConfID: ProtoBuf.ProtoWriter.WriteInt32((int)com.torvinex.wolf.config.ResourceType.MarketConfID, dest); break;
+                    case com.torvinex.wolf.config.ResourceType.HC: ProtoBuf.ProtoWriter.WriteInt32((int)com.torvinex.wolf.config.ResourceType.HC, dest); break;
+                    case com.torvinex.wolf.config.ResourceType.AdmiralEffect: ProtoBuf.ProtoWriter.WriteInt32((int)com.torvinex.wolf.config.ResourceType.AdmiralEffect, dest); break;
+                    case com.torvinex.wolf.config.ResourceType.LottodroidEffect: ProtoBuf.ProtoWriter.WriteInt32((int)com.torvinex.wolf.config.ResourceType.LottodroidEffect, dest); break;
+                    case com.torvinex.wolf.config.ResourceType.ConsortiumChance: ProtoBuf.ProtoWriter.WriteInt32((int)com.torvinex.wolf.config.ResourceType.ConsortiumChance, dest); break;
                     default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, tmpType); break;
                 }
             }
@@ -164,19 +164,19 @@ public sealed partial class PersistenceSerializer : TypeModel {
                 int irValue = source.ReadInt32();
                 switch(irValue)
                 {
-                    case (int)com.torvinex.wolf.config.ResourceType.RESOURCE_NONE: tmpType = com.torvinex.wolf.config.ResourceType.RESOURCE_NONE; break;
-                    case (int)com.torvinex.wolf.config.ResourceType.RESOURCE_HEALTH: tmpType = com.torvinex.wolf.config.ResourceType.RESOURCE_HEALTH; break;
-                    case (int)com.torvinex.wolf.config.ResourceType.RESOURCE_SHIELD: tmpType = com.torvinex.wolf.config.ResourceType.RESOURCE_SHIELD; break;
-                    case (int)com.torvinex.wolf.config.ResourceType.RESOURCE_COURAGE: tmpType = com.torvinex.wolf.config.ResourceType.RESOURCE_COURAGE; break;
-                    case (int)com.torvinex.wolf.config.ResourceType.RESOURCE_CLOAK: tmpType = com.torvinex.wolf.config.ResourceType.RESOURCE_CLOAK; break;
-                    case (int)com.torvinex.wolf.config.ResourceType.RESOURCE_SPARKS: tmpType = com.torvinex.wolf.config.ResourceType.RESOURCE_SPARKS; break;
-                    case (int)com.torvinex.wolf.config.ResourceType.RESOURCE_STARPOWER: tmpType = com.torvinex.wolf.config.ResourceType.RESOURCE_STARPOWER; break;
-                    case (int)com.torvinex.wolf.config.ResourceType.RESOURCE_DAMAGE: tmpType = com.torvinex.wolf.config.ResourceType.RESOURCE_DAMAGE; break;
-                    case (int)com.torvinex.wolf.config.ResourceType.RESOURCE_BEAMS: tmpType = com.torvinex.wolf.config.ResourceType.RESOURCE_BEAMS; break;
-                    case (int)com.torvinex.wolf.config.ResourceType.RESOURCE_EXPERIENCE: tmpType = com.torvinex.wolf.config.ResourceType.RESOURCE_EXPERIENCE; break;
-                    case (int)com.torvinex.wolf.config.ResourceType.RESOURCE_LEVEL: tmpType = com.torvinex.wolf.config.ResourceType.RESOURCE_LEVEL; break;
-                    case (int)com.torvinex.wolf.config.ResourceType.RESOURCE_NUM_WALL: tmpType = com.torvinex.wolf.config.ResourceType.RESOURCE_NUM_WALL; break;
-                    case (int)com.torvinex.wolf.config.ResourceType.RESOURCE_NUM_MINE: tmpType = com.torvinex.wolf.config.ResourceType.RESOURCE_NUM_MINE; break;
+                    case (int)com.torvinex.wolf.config.ResourceType.NA: tmpType = com.torvinex.wolf.config.ResourceType.NA; break;
+                    case (int)com.torvinex.wolf.config.ResourceType.EnergyGasMining: tmpType = com.torvinex.wolf.config.ResourceType.EnergyGasMining; break;
+                    case (int)com.torvinex.wolf.config.ResourceType.MineralsDermagen: tmpType = com.torvinex.wolf.config.ResourceType.MineralsDermagen; break;
+                    case (int)com.torvinex.wolf.config.ResourceType.FoodEtOlium: tmpType = com.torvinex.wolf.config.ResourceType.FoodEtOlium; break;
+                    case (int)com.torvinex.wolf.config.ResourceType.Mission: tmpType = com.torvinex.wolf.config.ResourceType.Mission; break;
+                    case (int)com.torvinex.wolf.config.ResourceType.Diuturnity: tmpType = com.torvinex.wolf.config.ResourceType.Diuturnity; break;
+                    case (int)com.torvinex.wolf.config.ResourceType.FlightID: tmpType = com.torvinex.wolf.config.ResourceType.FlightID; break;
+                    case (int)com.torvinex.wolf.config.ResourceType.AmoebaId: tmpType = com.torvinex.wolf.config.ResourceType.AmoebaId; break;
+                    case (int)com.torvinex.wolf.config.ResourceType.MarketConfID: tmpType = com.torvinex.wolf.config.ResourceType.MarketConfID; break;
+                    case (int)com.torvinex.wolf.config.ResourceType.HC: tmpType = com.torvinex.wolf.config.ResourceType.HC; break;
+                    case (int)com.torvinex.wolf.config.ResourceType.AdmiralEffect: tmpType = com.torvinex.wolf.config.ResourceType.AdmiralEffect; break;
+                    case (int)com.torvinex.wolf.config.ResourceType.LottodroidEffect: tmpType = com.torvinex.wolf.config.ResourceType.LottodroidEffect; break;
+                    case (int)com.torvinex.wolf.config.ResourceType.ConsortiumChance: tmpType = com.torvinex.wolf.config.ResourceType.ConsortiumChance; break;
                     default: source.ThrowEnumException(typeof(com.torvinex.wolf.config.ResourceType), irValue); break;
                 }
                 tmp.type = tmpType;
@@ -227,19 +227,19 @@ public sealed partial class PersistenceSerializer : TypeModel {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
                 switch(tmpType)
                 {
-                    case com.torvinex.wolf.config.ResourceType.RESOURCE_NONE: ProtoBuf.ProtoWriter.WriteInt32((int)com.torvinex.wolf.config.ResourceType.RESOURCE_NONE, dest); break;
-                    case com.torvinex.wolf.config.ResourceType.RESOURCE_HEALTH: ProtoBuf.ProtoWriter.WriteInt32((int)com.torvinex.wolf.config.ResourceType.RESOURCE_HEALTH, dest); break;
-                    case com.torvinex.wolf.config.ResourceType.RESOURCE_SHIELD: ProtoBuf.ProtoWriter.WriteInt32((int)com.torvinex.wolf.config.ResourceType.RESOURCE_SHIELD, dest); break;
-                    case com.torvinex.wolf.config.ResourceType.RESOURCE_COURAGE: ProtoBuf.ProtoWriter.WriteInt32((int)com.torvinex.wolf.config.ResourceType.RESOURCE_COURAGE, dest); break;
-                    case com.torvinex.wolf.config.ResourceType.RESOURCE_CLOAK: ProtoBuf.ProtoWriter.WriteInt32((int)com.torvinex.wolf.config.ResourceType.RESOURCE_CLOAK, dest); break;
-                    case com.torvinex.wolf.config.ResourceType.RESOURCE_SPARKS: ProtoBuf.ProtoWriter.WriteInt32((int)com.torvinex.wolf.config.ResourceType.RESOURCE_SPARKS, dest); break;
-                    case com.torvinex.wolf.config.ResourceType.RESOURCE_STARPOWER: ProtoBuf.ProtoWriter.WriteInt32((int)com.torvinex.wolf.config.ResourceType.RESOURCE_STARPOWER, dest); break;
-                    case com.torvinex.wolf.config.ResourceType.RESOURCE_DAMAGE: ProtoBuf.ProtoWriter.WriteInt32((int)com.torvinex.wolf.config.ResourceType.RESOURCE_DAMAGE, dest); break;
-                    case com.torvinex.wolf.config.ResourceType.RESOURCE_BEAMS: ProtoBuf.ProtoWriter.WriteInt32((int)com.torvinex.wolf.config.ResourceType.RESOURCE_BEAMS, dest); break;
-                    case com.torvinex.wolf.config.ResourceType.RESOURCE_EXPERIENCE: ProtoBuf.ProtoWriter.WriteInt32((int)com.torvinex.wolf.config.ResourceType.RESOURCE_EXPERIENCE, dest); break;
-                    case com.torvinex.wolf.config.ResourceType.RESOURCE_LEVEL: ProtoBuf.ProtoWriter.WriteInt32((int)com.torvinex.wolf.config.ResourceType.RESOURCE_LEVEL, dest); break;
-                    case com.torvinex.wolf.config.ResourceType.RESOURCE_NUM_WALL: ProtoBuf.ProtoWriter.WriteInt32((int)com.torvinex.wolf.config.ResourceType.RESOURCE_NUM_WALL, dest); break;
-                    case com.torvinex.wolf.config.ResourceType.RESOURCE_NUM_MINE: ProtoBuf.ProtoWriter.WriteInt32((int)com.torvinex.wolf.config.ResourceType.RESOURCE_NUM_MINE, dest); break;
+                    case com.torvinex.wolf.config.ResourceType.NA: ProtoBuf.ProtoWriter.WriteInt32((int)com.torvinex.wolf.config.ResourceType.NA, dest); break;
+                    case com.torvinex.wolf.config.ResourceType.EnergyGasMining: ProtoBuf.ProtoWriter.WriteInt32((int)com.torvinex.wolf.config.ResourceType.EnergyGasMining, dest); break;
+                    case com.torvinex.wolf.config.ResourceType.MineralsDermagen: ProtoBuf.ProtoWriter.WriteInt32((int)com.torvinex.wolf.config.ResourceType.MineralsDermagen, dest); break;
+                    case com.torvinex.wolf.config.ResourceType.FoodEtOlium: ProtoBuf.ProtoWriter.WriteInt32((int)com.torvinex.wolf.config.ResourceType.FoodEtOlium, dest); break;
+                    case com.torvinex.wolf.config.ResourceType.Mission: ProtoBuf.ProtoWriter.WriteInt32((int)com.torvinex.wolf.config.ResourceType.Mission, dest); break;
+                    case com.torvinex.wolf.config.ResourceType.Diuturnity: ProtoBuf.ProtoWriter.WriteInt32((int)com.torvinex.wolf.config.ResourceType.Diuturnity, dest); break;
+                    case com.torvinex.wolf.config.ResourceType.FlightID: ProtoBuf.ProtoWriter.WriteInt32((int)com.torvinex.wolf.config.ResourceType.FlightID, dest); break;
+                    case com.torvinex.wolf.config.ResourceType.AmoebaId: ProtoBuf.ProtoWriter.WriteInt32((int)com.torvinex.wolf.config.ResourceType.AmoebaId, dest); break;
+                    case com.torvinex.wolf.config.ResourceType.MarketConfID: ProtoBuf.ProtoWriter.WriteInt32((int)com.torvinex.wolf.config.ResourceType.MarketConfID, dest); break;
+                    case com.torvinex.wolf.config.ResourceType.HC: ProtoBuf.ProtoWriter.WriteInt32((int)com.torvinex.wolf.config.ResourceType.HC, dest); break;
+                    case com.torvinex.wolf.config.ResourceType.AdmiralEffect: ProtoBuf.ProtoWriter.WriteInt32((int)com.torvinex.wolf.config.ResourceType.AdmiralEffect, dest); break;
+                    case com.torvinex.wolf.config.ResourceType.LottodroidEffect: ProtoBuf.ProtoWriter.WriteInt32((int)com.torvinex.wolf.config.ResourceType.LottodroidEffect, dest); break;
+                    case com.torvinex.wolf.config.ResourceType.ConsortiumChance: ProtoBuf.ProtoWriter.WriteInt32((int)com.torvinex.wolf.config.ResourceType.ConsortiumChance, dest); break;
                     default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, tmpType); break;
                 }
             }
@@ -313,19 +313,19 @@ public sealed partial class PersistenceSerializer : TypeModel {
                 int irValue = source.ReadInt32();
                 switch(irValue)
                 {
-                    case (int)com.torvinex.wolf.config.ResourceType.RESOURCE_NONE: tmpType = com.torvinex.wolf.config.ResourceType.RESOURCE_NONE; break;
-                    case (int)com.torvinex.wolf.config.ResourceType.RESOURCE_HEALTH: tmpType = com.torvinex.wolf.config.ResourceType.RESOURCE_HEALTH; break;
-                    case (int)com.torvinex.wolf.config.ResourceType.RESOURCE_SHIELD: tmpType = com.torvinex.wolf.config.ResourceType.RESOURCE_SHIELD; break;
-                    case (int)com.torvinex.wolf.config.ResourceType.RESOURCE_COURAGE: tmpType = com.torvinex.wolf.config.ResourceType.RESOURCE_COURAGE; break;
-                    case (int)com.torvinex.wolf.config.ResourceType.RESOURCE_CLOAK: tmpType = com.torvinex.wolf.config.ResourceType.RESOURCE_CLOAK; break;
-                    case (int)com.torvinex.wolf.config.ResourceType.RESOURCE_SPARKS: tmpType = com.torvinex.wolf.config.ResourceType.RESOURCE_SPARKS; break;
-                    case (int)com.torvinex.wolf.config.ResourceType.RESOURCE_STARPOWER: tmpType = com.torvinex.wolf.config.ResourceType.RESOURCE_STARPOWER; break;
-                    case (int)com.torvinex.wolf.config.ResourceType.RESOURCE_DAMAGE: tmpType = com.torvinex.wolf.config.ResourceType.RESOURCE_DAMAGE; break;
-                    case (int)com.torvinex.wolf.config.ResourceType.RESOURCE_BEAMS: tmpType = com.torvinex.wolf.config.ResourceType.RESOURCE_BEAMS; break;
-                    case (int)com.torvinex.wolf.config.ResourceType.RESOURCE_EXPERIENCE: tmpType = com.torvinex.wolf.config.ResourceType.RESOURCE_EXPERIENCE; break;
-                    case (int)com.torvinex.wolf.config.ResourceType.RESOURCE_LEVEL: tmpType = com.torvinex.wolf.config.ResourceType.RESOURCE_LEVEL; break;
-                    case (int)com.torvinex.wolf.config.ResourceType.RESOURCE_NUM_WALL: tmpType = com.torvinex.wolf.config.ResourceType.RESOURCE_NUM_WALL; break;
-                    case (int)com.torvinex.wolf.config.ResourceType.RESOURCE_NUM_MINE: tmpType = com.torvinex.wolf.config.ResourceType.RESOURCE_NUM_MINE; break;
+                    case (int)com.torvinex.wolf.config.ResourceType.NA: tmpType = com.torvinex.wolf.config.ResourceType.NA; break;
+                    case (int)com.torvinex.wolf.config.ResourceType.EnergyGasMining: tmpType = com.torvinex.wolf.config.ResourceType.EnergyGasMining; break;
+                    case (int)com.torvinex.wolf.config.ResourceType.MineralsDermagen: tmpType = com.torvinex.wolf.config.ResourceType.MineralsDermagen; break;
+                    case (int)com.torvinex.wolf.config.ResourceType.FoodEtOlium: tmpType = com.torvinex.wolf.config.ResourceType.FoodEtOlium; break;
+                    case (int)com.torvinex.wolf.config.ResourceType.Mission: tmpType = com.torvinex.wolf.config.ResourceType.Mission; break;
+                    case (int)com.torvinex.wolf.config.ResourceType.Diuturnity: tmpType = com.torvinex.wolf.config.ResourceType.Diuturnity; break;
+                    case (int)com.torvinex.wolf.config.ResourceType.FlightID: tmpType = com.torvinex.wolf.config.ResourceType.FlightID; break;
+                    case (int)com.torvinex.wolf.config.ResourceType.AmoebaId: tmpType = com.torvinex.wolf.config.ResourceType.AmoebaId; break;
+                    case (int)com.torvinex.wolf.config.ResourceType.MarketConfID: tmpType = com.torvinex.wolf.config.ResourceType.MarketConfID; break;
+                    case (int)com.torvinex.wolf.config.ResourceType.HC: tmpType = com.torvinex.wolf.config.ResourceType.HC; break;
+                    case (int)com.torvinex.wolf.config.ResourceType.AdmiralEffect: tmpType = com.torvinex.wolf.config.ResourceType.AdmiralEffect; break;
+                    case (int)com.torvinex.wolf.config.ResourceType.LottodroidEffect: tmpType = com.torvinex.wolf.config.ResourceType.LottodroidEffect; break;
+                    case (int)com.torvinex.wolf.config.ResourceType.ConsortiumChance: tmpType = com.torvinex.wolf.config.ResourceType.ConsortiumChance; break;
                     default: source.ThrowEnumException(typeof(com.torvinex.wolf.config.ResourceType), irValue); break;
                 }
                 tmp.type = tmpType;

@@ -30,12 +30,12 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
 			// these members throws instead of writing an unreadable number.
 			switch(v3)
 			{
-				case com.torvinex.wolf.config.BattleType.CONQUEST: ProtoWriter.WriteInt32(0, source); break;
-				case com.torvinex.wolf.config.BattleType.CATACOMBS: ProtoWriter.WriteInt32(1, source); break;
-				case com.torvinex.wolf.config.BattleType.STYR_QUEST: ProtoWriter.WriteInt32(2, source); break;
-				case com.torvinex.wolf.config.BattleType.WIN_STREAK: ProtoWriter.WriteInt32(3, source); break;
-				case com.torvinex.wolf.config.BattleType.CARTEL_QUEST: ProtoWriter.WriteInt32(4, source); break;
-				case com.torvinex.wolf.config.BattleType.DUEL: ProtoWriter.WriteInt32(5, source); break;
+				case com.torvinex.wolf.config.BattleType.BTUnknown: ProtoWriter.WriteInt32(0, source); break;
+				case com.torvinex.wolf.config.BattleType.Tutorial: ProtoWriter.WriteInt32(1, source); break;
+				case com.torvinex.wolf.config.BattleType.Normal: ProtoWriter.WriteInt32(2, source); break;
+				case com.torvinex.wolf.config.BattleType.Event: ProtoWriter.WriteInt32(3, source); break;
+				case com.torvinex.wolf.config.BattleType.Arcade: ProtoWriter.WriteInt32(4, source); break;
+				case com.torvinex.wolf.config.BattleType.ArcadeGroup: ProtoWriter.WriteInt32(5, source); break;
 				default: ProtoWriter.ThrowEnumException(source, v3); break; // throws
 			}
 		}
@@ -80,12 +80,12 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
 				int v42 = source.ReadInt32();
 				switch (v42)
 				{
-					case (int)(com.torvinex.wolf.config.BattleType.CONQUEST): obj.battleType = com.torvinex.wolf.config.BattleType.CONQUEST; break;
-					case (int)(com.torvinex.wolf.config.BattleType.CATACOMBS): obj.battleType = com.torvinex.wolf.config.BattleType.CATACOMBS; break;
-					case (int)(com.torvinex.wolf.config.BattleType.STYR_QUEST): obj.battleType = com.torvinex.wolf.config.BattleType.STYR_QUEST; break;
-					case (int)(com.torvinex.wolf.config.BattleType.WIN_STREAK): obj.battleType = com.torvinex.wolf.config.BattleType.WIN_STREAK; break;
-					case (int)(com.torvinex.wolf.config.BattleType.CARTEL_QUEST): obj.battleType = com.torvinex.wolf.config.BattleType.CARTEL_QUEST; break;
-					case (int)(com.torvinex.wolf.config.BattleType.DUEL): obj.battleType = com.torvinex.wolf.config.BattleType.DUEL; break;
+					case (int)(com.torvinex.wolf.config.BattleType.BTUnknown): obj.battleType = com.torvinex.wolf.config.BattleType.BTUnknown; break;
+					case (int)(com.torvinex.wolf.config.BattleType.Tutorial): obj.battleType = com.torvinex.wolf.config.BattleType.Tutorial; break;
+					case (int)(com.torvinex.wolf.config.BattleType.Normal): obj.battleType = com.torvinex.wolf.config.BattleType.Normal; break;
+					case (int)(com.torvinex.wolf.config.BattleType.Event): obj.battleType = com.torvinex.wolf.config.BattleType.Event; break;
+					case (int)(com.torvinex.wolf.config.BattleType.Arcade): obj.battleType = com.torvinex.wolf.config.BattleType.Arcade; break;
+					case (int)(com.torvinex.wolf.config.BattleType.ArcadeGroup): obj.battleType = com.torvinex.wolf.config.BattleType.ArcadeGroup; break;
 					default: source.ThrowEnumException(typeof(com.torvinex.wolf.config.BattleType), v42); break;
 				}
 				break;

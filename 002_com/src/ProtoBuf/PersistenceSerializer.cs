@@ -356,13 +356,13 @@ using ProtoBuf;
 				 // Only the listed members are accepted, and any other value throws. A new
 				 // ContestType member must be added here and in the matching list in Read, or
 				 // saving or loading it fails.
-				 if((__typedVar0) == global::com.torvinex.wolf.config.ContestType.TOXIC) global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.torvinex.wolf.config.ContestType.TOXIC, writer);
-				else if((__typedVar0) == global::com.torvinex.wolf.config.ContestType.WAR) global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.torvinex.wolf.config.ContestType.WAR, writer);
-				else if((__typedVar0) == global::com.torvinex.wolf.config.ContestType.PT) global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.torvinex.wolf.config.ContestType.PT, writer);
-				else if((__typedVar0) == global::com.torvinex.wolf.config.ContestType.KL) global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.torvinex.wolf.config.ContestType.KL, writer);
-				else if((__typedVar0) == global::com.torvinex.wolf.config.ContestType.ELITE_WAR) global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.torvinex.wolf.config.ContestType.ELITE_WAR, writer);
-				else if((__typedVar0) == global::com.torvinex.wolf.config.ContestType.MEGA_TOXIC) global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.torvinex.wolf.config.ContestType.MEGA_TOXIC, writer);
-				else if((__typedVar0) == global::com.torvinex.wolf.config.ContestType.PRINCIPLES_DEVELOPMENT) global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.torvinex.wolf.config.ContestType.PRINCIPLES_DEVELOPMENT, writer);
+				 if((__typedVar0) == global::com.torvinex.wolf.config.ContestType.CONTEST_TYPE_1) global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.torvinex.wolf.config.ContestType.CONTEST_TYPE_1, writer);
+				else if((__typedVar0) == global::com.torvinex.wolf.config.ContestType.CONTEST_TYPE_2) global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.torvinex.wolf.config.ContestType.CONTEST_TYPE_2, writer);
+				else if((__typedVar0) == global::com.torvinex.wolf.config.ContestType.CONTEST_TYPE_3) global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.torvinex.wolf.config.ContestType.CONTEST_TYPE_3, writer);
+				else if((__typedVar0) == global::com.torvinex.wolf.config.ContestType.CONTEST_TYPE_4) global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.torvinex.wolf.config.ContestType.CONTEST_TYPE_4, writer);
+				else if((__typedVar0) == global::com.torvinex.wolf.config.ContestType.CONTEST_TYPE_5) global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.torvinex.wolf.config.ContestType.CONTEST_TYPE_5, writer);
+				else if((__typedVar0) == global::com.torvinex.wolf.config.ContestType.CONTEST_TYPE_6) global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.torvinex.wolf.config.ContestType.CONTEST_TYPE_6, writer);
+				else if((__typedVar0) == global::com.torvinex.wolf.config.ContestType.CONTEST_TYPE_7) global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.torvinex.wolf.config.ContestType.CONTEST_TYPE_7, writer);
 				else global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj.contestType);
 			}
 			// A false value is omitted and read back as the object's default.
@@ -475,13 +475,13 @@ using ProtoBuf;
 					// The raw value 0 is accepted explicitly, because Write omits it but other
 					// writers may still send it.
 					if(raw_contestType == (int)default(global::com.torvinex.wolf.config.ContestType)) var_contestType = default(global::com.torvinex.wolf.config.ContestType);
-					else if(raw_contestType == (int)global::com.torvinex.wolf.config.ContestType.TOXIC) var_contestType = global::com.torvinex.wolf.config.ContestType.TOXIC;
-					else if(raw_contestType == (int)global::com.torvinex.wolf.config.ContestType.WAR) var_contestType = global::com.torvinex.wolf.config.ContestType.WAR;
-					else if(raw_contestType == (int)global::com.torvinex.wolf.config.ContestType.PT) var_contestType = global::com.torvinex.wolf.config.ContestType.PT;
-					else if(raw_contestType == (int)global::com.torvinex.wolf.config.ContestType.KL) var_contestType = global::com.torvinex.wolf.config.ContestType.KL;
-					else if(raw_contestType == (int)global::com.torvinex.wolf.config.ContestType.ELITE_WAR) var_contestType = global::com.torvinex.wolf.config.ContestType.ELITE_WAR;
-					else if(raw_contestType == (int)global::com.torvinex.wolf.config.ContestType.MEGA_TOXIC) var_contestType = global::com.torvinex.wolf.config.ContestType.MEGA_TOXIC;
-					else if(raw_contestType == (int)global::com.torvinex.wolf.config.ContestType.PRINCIPLES_DEVELOPMENT) var_contestType = global::com.torvinex.wolf.config.ContestType.PRINCIPLES_DEVELOPMENT;
+					else if(raw_contestType == (int)global::com.torvinex.wolf.config.ContestType.CONTEST_TYPE_1) var_contestType = global::com.torvinex.wolf.config.ContestType.CONTEST_TYPE_1;
+					else if(raw_contestType == (int)global::com.torvinex.wolf.config.ContestType.CONTEST_TYPE_2) var_contestType = global::com.torvinex.wolf.config.ContestType.CONTEST_TYPE_2;
+					else if(raw_contestType == (int)global::com.torvinex.wolf.config.ContestType.CONTEST_TYPE_3) var_contestType = global::com.torvinex.wolf.config.ContestType.CONTEST_TYPE_3;
+					else if(raw_contestType == (int)global::com.torvinex.wolf.config.ContestType.CONTEST_TYPE_4) var_contestType = global::com.torvinex.wolf.config.ContestType.CONTEST_TYPE_4;
+					else if(raw_contestType == (int)global::com.torvinex.wolf.config.ContestType.CONTEST_TYPE_5) var_contestType = global::com.torvinex.wolf.config.ContestType.CONTEST_TYPE_5;
+					else if(raw_contestType == (int)global::com.torvinex.wolf.config.ContestType.CONTEST_TYPE_6) var_contestType = global::com.torvinex.wolf.config.ContestType.CONTEST_TYPE_6;
+					else if(raw_contestType == (int)global::com.torvinex.wolf.config.ContestType.CONTEST_TYPE_7) var_contestType = global::com.torvinex.wolf.config.ContestType.CONTEST_TYPE_7;
 					else reader.ThrowEnumException(typeof(global::com.torvinex.wolf.config.ContestType), raw_contestType);
 					// The assignment comes after validation, so an unknown raw value throws before
 					// the object is changed.

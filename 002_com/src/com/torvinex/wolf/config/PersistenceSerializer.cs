@@ -12,10 +12,10 @@ using com.torvinex.wolf.config;
       int fieldNumber = source.ReadInt32();
       switch(fieldNumber) {
       case (int)0:
-        y = com.torvinex.wolf.config.BuildingType.TOWER;
+        y = com.torvinex.wolf.config.BuildingType.UndefinedBuildingType;
         break;
       case (int)1:
-        y = com.torvinex.wolf.config.BuildingType.TRAP;
+        y = com.torvinex.wolf.config.BuildingType.Trap;
         break;
       case (int)2:
         y = com.torvinex.wolf.config.BuildingType.WALL;

@@ -474,7 +474,7 @@
     private static void Write(global::com.torvinex.wolf.config.AllianceRoleKingdomRaidMode value, global::ProtoBuf.ProtoWriter writer) {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       if(value
-        == global::com.torvinex.wolf.config.AllianceRoleKingdomRaidMode.NONE) {
+        == global::com.torvinex.wolf.config.AllianceRoleKingdomRaidMode.AllowOnRaidMap) {
         global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
       }
       else if(value
@@ -500,7 +500,7 @@
       int number = reader.ReadInt32();
       if(number
         == (int)0) {
-        result = global::com.torvinex.wolf.config.AllianceRoleKingdomRaidMode.NONE;
+        result = global::com.torvinex.wolf.config.AllianceRoleKingdomRaidMode.AllowOnRaidMap;
       }
       else if(number
         == (int)1) {

@@ -615,8 +615,8 @@
                     // needs a case here before it can be saved.
                     switch (__key)
                     {
-                        case com.torvinex.wolf.model.LogLevel.NORMAL: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
-                        case com.torvinex.wolf.model.LogLevel.DEBUG: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+                        case com.torvinex.wolf.model.LogLevel.None: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+                        case com.torvinex.wolf.model.LogLevel.Errors: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
                         default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, __key); break;
                     }
                 }
