@@ -5,16 +5,8 @@ using ProtoBuf.Meta;
 using com.torvinex.wolf.commands;
 using com.torvinex.wolf.config;
 using com.torvinex.wolf.model;
-using com.torvinex.common.data;
-using com.torvinex.common.data.where;
-using com.torvinex.common.data.dbserver;
-using com.torvinex.storage;
-using com.torvinex.storage.backend;
-using com.torvinex.storage.serializer;
 using com.torvinex.wolf.commands;
 using com.torvinex.wolf.config;
-using com.torvinex.wolf.dungeon;
-using com.torvinex.wolf.matching;
 using com.torvinex.wolf.model;
 
 public sealed partial class PersistenceSerializer : TypeModel

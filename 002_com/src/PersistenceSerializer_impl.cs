@@ -1,4 +1,3 @@
-using com.trex.protocol;
 using ProtoBuf;
 using ProtoBuf.Meta;
 using System;
