@@ -359,7 +359,7 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
                     if (obj == null) {obj = new com.torvinex.wolf.config.CharacterTemplateTO(); ProtoReader.NoteObject(obj, reader);}
                     {
                         global::System.Collections.Generic.List<com.torvinex.wolf.config.StringKeyStringValuePairTO> tmp1000 = obj.extensions;
-                        if (tmp1000 == null) obj.extensions = tmp1000 = new global::System.Collections.Generic.List<com.torvinex.wolf.config.StringKeyStringValuePairTO>();
+                        if (tmp1000 == null) tmp1000 = new global::System.Collections.Generic.List<com.torvinex.wolf.config.StringKeyStringValuePairTO>();
                         int num = reader.FieldNumber;
                         do {
                             SubItemToken token = ProtoReader.StartSubItem(reader);
@@ -420,7 +420,7 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
                     if (obj == null) {obj = new com.torvinex.wolf.config.ChestContentConfigTO(); ProtoReader.NoteObject(obj, reader);}
                     {
                         global::System.Collections.Generic.List<com.torvinex.wolf.config.ResourceAssetTO> tmp3 = obj.resourceAssets;
-                        if (tmp3 == null) obj.resourceAssets = tmp3 = new global::System.Collections.Generic.List<com.torvinex.wolf.config.ResourceAssetTO>();
+                        if (tmp3 == null) tmp3 = new global::System.Collections.Generic.List<com.torvinex.wolf.config.ResourceAssetTO>();
                         int num = reader.FieldNumber;
                         do {
                             SubItemToken token = ProtoReader.StartSubItem(reader);

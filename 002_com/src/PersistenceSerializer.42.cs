@@ -283,7 +283,7 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
                     List<global::com.torvinex.wolf.config.StringKeyStringValuePairTO> extensions = value.extensions;
                     if(extensions == null)
                     {
-                        extensions = (value.extensions = new List<global::com.torvinex.wolf.config.StringKeyStringValuePairTO>());
+                        extensions = new List<global::com.torvinex.wolf.config.StringKeyStringValuePairTO>();
                     }
                     // The current field number is kept so TryReadFieldHeader only takes the next
                     // header when it repeats this same field. A run of consecutive entries is read

@@ -148,7 +148,7 @@ public sealed partial class PersistenceSerializer : TypeModel
 					// Each pair is a nested length-delimited message; EndSubItem must run after
 					// Read so the reader resumes at the byte after the pair.
 					SubItemToken token2 = ProtoReader.StartSubItem(source);
-					com.torvinex.wolf.config.StringKeyStringValuePairTO value = Read(null, source);
+					com.torvinex.wolf.config.StringKeyStringValuePairTO value = Read((com.torvinex.wolf.config.StringKeyStringValuePairTO)null, source);
 					ProtoReader.EndSubItem(token2, source);
 					list4.Add(value);
 				}
@@ -390,7 +390,7 @@ public sealed partial class PersistenceSerializer : TypeModel
 				{
 					List<com.torvinex.wolf.config.StringKeyStringValuePairTO> list3 = list2;
 					SubItemToken token = ProtoReader.StartSubItem(source);
-					com.torvinex.wolf.config.StringKeyStringValuePairTO value = Read(null, source);
+					com.torvinex.wolf.config.StringKeyStringValuePairTO value = Read((com.torvinex.wolf.config.StringKeyStringValuePairTO)null, source);
 					ProtoReader.EndSubItem(token, source);
 					list3.Add(value);
 				}

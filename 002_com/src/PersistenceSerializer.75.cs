@@ -241,7 +241,7 @@ public sealed partial class PersistenceSerializer : TypeModel
 				{
 					List<StringKeyStringValuePairTO> list2 = list;
 					SubItemToken subItemToken = ProtoReader.StartSubItem(reader);
-					StringKeyStringValuePairTO stringKeyStringValuePairTO = Read(null, reader);
+					StringKeyStringValuePairTO stringKeyStringValuePairTO = Read((StringKeyStringValuePairTO)null, reader);
 					ProtoReader.EndSubItem(subItemToken, reader);
 					list2.Add(stringKeyStringValuePairTO);
 				}
@@ -409,7 +409,7 @@ public sealed partial class PersistenceSerializer : TypeModel
 				{
 					List<StringKeyStringValuePairTO> list2 = list;
 					SubItemToken subItemToken = ProtoReader.StartSubItem(reader);
-					StringKeyStringValuePairTO stringKeyStringValuePairTO = Read(null, reader);
+					StringKeyStringValuePairTO stringKeyStringValuePairTO = Read((StringKeyStringValuePairTO)null, reader);
 					ProtoReader.EndSubItem(subItemToken, reader);
 					list2.Add(stringKeyStringValuePairTO);
 				}

@@ -80,7 +80,7 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
 					var obj4 = ProtoBuf.ProtoReader.StartSubItem(source);
 					// Each nested value is read into a fresh instance (null target), so items
 					// never merge into existing list entries.
-					var obj6 = Read(null, source);
+					var obj6 = Read((com.torvinex.wolf.model.StatValueTO)null, source);
 					ProtoBuf.ProtoReader.EndSubItem(obj4, source);
 					obj5.Add(obj6);
 				} while (source.TryReadFieldHeader(num));
@@ -241,7 +241,7 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
 				int num = source.FieldNumber;
 				do {
 					var obj3 = ProtoBuf.ProtoReader.StartSubItem(source);
-					var obj4 = Read(null, source);
+					var obj4 = Read((com.torvinex.wolf.model.TimelineStatusTO)null, source);
 					ProtoBuf.ProtoReader.EndSubItem(obj3, source);
 					obj.Add(obj4);
 				} while (source.TryReadFieldHeader(num));
@@ -476,7 +476,7 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
 				int num = source.FieldNumber;
 				do {
 					var obj3 = ProtoBuf.ProtoReader.StartSubItem(source);
-					var obj4 = Read(null, source);
+					var obj4 = Read((com.torvinex.wolf.model.TroopDonationTO)null, source);
 					ProtoBuf.ProtoReader.EndSubItem(obj3, source);
 					obj.Add(obj4);
 				} while (source.TryReadFieldHeader(num));

@@ -41,7 +41,7 @@ using ProtoBuf;
               global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
               // The current range is passed in, so a repeated field 2 merges into the same
               // FloatRangeTO instead of replacing it.
-              global::com.torvinex.wolf.config.FloatRangeTO floatRangeTo2 = global::ProtoBuf.Serializers.PersistenceSerializer.Read(floatRangeTo1, source);
+              global::com.torvinex.wolf.config.FloatRangeTO floatRangeTo2 = global::PersistenceSerializer.Read(floatRangeTo1, source);
               global::ProtoBuf.ProtoReader.EndSubItem(token, source);
               // The range is assigned only when the nested read returns an object. A null result
               // leaves any existing range untouched.
@@ -101,7 +101,7 @@ using ProtoBuf;
           // The element goes through the BaseActionTO overload, so whichever action form that
           // overload supports is written here. The exact-type check above applies only to the
           // outer WorldWaitActionTO.
-          global::ProtoBuf.Serializers.PersistenceSerializer.Write(baseActionTo, dest);
+          global::PersistenceSerializer.Write(baseActionTo, dest);
           global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
       }
@@ -152,7 +152,7 @@ using ProtoBuf;
               global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
               // Each element is read with a null instance, so every entry becomes a fresh object.
               // It is never merged into an existing one.
-              global::com.torvinex.wolf.config.BaseActionTO baseActionTo = global::ProtoBuf.Serializers.PersistenceSerializer.Read((global::com.torvinex.wolf.config.BaseActionTO) null, source);
+              global::com.torvinex.wolf.config.BaseActionTO baseActionTo = global::PersistenceSerializer.Read((global::com.torvinex.wolf.config.BaseActionTO) null, source);
               global::ProtoBuf.ProtoReader.EndSubItem(token, source);
               baseActionToList.Add(baseActionTo);
             }
@@ -238,7 +238,7 @@ using ProtoBuf;
         {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
           global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) translationTo, dest);
-          global::ProtoBuf.Serializers.PersistenceSerializer.Write(translationTo, dest);
+          global::PersistenceSerializer.Write(translationTo, dest);
           global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
       }
@@ -248,7 +248,7 @@ using ProtoBuf;
         {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
           global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) languageConfigTo, dest);
-          global::ProtoBuf.Serializers.PersistenceSerializer.Write(languageConfigTo, dest);
+          global::PersistenceSerializer.Write(languageConfigTo, dest);
           global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
       }
@@ -291,7 +291,7 @@ using ProtoBuf;
             {
               List<global::com.torvinex.wolf.langconfig.TranslationTO> translationToList = list1;
               global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-              global::com.torvinex.wolf.langconfig.TranslationTO translationTo = global::ProtoBuf.Serializers.PersistenceSerializer.Read((global::com.torvinex.wolf.langconfig.TranslationTO) null, source);
+              global::com.torvinex.wolf.langconfig.TranslationTO translationTo = global::PersistenceSerializer.Read((global::com.torvinex.wolf.langconfig.TranslationTO) null, source);
               global::ProtoBuf.ProtoReader.EndSubItem(token, source);
               translationToList.Add(translationTo);
             }
@@ -308,7 +308,7 @@ using ProtoBuf;
             {
               List<global::com.torvinex.wolf.langconfig.LanguageConfigTO> configToList = list2;
               global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-              global::com.torvinex.wolf.langconfig.LanguageConfigTO languageConfigTo = global::ProtoBuf.Serializers.PersistenceSerializer.Read((global::com.torvinex.wolf.langconfig.LanguageConfigTO) null, source);
+              global::com.torvinex.wolf.langconfig.LanguageConfigTO languageConfigTo = global::PersistenceSerializer.Read((global::com.torvinex.wolf.langconfig.LanguageConfigTO) null, source);
               global::ProtoBuf.ProtoReader.EndSubItem(token, source);
               configToList.Add(languageConfigTo);
             }
@@ -388,7 +388,7 @@ using ProtoBuf;
         {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(100, global::ProtoBuf.WireType.String, dest);
           global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) stringValuePairTo, dest);
-          global::ProtoBuf.Serializers.PersistenceSerializer.Write(stringValuePairTo, dest);
+          global::PersistenceSerializer.Write(stringValuePairTo, dest);
           global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
       }
@@ -455,7 +455,7 @@ using ProtoBuf;
             {
               List<global::com.torvinex.wolf.langconfig.StringKeyStringValuePairTO> pairToList = list;
               global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-              global::com.torvinex.wolf.langconfig.StringKeyStringValuePairTO valuePairTo = global::ProtoBuf.Serializers.PersistenceSerializer.Read((global::com.torvinex.wolf.langconfig.StringKeyStringValuePairTO) null, source);
+              global::com.torvinex.wolf.langconfig.StringKeyStringValuePairTO valuePairTo = global::PersistenceSerializer.Read((global::com.torvinex.wolf.langconfig.StringKeyStringValuePairTO) null, source);
               global::ProtoBuf.ProtoReader.EndSubItem(token, source);
               pairToList.Add(valuePairTo);
             }
@@ -556,7 +556,7 @@ using ProtoBuf;
         {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
           global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) stringValuePairTo, dest);
-          global::ProtoBuf.Serializers.PersistenceSerializer.Write(stringValuePairTo, dest);
+          global::PersistenceSerializer.Write(stringValuePairTo, dest);
           global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
       }
@@ -593,7 +593,7 @@ using ProtoBuf;
             {
               List<global::com.torvinex.wolf.langconfig.StringKeyStringValuePairTO> pairToList = list;
               global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-              global::com.torvinex.wolf.langconfig.StringKeyStringValuePairTO valuePairTo = global::ProtoBuf.Serializers.PersistenceSerializer.Read((global::com.torvinex.wolf.langconfig.StringKeyStringValuePairTO) null, source);
+              global::com.torvinex.wolf.langconfig.StringKeyStringValuePairTO valuePairTo = global::PersistenceSerializer.Read((global::com.torvinex.wolf.langconfig.StringKeyStringValuePairTO) null, source);
               global::ProtoBuf.ProtoReader.EndSubItem(token, source);
               pairToList.Add(valuePairTo);
             }

@@ -54,7 +54,7 @@ sealed public partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
 							global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
 							// Null is passed so each list element is built as a new object and
 							// never merged into an earlier one.
-							global::com.torvinex.wolf.config.CampaignNodeTO item = global::com.torvinex.sweng.PersistenceSerializer.Read((global::com.torvinex.wolf.config.CampaignNodeTO)null, reader);
+							global::com.torvinex.wolf.config.CampaignNodeTO item = global::PersistenceSerializer.Read((global::com.torvinex.wolf.config.CampaignNodeTO)null, reader);
 							global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
 							list.Add(item);
 						}
@@ -152,7 +152,7 @@ sealed public partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
 							// instead of being replaced.
 							global::com.torvinex.wolf.config.ResourceTO current = value.battleCost;
 							global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-							global::com.torvinex.wolf.config.ResourceTO result = global::com.torvinex.sweng.PersistenceSerializer.Read(current, reader);
+							global::com.torvinex.wolf.config.ResourceTO result = global::PersistenceSerializer.Read(current, reader);
 							global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
 							global::com.torvinex.wolf.config.ResourceTO cost = result;
       if (cost != null) { target.battleCost = cost; }
@@ -168,7 +168,7 @@ sealed public partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
 								{
 									List<global::com.torvinex.wolf.config.FactionScalingSpriteTO> list = sprites;
 									global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-									global::com.torvinex.wolf.config.FactionScalingSpriteTO item = global::com.torvinex.sweng.PersistenceSerializer.Read((global::com.torvinex.wolf.config.FactionScalingSpriteTO)null, reader);
+									global::com.torvinex.wolf.config.FactionScalingSpriteTO item = global::PersistenceSerializer.Read((global::com.torvinex.wolf.config.FactionScalingSpriteTO)null, reader);
 									global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
 									list.Add(item);
 								}
@@ -185,7 +185,7 @@ sealed public partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
 									{
 										List<global::com.torvinex.wolf.config.StringKeyStringValuePairTO> list = extensions;
 										global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-										global::com.torvinex.wolf.config.StringKeyStringValuePairTO item = global::com.torvinex.sweng.PersistenceSerializer.Read((global::com.torvinex.wolf.config.StringKeyStringValuePairTO)null, reader);
+										global::com.torvinex.wolf.config.StringKeyStringValuePairTO item = global::PersistenceSerializer.Read((global::com.torvinex.wolf.config.StringKeyStringValuePairTO)null, reader);
 										global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
 										list.Add(item);
 									}
@@ -229,7 +229,7 @@ sealed public partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
 			// the nested message so its length can be recorded around it.
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
 			global::ProtoBuf.SubItemToken layoutToken = global::ProtoBuf.ProtoWriter.StartSubItem(layout, writer);
-			global::com.torvinex.sweng.PersistenceSerializer.Write(layout, writer);
+			global::PersistenceSerializer.Write(layout, writer);
 			global::ProtoBuf.ProtoWriter.EndSubItem(layoutToken, writer);
 		}
 		List<global::com.torvinex.wolf.config.WorldTriggerTO> triggers = value.triggers;
@@ -242,7 +242,7 @@ sealed public partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
 				// do/while collects them back into one list.
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
 				global::ProtoBuf.SubItemToken triggerToken = global::ProtoBuf.ProtoWriter.StartSubItem(trigger, writer);
-				global::com.torvinex.sweng.PersistenceSerializer.Write(trigger, writer);
+				global::PersistenceSerializer.Write(trigger, writer);
 				global::ProtoBuf.ProtoWriter.EndSubItem(triggerToken, writer);
 			}
 		}
@@ -261,7 +261,7 @@ sealed public partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, writer);
 				global::ProtoBuf.SubItemToken resourceToken = global::ProtoBuf.ProtoWriter.StartSubItem(resource, writer);
-				global::com.torvinex.sweng.PersistenceSerializer.Write(resource, writer);
+				global::PersistenceSerializer.Write(resource, writer);
 				global::ProtoBuf.ProtoWriter.EndSubItem(resourceToken, writer);
 			}
 		}
@@ -273,7 +273,7 @@ sealed public partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.String, writer);
 				global::ProtoBuf.SubItemToken extensionToken = global::ProtoBuf.ProtoWriter.StartSubItem(extension, writer);
-				global::com.torvinex.sweng.PersistenceSerializer.Write(extension, writer);
+				global::PersistenceSerializer.Write(extension, writer);
 				global::ProtoBuf.ProtoWriter.EndSubItem(extensionToken, writer);
 			}
 		}
@@ -344,7 +344,7 @@ sealed public partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
 					// of starting fresh.
 					global::com.torvinex.wolf.config.VillageLayoutTO current = value.layout;
 					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-					global::com.torvinex.wolf.config.VillageLayoutTO result = global::com.torvinex.sweng.PersistenceSerializer.Read(current, reader);
+					global::com.torvinex.wolf.config.VillageLayoutTO result = global::PersistenceSerializer.Read(current, reader);
 					global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
 					global::com.torvinex.wolf.config.VillageLayoutTO layout = result;
       // A null result keeps the layout already on the object.
@@ -362,7 +362,7 @@ sealed public partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
 						{
 							List<global::com.torvinex.wolf.config.WorldTriggerTO> list = triggers;
 							global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-							global::com.torvinex.wolf.config.WorldTriggerTO item = global::com.torvinex.sweng.PersistenceSerializer.Read((global::com.torvinex.wolf.config.WorldTriggerTO)null, reader);
+							global::com.torvinex.wolf.config.WorldTriggerTO item = global::PersistenceSerializer.Read((global::com.torvinex.wolf.config.WorldTriggerTO)null, reader);
 							global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
 							list.Add(item);
 						}
@@ -387,7 +387,7 @@ sealed public partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
 								{
 									List<global::com.torvinex.wolf.config.ResourceTO> list = loot;
 									global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-									global::com.torvinex.wolf.config.ResourceTO item = global::com.torvinex.sweng.PersistenceSerializer.Read((global::com.torvinex.wolf.config.ResourceTO)null, reader);
+									global::com.torvinex.wolf.config.ResourceTO item = global::PersistenceSerializer.Read((global::com.torvinex.wolf.config.ResourceTO)null, reader);
 									global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
 									list.Add(item);
 								}
@@ -404,7 +404,7 @@ sealed public partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
 									{
 										List<global::com.torvinex.wolf.config.StringKeyStringValuePairTO> list = extensions;
 										global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-										global::com.torvinex.wolf.config.StringKeyStringValuePairTO item = global::com.torvinex.sweng.PersistenceSerializer.Read((global::com.torvinex.wolf.config.StringKeyStringValuePairTO)null, reader);
+										global::com.torvinex.wolf.config.StringKeyStringValuePairTO item = global::PersistenceSerializer.Read((global::com.torvinex.wolf.config.StringKeyStringValuePairTO)null, reader);
 										global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
 										list.Add(item);
 									}

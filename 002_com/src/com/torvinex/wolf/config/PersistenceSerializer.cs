@@ -256,7 +256,7 @@ using com.torvinex.wolf.config;
             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
             // The existing baseDamageStat is passed in, so a second field 6 in the stream merges
             // into the same object instead of replacing it.
-            com.torvinex.wolf.config.FloatRangeTO __value = com.torvinex.wolf.config.PersistenceSerializer.Read(instance.baseDamageStat, source);
+            com.torvinex.wolf.config.FloatRangeTO __value = PersistenceSerializer.Read(instance.baseDamageStat, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
             if (__value != null) instance.baseDamageStat = __value;
             break;
@@ -301,7 +301,7 @@ using com.torvinex.wolf.config;
               global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
               // Each extension entry is read into a fresh object, so entries are added to the list
               // and never merged.
-              com.torvinex.wolf.config.StringKeyStringValuePairTO __item = com.torvinex.wolf.config.PersistenceSerializer.Read((com.torvinex.wolf.config.StringKeyStringValuePairTO)null, source);
+              com.torvinex.wolf.config.StringKeyStringValuePairTO __item = PersistenceSerializer.Read((com.torvinex.wolf.config.StringKeyStringValuePairTO)null, source);
               global::ProtoBuf.ProtoReader.EndSubItem(token, source);
               __list.Add(__item);
             } while (source.TryReadFieldHeader(field));

@@ -249,7 +249,7 @@
             // reference untouched.
             global::com.torvinex.wolf.config.ResourceTO existing = value.resourceRequired;
             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-            global::com.torvinex.wolf.config.ResourceTO result = global::com.torvinex.wolf.persistence.PersistenceSerializer.Read(existing, reader);
+            global::com.torvinex.wolf.config.ResourceTO result = global::PersistenceSerializer.Read(existing, reader);
             global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
             if(result != null)
             {
@@ -280,7 +280,7 @@
             global::com.torvinex.wolf.config.AllianceProjectTemplateTO target = value;
             global::com.torvinex.wolf.config.MapNodeTO existing = value.mapNode;
             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-            global::com.torvinex.wolf.config.MapNodeTO result = global::com.torvinex.wolf.persistence.PersistenceSerializer.Read(existing, reader);
+            global::com.torvinex.wolf.config.MapNodeTO result = global::PersistenceSerializer.Read(existing, reader);
             global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
             if(result != null)
             {
@@ -340,7 +340,7 @@
               global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
               // Each entry is read into a new object, so repeated rewards never merge into one
               // another. Every occurrence adds one element in wire order.
-              global::com.torvinex.wolf.config.RewardsPerResourceTO item = global::com.torvinex.wolf.persistence.PersistenceSerializer.Read((global::com.torvinex.wolf.config.RewardsPerResourceTO)null, reader);
+              global::com.torvinex.wolf.config.RewardsPerResourceTO item = global::PersistenceSerializer.Read((global::com.torvinex.wolf.config.RewardsPerResourceTO)null, reader);
               global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
               list.Add(item);
             }while(reader.TryReadFieldHeader(fieldNumber));
@@ -436,7 +436,7 @@
             int fieldNumber = reader.FieldNumber;
             do {
               global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-              global::com.torvinex.wolf.config.StringKeyStringValuePairTO item = global::com.torvinex.wolf.persistence.PersistenceSerializer.Read((global::com.torvinex.wolf.config.StringKeyStringValuePairTO)null, reader);
+              global::com.torvinex.wolf.config.StringKeyStringValuePairTO item = global::PersistenceSerializer.Read((global::com.torvinex.wolf.config.StringKeyStringValuePairTO)null, reader);
               global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
               list.Add(item);
             }while(reader.TryReadFieldHeader(fieldNumber));

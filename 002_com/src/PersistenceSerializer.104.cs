@@ -1,0 +1,437 @@
+public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
+    private static void Write(global::com.torvinex.wolf.config.ModifyTagEffectTO obj, ProtoBuf.ProtoWriter writer) {
+        if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.config.ModifyTagEffectTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.config.ModifyTagEffectTO), ((object)obj).GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static global::com.torvinex.wolf.config.ModifyTagEffectTO Read(global::com.torvinex.wolf.config.ModifyTagEffectTO obj, ProtoBuf.ProtoReader reader) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.ModifyTagEffectTO(), reader);
+            switch (field) {
+                default: reader.AppendExtensionData(obj); continue;
+            }
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.ModifyTagEffectTO(), reader);
+        return obj;
+    }
+
+    private static void Write(global::com.torvinex.wolf.config.MoveCameraSpaceBridgeActionTO obj, ProtoBuf.ProtoWriter writer) {
+        if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.config.MoveCameraSpaceBridgeActionTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.config.MoveCameraSpaceBridgeActionTO), ((object)obj).GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static global::com.torvinex.wolf.config.MoveCameraSpaceBridgeActionTO Read(global::com.torvinex.wolf.config.MoveCameraSpaceBridgeActionTO obj, ProtoBuf.ProtoReader reader) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.MoveCameraSpaceBridgeActionTO(), reader);
+            switch (field) {
+                default: reader.AppendExtensionData(obj); continue;
+            }
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.MoveCameraSpaceBridgeActionTO(), reader);
+        return obj;
+    }
+
+    private static void Write(global::com.torvinex.wolf.config.MyCanvasContextTO obj, ProtoBuf.ProtoWriter writer) {
+        if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.config.MyCanvasContextTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.config.MyCanvasContextTO), ((object)obj).GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static global::com.torvinex.wolf.config.MyCanvasContextTO Read(global::com.torvinex.wolf.config.MyCanvasContextTO obj, ProtoBuf.ProtoReader reader) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.MyCanvasContextTO(), reader);
+            switch (field) {
+                default: reader.AppendExtensionData(obj); continue;
+            }
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.MyCanvasContextTO(), reader);
+        return obj;
+    }
+
+    private static void Write(global::com.torvinex.wolf.config.NewsFeedTemplateTO obj, ProtoBuf.ProtoWriter writer) {
+        if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.config.NewsFeedTemplateTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.config.NewsFeedTemplateTO), ((object)obj).GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static global::com.torvinex.wolf.config.NewsFeedTemplateTO Read(global::com.torvinex.wolf.config.NewsFeedTemplateTO obj, ProtoBuf.ProtoReader reader) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.NewsFeedTemplateTO(), reader);
+            switch (field) {
+                default: reader.AppendExtensionData(obj); continue;
+            }
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.NewsFeedTemplateTO(), reader);
+        return obj;
+    }
+
+    private static void Write(global::com.torvinex.wolf.config.NotificationActionTO obj, ProtoBuf.ProtoWriter writer) {
+        if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.config.NotificationActionTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.config.NotificationActionTO), ((object)obj).GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static global::com.torvinex.wolf.config.NotificationActionTO Read(global::com.torvinex.wolf.config.NotificationActionTO obj, ProtoBuf.ProtoReader reader) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.NotificationActionTO(), reader);
+            switch (field) {
+                default: reader.AppendExtensionData(obj); continue;
+            }
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.NotificationActionTO(), reader);
+        return obj;
+    }
+
+    private static void Write(global::com.torvinex.wolf.config.NotificationGroup value, ProtoBuf.ProtoWriter writer) {
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+        switch (value) {
+            default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, value); break;
+        }
+    }
+
+    private static global::com.torvinex.wolf.config.NotificationGroup Read(global::com.torvinex.wolf.config.NotificationGroup value, ProtoBuf.ProtoReader reader) {
+        global::com.torvinex.wolf.config.NotificationGroup result = default(global::com.torvinex.wolf.config.NotificationGroup);
+        int raw = reader.ReadInt32();
+        switch (raw) {
+            default: reader.ThrowEnumException(typeof(global::com.torvinex.wolf.config.NotificationGroup), raw); break;
+        }
+        return result;
+    }
+
+    private static void Write(global::com.torvinex.wolf.config.NotificationParameterTO obj, ProtoBuf.ProtoWriter writer) {
+        if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.config.NotificationParameterTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.config.NotificationParameterTO), ((object)obj).GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static global::com.torvinex.wolf.config.NotificationParameterTO Read(global::com.torvinex.wolf.config.NotificationParameterTO obj, ProtoBuf.ProtoReader reader) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.NotificationParameterTO(), reader);
+            switch (field) {
+                default: reader.AppendExtensionData(obj); continue;
+            }
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.NotificationParameterTO(), reader);
+        return obj;
+    }
+
+    private static void Write(global::com.torvinex.wolf.config.NotificationPref value, ProtoBuf.ProtoWriter writer) {
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+        switch (value) {
+            case global::com.torvinex.wolf.config.NotificationPref.Push: ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
+            case global::com.torvinex.wolf.config.NotificationPref.Email: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+            case global::com.torvinex.wolf.config.NotificationPref.SMS: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+            case global::com.torvinex.wolf.config.NotificationPref.InGame: ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
+            case global::com.torvinex.wolf.config.NotificationPref.AboveInbox: ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
+            case global::com.torvinex.wolf.config.NotificationPref.GroupAnnouncements: ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
+            case global::com.torvinex.wolf.config.NotificationPref.GroupChat: ProtoBuf.ProtoWriter.WriteInt32(6, writer); break;
+            default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, value); break;
+        }
+    }
+
+    private static global::com.torvinex.wolf.config.NotificationPref Read(global::com.torvinex.wolf.config.NotificationPref value, ProtoBuf.ProtoReader reader) {
+        global::com.torvinex.wolf.config.NotificationPref result = default(global::com.torvinex.wolf.config.NotificationPref);
+        int raw = reader.ReadInt32();
+        switch (raw) {
+            case 0: result = global::com.torvinex.wolf.config.NotificationPref.Push; break;
+            case 1: result = global::com.torvinex.wolf.config.NotificationPref.Email; break;
+            case 2: result = global::com.torvinex.wolf.config.NotificationPref.SMS; break;
+            case 3: result = global::com.torvinex.wolf.config.NotificationPref.InGame; break;
+            case 4: result = global::com.torvinex.wolf.config.NotificationPref.AboveInbox; break;
+            case 5: result = global::com.torvinex.wolf.config.NotificationPref.GroupAnnouncements; break;
+            case 6: result = global::com.torvinex.wolf.config.NotificationPref.GroupChat; break;
+            default: reader.ThrowEnumException(typeof(global::com.torvinex.wolf.config.NotificationPref), raw); break;
+        }
+        return result;
+    }
+
+    private static void Write(global::com.torvinex.wolf.config.NotificationTemplateTO obj, ProtoBuf.ProtoWriter writer) {
+        if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.config.NotificationTemplateTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.config.NotificationTemplateTO), ((object)obj).GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static global::com.torvinex.wolf.config.NotificationTemplateTO Read(global::com.torvinex.wolf.config.NotificationTemplateTO obj, ProtoBuf.ProtoReader reader) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.NotificationTemplateTO(), reader);
+            switch (field) {
+                default: reader.AppendExtensionData(obj); continue;
+            }
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.NotificationTemplateTO(), reader);
+        return obj;
+    }
+
+    private static void Write(global::com.torvinex.wolf.config.OpenDialogActionTO obj, ProtoBuf.ProtoWriter writer) {
+        if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.config.OpenDialogActionTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.config.OpenDialogActionTO), ((object)obj).GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static global::com.torvinex.wolf.config.OpenDialogActionTO Read(global::com.torvinex.wolf.config.OpenDialogActionTO obj, ProtoBuf.ProtoReader reader) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.OpenDialogActionTO(), reader);
+            switch (field) {
+                default: reader.AppendExtensionData(obj); continue;
+            }
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.OpenDialogActionTO(), reader);
+        return obj;
+    }
+
+    private static void Write(global::com.torvinex.wolf.config.PanCameraActionTO obj, ProtoBuf.ProtoWriter writer) {
+        if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.config.PanCameraActionTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.config.PanCameraActionTO), ((object)obj).GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static global::com.torvinex.wolf.config.PanCameraActionTO Read(global::com.torvinex.wolf.config.PanCameraActionTO obj, ProtoBuf.ProtoReader reader) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.PanCameraActionTO(), reader);
+            switch (field) {
+                default: reader.AppendExtensionData(obj); continue;
+            }
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.PanCameraActionTO(), reader);
+        return obj;
+    }
+
+    private static void Write(global::com.torvinex.wolf.config.PatternLayerTO obj, ProtoBuf.ProtoWriter writer) {
+        if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.config.PatternLayerTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.config.PatternLayerTO), ((object)obj).GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static global::com.torvinex.wolf.config.PatternLayerTO Read(global::com.torvinex.wolf.config.PatternLayerTO obj, ProtoBuf.ProtoReader reader) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.PatternLayerTO(), reader);
+            switch (field) {
+                default: reader.AppendExtensionData(obj); continue;
+            }
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.PatternLayerTO(), reader);
+        return obj;
+    }
+
+    private static void Write(global::com.torvinex.wolf.config.PerkModifierRequirementTO obj, ProtoBuf.ProtoWriter writer) {
+        if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.config.PerkModifierRequirementTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.config.PerkModifierRequirementTO), ((object)obj).GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static global::com.torvinex.wolf.config.PerkModifierRequirementTO Read(global::com.torvinex.wolf.config.PerkModifierRequirementTO obj, ProtoBuf.ProtoReader reader) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.PerkModifierRequirementTO(), reader);
+            switch (field) {
+                default: reader.AppendExtensionData(obj); continue;
+            }
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.PerkModifierRequirementTO(), reader);
+        return obj;
+    }
+
+    private static void Write(global::com.torvinex.wolf.config.PerkModifierType value, ProtoBuf.ProtoWriter writer) {
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+        switch (value) {
+            case global::com.torvinex.wolf.config.PerkModifierType.Unassigned: ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
+            case global::com.torvinex.wolf.config.PerkModifierType.IncreasePVPMMR: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+            case global::com.torvinex.wolf.config.PerkModifierType.IncreaseEnergyRechargeTime: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+            case global::com.torvinex.wolf.config.PerkModifierType.IncreasePVPRewards: ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
+            case global::com.torvinex.wolf.config.PerkModifierType.IncreasePVPToken: ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
+            case global::com.torvinex.wolf.config.PerkModifierType.IncreaseParAcuraccy: ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
+            case global::com.torvinex.wolf.config.PerkModifierType.IncreaseParSpeed: ProtoBuf.ProtoWriter.WriteInt32(6, writer); break;
+            case global::com.torvinex.wolf.config.PerkModifierType.IncreaseLaserLength: ProtoBuf.ProtoWriter.WriteInt32(7, writer); break;
+            case global::com.torvinex.wolf.config.PerkModifierType.IncreaseShieldRecoveryTime: ProtoBuf.ProtoWriter.WriteInt32(8, writer); break;
+            case global::com.torvinex.wolf.config.PerkModifierType.IncreaseParLifetime: ProtoBuf.ProtoWriter.WriteInt32(9, writer); break;
+            case global::com.torvinex.wolf.config.PerkModifierType.IncreaseInkSpeed: ProtoBuf.ProtoWriter.WriteInt32(10, writer); break;
+            case global::com.torvinex.wolf.config.PerkModifierType.IncreaseThriveCost: ProtoBuf.ProtoWriter.WriteInt32(11, writer); break;
+            case global::com.torvinex.wolf.config.PerkModifierType.IncreaseBoostPickupInterval: ProtoBuf.ProtoWriter.WriteInt32(12, writer); break;
+            case global::com.torvinex.wolf.config.PerkModifierType.IncreaseGearReputationPoints: ProtoBuf.ProtoWriter.WriteInt32(13, writer); break;
+            case global::com.torvinex.wolf.config.PerkModifierType.IncreaseTournamentRewards: ProtoBuf.ProtoWriter.WriteInt32(14, writer); break;
+            case global::com.torvinex.wolf.config.PerkModifierType.IncreaseModeratorReputation: ProtoBuf.ProtoWriter.WriteInt32(15, writer); break;
+            case global::com.torvinex.wolf.config.PerkModifierType.IncreasePVPEvoPointRewards: ProtoBuf.ProtoWriter.WriteInt32(16, writer); break;
+            default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, value); break;
+        }
+    }
+
+    private static global::com.torvinex.wolf.config.PerkModifierType Read(global::com.torvinex.wolf.config.PerkModifierType value, ProtoBuf.ProtoReader reader) {
+        global::com.torvinex.wolf.config.PerkModifierType result = default(global::com.torvinex.wolf.config.PerkModifierType);
+        int raw = reader.ReadInt32();
+        switch (raw) {
+            case 0: result = global::com.torvinex.wolf.config.PerkModifierType.Unassigned; break;
+            case 1: result = global::com.torvinex.wolf.config.PerkModifierType.IncreasePVPMMR; break;
+            case 2: result = global::com.torvinex.wolf.config.PerkModifierType.IncreaseEnergyRechargeTime; break;
+            case 3: result = global::com.torvinex.wolf.config.PerkModifierType.IncreasePVPRewards; break;
+            case 4: result = global::com.torvinex.wolf.config.PerkModifierType.IncreasePVPToken; break;
+            case 5: result = global::com.torvinex.wolf.config.PerkModifierType.IncreaseParAcuraccy; break;
+            case 6: result = global::com.torvinex.wolf.config.PerkModifierType.IncreaseParSpeed; break;
+            case 7: result = global::com.torvinex.wolf.config.PerkModifierType.IncreaseLaserLength; break;
+            case 8: result = global::com.torvinex.wolf.config.PerkModifierType.IncreaseShieldRecoveryTime; break;
+            case 9: result = global::com.torvinex.wolf.config.PerkModifierType.IncreaseParLifetime; break;
+            case 10: result = global::com.torvinex.wolf.config.PerkModifierType.IncreaseInkSpeed; break;
+            case 11: result = global::com.torvinex.wolf.config.PerkModifierType.IncreaseThriveCost; break;
+            case 12: result = global::com.torvinex.wolf.config.PerkModifierType.IncreaseBoostPickupInterval; break;
+            case 13: result = global::com.torvinex.wolf.config.PerkModifierType.IncreaseGearReputationPoints; break;
+            case 14: result = global::com.torvinex.wolf.config.PerkModifierType.IncreaseTournamentRewards; break;
+            case 15: result = global::com.torvinex.wolf.config.PerkModifierType.IncreaseModeratorReputation; break;
+            case 16: result = global::com.torvinex.wolf.config.PerkModifierType.IncreasePVPEvoPointRewards; break;
+            default: reader.ThrowEnumException(typeof(global::com.torvinex.wolf.config.PerkModifierType), raw); break;
+        }
+        return result;
+    }
+
+    private static void Write(global::com.torvinex.wolf.config.PerkTemplateTO obj, ProtoBuf.ProtoWriter writer) {
+        if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.config.PerkTemplateTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.config.PerkTemplateTO), ((object)obj).GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static global::com.torvinex.wolf.config.PerkTemplateTO Read(global::com.torvinex.wolf.config.PerkTemplateTO obj, ProtoBuf.ProtoReader reader) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.PerkTemplateTO(), reader);
+            switch (field) {
+                default: reader.AppendExtensionData(obj); continue;
+            }
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.PerkTemplateTO(), reader);
+        return obj;
+    }
+
+    private static void Write(global::com.torvinex.wolf.config.PersonalFlagTO obj, ProtoBuf.ProtoWriter writer) {
+        if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.config.PersonalFlagTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.config.PersonalFlagTO), ((object)obj).GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static global::com.torvinex.wolf.config.PersonalFlagTO Read(global::com.torvinex.wolf.config.PersonalFlagTO obj, ProtoBuf.ProtoReader reader) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.PersonalFlagTO(), reader);
+            switch (field) {
+                default: reader.AppendExtensionData(obj); continue;
+            }
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.PersonalFlagTO(), reader);
+        return obj;
+    }
+
+    private static void Write(global::com.torvinex.wolf.config.PersonalTournamentConfigTO obj, ProtoBuf.ProtoWriter writer) {
+        if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.config.PersonalTournamentConfigTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.config.PersonalTournamentConfigTO), ((object)obj).GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static global::com.torvinex.wolf.config.PersonalTournamentConfigTO Read(global::com.torvinex.wolf.config.PersonalTournamentConfigTO obj, ProtoBuf.ProtoReader reader) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.PersonalTournamentConfigTO(), reader);
+            switch (field) {
+                default: reader.AppendExtensionData(obj); continue;
+            }
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.PersonalTournamentConfigTO(), reader);
+        return obj;
+    }
+
+    private static void Write(global::com.torvinex.wolf.config.PlayerLeagueLevelRequirementTO obj, ProtoBuf.ProtoWriter writer) {
+        if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.config.PlayerLeagueLevelRequirementTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.config.PlayerLeagueLevelRequirementTO), ((object)obj).GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static global::com.torvinex.wolf.config.PlayerLeagueLevelRequirementTO Read(global::com.torvinex.wolf.config.PlayerLeagueLevelRequirementTO obj, ProtoBuf.ProtoReader reader) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.PlayerLeagueLevelRequirementTO(), reader);
+            switch (field) {
+                default: reader.AppendExtensionData(obj); continue;
+            }
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.PlayerLeagueLevelRequirementTO(), reader);
+        return obj;
+    }
+
+    private static void Write(global::com.torvinex.wolf.config.PlayerLevelRequirementTO obj, ProtoBuf.ProtoWriter writer) {
+        if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.config.PlayerLevelRequirementTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.config.PlayerLevelRequirementTO), ((object)obj).GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static global::com.torvinex.wolf.config.PlayerLevelRequirementTO Read(global::com.torvinex.wolf.config.PlayerLevelRequirementTO obj, ProtoBuf.ProtoReader reader) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.PlayerLevelRequirementTO(), reader);
+            switch (field) {
+                default: reader.AppendExtensionData(obj); continue;
+            }
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.PlayerLevelRequirementTO(), reader);
+        return obj;
+    }
+
+    private static void Write(global::com.torvinex.wolf.config.PlayerLevelTO obj, ProtoBuf.ProtoWriter writer) {
+        if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.config.PlayerLevelTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.config.PlayerLevelTO), ((object)obj).GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static global::com.torvinex.wolf.config.PlayerLevelTO Read(global::com.torvinex.wolf.config.PlayerLevelTO obj, ProtoBuf.ProtoReader reader) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.PlayerLevelTO(), reader);
+            switch (field) {
+                default: reader.AppendExtensionData(obj); continue;
+            }
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.PlayerLevelTO(), reader);
+        return obj;
+    }
+
+    private static void Write(global::com.torvinex.wolf.config.PlayerNameChangeRewardTO obj, ProtoBuf.ProtoWriter writer) {
+        if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.config.PlayerNameChangeRewardTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.config.PlayerNameChangeRewardTO), ((object)obj).GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static global::com.torvinex.wolf.config.PlayerNameChangeRewardTO Read(global::com.torvinex.wolf.config.PlayerNameChangeRewardTO obj, ProtoBuf.ProtoReader reader) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.PlayerNameChangeRewardTO(), reader);
+            switch (field) {
+                default: reader.AppendExtensionData(obj); continue;
+            }
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.PlayerNameChangeRewardTO(), reader);
+        return obj;
+    }
+
+    private static void Write(global::com.torvinex.wolf.config.PlayerStatTO obj, ProtoBuf.ProtoWriter writer) {
+        if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.config.PlayerStatTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.config.PlayerStatTO), ((object)obj).GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static global::com.torvinex.wolf.config.PlayerStatTO Read(global::com.torvinex.wolf.config.PlayerStatTO obj, ProtoBuf.ProtoReader reader) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.PlayerStatTO(), reader);
+            switch (field) {
+                default: reader.AppendExtensionData(obj); continue;
+            }
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.PlayerStatTO(), reader);
+        return obj;
+    }
+
+    private static void Write(global::com.torvinex.wolf.config.PlayerSwitchTO obj, ProtoBuf.ProtoWriter writer) {
+        if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.config.PlayerSwitchTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.config.PlayerSwitchTO), ((object)obj).GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static global::com.torvinex.wolf.config.PlayerSwitchTO Read(global::com.torvinex.wolf.config.PlayerSwitchTO obj, ProtoBuf.ProtoReader reader) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.PlayerSwitchTO(), reader);
+            switch (field) {
+                default: reader.AppendExtensionData(obj); continue;
+            }
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.PlayerSwitchTO(), reader);
+        return obj;
+    }
+}

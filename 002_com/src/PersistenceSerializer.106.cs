@@ -1,0 +1,578 @@
+public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
+    private static void Write(global::com.torvinex.wolf.config.SetDeployZoneTO obj, ProtoBuf.ProtoWriter writer) {
+        if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.config.SetDeployZoneTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.config.SetDeployZoneTO), ((object)obj).GetType());
+        { // x
+            global::com.torvinex.wolf.config.IntRangeTO value = obj.x;
+            if (value != null) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(value, writer);
+                PersistenceSerializer.Write(value, writer);
+                ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+            }
+        }
+        { // y
+            global::com.torvinex.wolf.config.IntRangeTO value = obj.y;
+            if (value != null) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(value, writer);
+                PersistenceSerializer.Write(value, writer);
+                ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+            }
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static global::com.torvinex.wolf.config.SetDeployZoneTO Read(global::com.torvinex.wolf.config.SetDeployZoneTO obj, ProtoBuf.ProtoReader reader) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.SetDeployZoneTO(), reader);
+            switch (field) {
+                case 1: {
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                    global::com.torvinex.wolf.config.IntRangeTO result = PersistenceSerializer.Read(obj.x, reader);
+                    ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    if (result != null) obj.x = result;
+                    continue;
+                }
+                case 2: {
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                    global::com.torvinex.wolf.config.IntRangeTO result = PersistenceSerializer.Read(obj.y, reader);
+                    ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    if (result != null) obj.y = result;
+                    continue;
+                }
+                default: reader.AppendExtensionData(obj); continue;
+            }
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.SetDeployZoneTO(), reader);
+        return obj;
+    }
+
+    private static void Write(global::com.torvinex.wolf.config.SetHudActionTO obj, ProtoBuf.ProtoWriter writer) {
+        if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.config.SetHudActionTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.config.SetHudActionTO), ((object)obj).GetType());
+        { // type
+            global::com.torvinex.wolf.config.HudType value = obj.type;
+            if (value != global::com.torvinex.wolf.config.HudType.NoHud) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
+                switch (value) {
+                    case global::com.torvinex.wolf.config.HudType.NoHud: ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
+                    case global::com.torvinex.wolf.config.HudType.MATCH_RESULT_SCREEN: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+                    case global::com.torvinex.wolf.config.HudType.CLIENT_MESSAGE: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+                    default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, value); break;
+                }
+            }
+        }
+        { // canExit
+            bool value = obj.canExit;
+            if (value != true) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteBoolean(value, writer);
+            }
+        }
+        { // hidden
+            bool value = obj.hidden;
+            if (value != false) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteBoolean(value, writer);
+            }
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static global::com.torvinex.wolf.config.SetHudActionTO Read(global::com.torvinex.wolf.config.SetHudActionTO obj, ProtoBuf.ProtoReader reader) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.SetHudActionTO(), reader);
+            switch (field) {
+                case 5: {
+                    int raw = reader.ReadInt32();
+                    switch (raw) {
+                        case 0: obj.type = global::com.torvinex.wolf.config.HudType.NoHud; break;
+                        case 1: obj.type = global::com.torvinex.wolf.config.HudType.MATCH_RESULT_SCREEN; break;
+                        case 2: obj.type = global::com.torvinex.wolf.config.HudType.CLIENT_MESSAGE; break;
+                        default: reader.ThrowEnumException(typeof(global::com.torvinex.wolf.config.HudType), raw); break;
+                    }
+                    continue;
+                }
+                case 6: obj.canExit = reader.ReadBoolean(); continue;
+                case 7: obj.hidden = reader.ReadBoolean(); continue;
+                default: reader.AppendExtensionData(obj); continue;
+            }
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.SetHudActionTO(), reader);
+        return obj;
+    }
+
+    private static void Write(global::com.torvinex.wolf.config.SetSwitchActionTO obj, ProtoBuf.ProtoWriter writer) {
+        if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.config.SetSwitchActionTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.config.SetSwitchActionTO), ((object)obj).GetType());
+        { // key
+            string value = obj.key;
+            if (value != null && value != "") {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+                ProtoBuf.ProtoWriter.WriteString(value, writer);
+            }
+        }
+        { // value
+            bool value = obj.value;
+            if (value != true) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteBoolean(value, writer);
+            }
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static global::com.torvinex.wolf.config.SetSwitchActionTO Read(global::com.torvinex.wolf.config.SetSwitchActionTO obj, ProtoBuf.ProtoReader reader) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.SetSwitchActionTO(), reader);
+            switch (field) {
+                case 1: obj.key = reader.ReadString(); continue;
+                case 2: obj.value = reader.ReadBoolean(); continue;
+                default: reader.AppendExtensionData(obj); continue;
+            }
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.SetSwitchActionTO(), reader);
+        return obj;
+    }
+
+    private static void Write(global::com.torvinex.wolf.config.ShakeCameraActionTO obj, ProtoBuf.ProtoWriter writer) {
+        if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.config.ShakeCameraActionTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.config.ShakeCameraActionTO), ((object)obj).GetType());
+        { // intensity
+            float value = obj.intensity;
+            if (value != 0.1F) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Fixed32, writer);
+                ProtoBuf.ProtoWriter.WriteSingle(value, writer);
+            }
+        }
+        { // time
+            float value = obj.time;
+            if (value != 0.25F) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Fixed32, writer);
+                ProtoBuf.ProtoWriter.WriteSingle(value, writer);
+            }
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static global::com.torvinex.wolf.config.ShakeCameraActionTO Read(global::com.torvinex.wolf.config.ShakeCameraActionTO obj, ProtoBuf.ProtoReader reader) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.ShakeCameraActionTO(), reader);
+            switch (field) {
+                case 2: obj.intensity = reader.ReadSingle(); continue;
+                case 3: obj.time = reader.ReadSingle(); continue;
+                default: reader.AppendExtensionData(obj); continue;
+            }
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.ShakeCameraActionTO(), reader);
+        return obj;
+    }
+
+    private static void Write(global::com.torvinex.wolf.config.ShopCategoryItemTO obj, ProtoBuf.ProtoWriter writer) {
+        if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.config.ShopCategoryItemTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.config.ShopCategoryItemTO), ((object)obj).GetType());
+        { // resourceBundle
+            string value = obj.resourceBundle;
+            if (value != null && value != "") {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+                ProtoBuf.ProtoWriter.WriteString(value, writer);
+            }
+        }
+        { // chest
+            string value = obj.chest;
+            if (value != null && value != "") {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
+                ProtoBuf.ProtoWriter.WriteString(value, writer);
+            }
+        }
+        { // scaleToFit
+            bool value = obj.scaleToFit;
+            if (value != false) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteBoolean(value, writer);
+            }
+        }
+        { // inAppPurchaseTimeline
+            string value = obj.inAppPurchaseTimeline;
+            if (value != null && value != "") {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
+                ProtoBuf.ProtoWriter.WriteString(value, writer);
+            }
+        }
+        { // inAppPurchaseBundle
+            string value = obj.inAppPurchaseBundle;
+            if (value != null && value != "") {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, writer);
+                ProtoBuf.ProtoWriter.WriteString(value, writer);
+            }
+        }
+        { // scheduledCoolDownInHours
+            uint value = obj.scheduledCoolDownInHours;
+            if (value != 0) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteUInt32(value, writer);
+            }
+        }
+        { // itemId
+            string value = obj.itemId;
+            if (value != null && value != "") {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.String, writer);
+                ProtoBuf.ProtoWriter.WriteString(value, writer);
+            }
+        }
+        { // building
+            string value = obj.building;
+            if (value != null && value != "") {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.String, writer);
+                ProtoBuf.ProtoWriter.WriteString(value, writer);
+            }
+        }
+        { // debug
+            bool value = obj.debug;
+            if (value != false) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(100, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteBoolean(value, writer);
+            }
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static global::com.torvinex.wolf.config.SwitchRequirementTO Read(global::com.torvinex.wolf.config.SwitchRequirementTO obj, ProtoBuf.ProtoReader reader) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.SwitchRequirementTO(), reader);
+            switch (field) {
+                case 1: obj.switchId = reader.ReadString(); continue;
+                case 2: obj.value = reader.ReadBoolean(); continue;
+                default: reader.AppendExtensionData(obj); continue;
+            }
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.SwitchRequirementTO(), reader);
+        return obj;
+    }
+
+    private static void Write(global::com.torvinex.wolf.config.SwitchRewardTO obj, ProtoBuf.ProtoWriter writer) {
+        if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.config.SwitchRewardTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.config.SwitchRewardTO), ((object)obj).GetType());
+        { // playerSwitch
+            string value = obj.playerSwitch;
+            if (value != null && value != "") {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+                ProtoBuf.ProtoWriter.WriteString(value, writer);
+            }
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static global::com.torvinex.wolf.config.SwitchRewardTO Read(global::com.torvinex.wolf.config.SwitchRewardTO obj, ProtoBuf.ProtoReader reader) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.SwitchRewardTO(), reader);
+            switch (field) {
+                case 1: obj.playerSwitch = reader.ReadString(); continue;
+                default: reader.AppendExtensionData(obj); continue;
+            }
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.SwitchRewardTO(), reader);
+        return obj;
+    }
+
+    private static void Write(global::com.torvinex.wolf.config.TechniqueAirTO obj, ProtoBuf.ProtoWriter writer) {
+        if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.config.TechniqueAirTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.config.TechniqueAirTO), ((object)obj).GetType());
+        { // flightPathRadius
+            float value = obj.flightPathRadius;
+            if (value != 0F) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Fixed32, writer);
+                ProtoBuf.ProtoWriter.WriteSingle(value, writer);
+            }
+        }
+        { // flightHeight
+            float value = obj.flightHeight;
+            if (value != 0F) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Fixed32, writer);
+                ProtoBuf.ProtoWriter.WriteSingle(value, writer);
+            }
+        }
+        { // numHits
+            int value = obj.numHits;
+            if (value != 0) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.SignedVariant, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(value, writer);
+            }
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static global::com.torvinex.wolf.config.TechniqueAirTO Read(global::com.torvinex.wolf.config.TechniqueAirTO obj, ProtoBuf.ProtoReader reader) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.TechniqueAirTO(), reader);
+            switch (field) {
+                case 1: obj.flightPathRadius = reader.ReadSingle(); continue;
+                case 2: obj.flightHeight = reader.ReadSingle(); continue;
+                case 3: reader.Hint(ProtoBuf.WireType.SignedVariant); obj.numHits = reader.ReadInt32(); continue;
+                default: reader.AppendExtensionData(obj); continue;
+            }
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.TechniqueAirTO(), reader);
+        return obj;
+    }
+
+    private static void Write(global::com.torvinex.wolf.config.TechniqueGunnerTO obj, ProtoBuf.ProtoWriter writer) {
+        if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.config.TechniqueGunnerTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.config.TechniqueGunnerTO), ((object)obj).GetType());
+        { // numHits
+            float value = obj.numHits;
+            if (value != 0F) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Fixed32, writer);
+                ProtoBuf.ProtoWriter.WriteSingle(value, writer);
+            }
+        }
+        { // delayBeforeFiring
+            float value = obj.delayBeforeFiring;
+            if (value != 0F) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Fixed32, writer);
+                ProtoBuf.ProtoWriter.WriteSingle(value, writer);
+            }
+        }
+        { // delayAfterFiring
+            float value = obj.delayAfterFiring;
+            if (value != 0F) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Fixed32, writer);
+                ProtoBuf.ProtoWriter.WriteSingle(value, writer);
+            }
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static global::com.torvinex.wolf.config.TechniqueGunnerTO Read(global::com.torvinex.wolf.config.TechniqueGunnerTO obj, ProtoBuf.ProtoReader reader) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.TechniqueGunnerTO(), reader);
+            switch (field) {
+                case 1: obj.numHits = reader.ReadSingle(); continue;
+                case 2: obj.delayBeforeFiring = reader.ReadSingle(); continue;
+                case 3: obj.delayAfterFiring = reader.ReadSingle(); continue;
+                default: reader.AppendExtensionData(obj); continue;
+            }
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.TechniqueGunnerTO(), reader);
+        return obj;
+    }
+
+    private static void Write(global::com.torvinex.wolf.config.TechniqueHealerTO obj, ProtoBuf.ProtoWriter writer) {
+        if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.config.TechniqueHealerTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.config.TechniqueHealerTO), ((object)obj).GetType());
+        { // maxNumCasts
+            int value = obj.maxNumCasts;
+            if (value != 0) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(value, writer);
+            }
+        }
+        { // delayBeforeSpawning
+            float value = obj.delayBeforeSpawning;
+            if (value != 0F) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Fixed32, writer);
+                ProtoBuf.ProtoWriter.WriteSingle(value, writer);
+            }
+        }
+        { // delayAfterSpawning
+            float value = obj.delayAfterSpawning;
+            if (value != 0F) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Fixed32, writer);
+                ProtoBuf.ProtoWriter.WriteSingle(value, writer);
+            }
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static global::com.torvinex.wolf.config.TechniqueHealerTO Read(global::com.torvinex.wolf.config.TechniqueHealerTO obj, ProtoBuf.ProtoReader reader) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.TechniqueHealerTO(), reader);
+            switch (field) {
+                case 1: reader.Hint(ProtoBuf.WireType.SignedVariant); obj.maxNumCasts = reader.ReadInt32(); continue;
+                case 2: obj.delayBeforeSpawning = reader.ReadSingle(); continue;
+                case 3: obj.delayAfterSpawning = reader.ReadSingle(); continue;
+                default: reader.AppendExtensionData(obj); continue;
+            }
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.TechniqueHealerTO(), reader);
+        return obj;
+    }
+
+    private static void Write(global::com.torvinex.wolf.config.TechniqueLevelTemplateTO obj, ProtoBuf.ProtoWriter writer) {
+        if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.config.TechniqueLevelTemplateTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.config.TechniqueLevelTemplateTO), ((object)obj).GetType());
+        { // level
+            uint value = obj.level;
+            if (value != 0) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteUInt32(value, writer);
+            }
+        }
+        { // xpToReach
+            uint value = obj.xpToReach;
+            if (value != 0) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteUInt32(value, writer);
+            }
+        }
+        { // costsPerSparkToReach
+            System.Collections.Generic.List<global::com.torvinex.wolf.config.ResourceTO> list = obj.costsPerSparkToReach;
+            if (list != null) foreach (global::com.torvinex.wolf.config.ResourceTO item in list) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+                PersistenceSerializer.Write(item, writer);
+                ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+            }
+        }
+        { // statValue
+            float value = obj.statValue;
+            if (value != 0F) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Fixed32, writer);
+                ProtoBuf.ProtoWriter.WriteSingle(value, writer);
+            }
+        }
+        { // modifier
+            global::com.torvinex.wolf.config.CastModifierTO value = obj.modifier;
+            if (value != null) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, writer);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(value, writer);
+                PersistenceSerializer.Write(value, writer);
+                ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+            }
+        }
+        { // stepsToReach
+            uint value = obj.stepsToReach;
+            if (value != 0) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteUInt32(value, writer);
+            }
+        }
+        { // costsPerStep
+            System.Collections.Generic.List<global::com.torvinex.wolf.config.ResourceTO> list = obj.costsPerStep;
+            if (list != null) foreach (global::com.torvinex.wolf.config.ResourceTO item in list) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, writer);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+                PersistenceSerializer.Write(item, writer);
+                ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+            }
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static global::com.torvinex.wolf.config.TechniqueLevelTemplateTO Read(global::com.torvinex.wolf.config.TechniqueLevelTemplateTO obj, ProtoBuf.ProtoReader reader) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.TechniqueLevelTemplateTO(), reader);
+            switch (field) {
+                case 2: obj.level = reader.ReadUInt32(); continue;
+                case 3: obj.xpToReach = reader.ReadUInt32(); continue;
+                case 4: {
+                    System.Collections.Generic.List<global::com.torvinex.wolf.config.ResourceTO> list = obj.costsPerSparkToReach;
+                    int fieldNumber = reader.FieldNumber;
+                    do {
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        list.Add(PersistenceSerializer.Read((global::com.torvinex.wolf.config.ResourceTO)null, reader));
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    } while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 5: obj.statValue = reader.ReadSingle(); continue;
+                case 6: {
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                    global::com.torvinex.wolf.config.CastModifierTO result = PersistenceSerializer.Read(obj.modifier, reader);
+                    ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    if (result != null) obj.modifier = result;
+                    continue;
+                }
+                case 7: obj.stepsToReach = reader.ReadUInt32(); continue;
+                case 8: {
+                    System.Collections.Generic.List<global::com.torvinex.wolf.config.ResourceTO> list = obj.costsPerStep;
+                    int fieldNumber = reader.FieldNumber;
+                    do {
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        list.Add(PersistenceSerializer.Read((global::com.torvinex.wolf.config.ResourceTO)null, reader));
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    } while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                default: reader.AppendExtensionData(obj); continue;
+            }
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.TechniqueLevelTemplateTO(), reader);
+        return obj;
+    }
+
+    private static void Write(global::com.torvinex.wolf.config.TechniqueScoutTO obj, ProtoBuf.ProtoWriter writer) {
+        if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.config.TechniqueScoutTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.config.TechniqueScoutTO), ((object)obj).GetType());
+        { // returnDistance
+            float value = obj.returnDistance;
+            if (value != 0F) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Fixed32, writer);
+                ProtoBuf.ProtoWriter.WriteSingle(value, writer);
+            }
+        }
+        { // driftFactor
+            float value = obj.driftFactor;
+            if (value != 0F) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Fixed32, writer);
+                ProtoBuf.ProtoWriter.WriteSingle(value, writer);
+            }
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static global::com.torvinex.wolf.config.TechniqueScoutTO Read(global::com.torvinex.wolf.config.TechniqueScoutTO obj, ProtoBuf.ProtoReader reader) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.TechniqueScoutTO(), reader);
+            switch (field) {
+                case 1: obj.returnDistance = reader.ReadSingle(); continue;
+                case 2: obj.driftFactor = reader.ReadSingle(); continue;
+                default: reader.AppendExtensionData(obj); continue;
+            }
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.TechniqueScoutTO(), reader);
+        return obj;
+    }
+
+    private static void Write(global::com.torvinex.wolf.config.TechniqueSpawnerTO obj, ProtoBuf.ProtoWriter writer) {
+        if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.config.TechniqueSpawnerTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.config.TechniqueSpawnerTO), ((object)obj).GetType());
+        { // travelSpeed
+            float value = obj.travelSpeed;
+            if (value != 0F) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Fixed32, writer);
+                ProtoBuf.ProtoWriter.WriteSingle(value, writer);
+            }
+        }
+        { // activationTime
+            float value = obj.activationTime;
+            if (value != 0F) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Fixed32, writer);
+                ProtoBuf.ProtoWriter.WriteSingle(value, writer);
+            }
+        }
+        { // distanceFromSpawner
+            float value = obj.distanceFromSpawner;
+            if (value != 0F) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Fixed32, writer);
+                ProtoBuf.ProtoWriter.WriteSingle(value, writer);
+            }
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static global::com.torvinex.wolf.config.TechniqueSpawnerTO Read(global::com.torvinex.wolf.config.TechniqueSpawnerTO obj, ProtoBuf.ProtoReader reader) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.TechniqueSpawnerTO(), reader);
+            switch (field) {
+                case 4: obj.travelSpeed = reader.ReadSingle(); continue;
+                case 5: obj.activationTime = reader.ReadSingle(); continue;
+                case 6: obj.distanceFromSpawner = reader.ReadSingle(); continue;
+                default: reader.AppendExtensionData(obj); continue;
+            }
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.TechniqueSpawnerTO(), reader);
+        return obj;
+    }
+}

@@ -1,0 +1,530 @@
+public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
+    private static global::com.torvinex.wolf.config.TickingEffectTO Read(global::com.torvinex.wolf.config.TickingEffectTO obj, ProtoBuf.ProtoReader reader) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.TickingEffectTO(), reader);
+            switch (field) {
+                case 1: obj.intervalSeconds = reader.ReadSingle(); continue;
+                case 2: {
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                    global::com.torvinex.wolf.config.DamageInfoTO result = PersistenceSerializer.Read(obj.damage, reader);
+                    ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    if (result != null) obj.damage = result;
+                    continue;
+                }
+                case 3: {
+                    System.Collections.Generic.List<string> list = obj.abilities;
+                    int fieldNumber = reader.FieldNumber;
+                    do list.Add(reader.ReadString()); while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 4: obj.useOriginalCaster = reader.ReadBoolean(); continue;
+                default: reader.AppendExtensionData(obj); continue;
+            }
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.TickingEffectTO(), reader);
+        return obj;
+    }
+
+    private static void Write(global::com.torvinex.wolf.config.TimedAbilityEffectTimingTO obj, ProtoBuf.ProtoWriter writer) {
+        if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.config.TimedAbilityEffectTimingTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.config.TimedAbilityEffectTimingTO), ((object)obj).GetType());
+        { // minTime
+            float value = obj.minTime;
+            if (value != 0F) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Fixed32, writer);
+                ProtoBuf.ProtoWriter.WriteSingle(value, writer);
+            }
+        }
+        { // abilities
+            System.Collections.Generic.List<string> list = obj.abilities;
+            if (list != null) foreach (string item in list) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+                ProtoBuf.ProtoWriter.WriteString(item, writer);
+            }
+        }
+        { // targetableFlags
+            System.Collections.Generic.List<string> list = obj.targetableFlags;
+            if (list != null) foreach (string item in list) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
+                ProtoBuf.ProtoWriter.WriteString(item, writer);
+            }
+        }
+        { // targetableRange
+            float value = obj.targetableRange;
+            if (value != 0F) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Fixed32, writer);
+                ProtoBuf.ProtoWriter.WriteSingle(value, writer);
+            }
+        }
+        { // targetableCount
+            uint value = obj.targetableCount;
+            if (value != 0) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteUInt32(value, writer);
+            }
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static global::com.torvinex.wolf.config.TimedAbilityEffectTimingTO Read(global::com.torvinex.wolf.config.TimedAbilityEffectTimingTO obj, ProtoBuf.ProtoReader reader) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.TimedAbilityEffectTimingTO(), reader);
+            switch (field) {
+                case 1: obj.minTime = reader.ReadSingle(); continue;
+                case 2: {
+                    System.Collections.Generic.List<string> list = obj.abilities;
+                    int fieldNumber = reader.FieldNumber;
+                    do list.Add(reader.ReadString()); while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 3: {
+                    System.Collections.Generic.List<string> list = obj.targetableFlags;
+                    int fieldNumber = reader.FieldNumber;
+                    do list.Add(reader.ReadString()); while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 4: obj.targetableRange = reader.ReadSingle(); continue;
+                case 5: obj.targetableCount = reader.ReadUInt32(); continue;
+                default: reader.AppendExtensionData(obj); continue;
+            }
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.TimedAbilityEffectTimingTO(), reader);
+        return obj;
+    }
+
+    private static void Write(global::com.torvinex.wolf.config.TimedAbilityEffectTO obj, ProtoBuf.ProtoWriter writer) {
+        if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.config.TimedAbilityEffectTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.config.TimedAbilityEffectTO), ((object)obj).GetType());
+        { // timings
+            System.Collections.Generic.List<global::com.torvinex.wolf.config.TimedAbilityEffectTimingTO> list = obj.timings;
+            if (list != null) foreach (global::com.torvinex.wolf.config.TimedAbilityEffectTimingTO item in list) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+                PersistenceSerializer.Write(item, writer);
+                ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+            }
+        }
+        { // fallbackAbility
+            System.Collections.Generic.List<string> list = obj.fallbackAbility;
+            if (list != null) foreach (string item in list) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+                ProtoBuf.ProtoWriter.WriteString(item, writer);
+            }
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static global::com.torvinex.wolf.config.TimedAbilityEffectTO Read(global::com.torvinex.wolf.config.TimedAbilityEffectTO obj, ProtoBuf.ProtoReader reader) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.TimedAbilityEffectTO(), reader);
+            switch (field) {
+                case 1: {
+                    System.Collections.Generic.List<global::com.torvinex.wolf.config.TimedAbilityEffectTimingTO> list = obj.timings;
+                    int fieldNumber = reader.FieldNumber;
+                    do {
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        list.Add(PersistenceSerializer.Read((global::com.torvinex.wolf.config.TimedAbilityEffectTimingTO)null, reader));
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    } while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 2: {
+                    System.Collections.Generic.List<string> list = obj.fallbackAbility;
+                    int fieldNumber = reader.FieldNumber;
+                    do list.Add(reader.ReadString()); while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                default: reader.AppendExtensionData(obj); continue;
+            }
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.TimedAbilityEffectTO(), reader);
+        return obj;
+    }
+
+    private static void Write(global::com.torvinex.wolf.config.TimedPathTO obj, ProtoBuf.ProtoWriter writer) {
+        if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.config.TimedPathTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.config.TimedPathTO), ((object)obj).GetType());
+        { // positions
+            System.Collections.Generic.List<global::com.torvinex.wolf.config.Vector3fTO> list = obj.positions;
+            if (list != null) foreach (global::com.torvinex.wolf.config.Vector3fTO item in list) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+                PersistenceSerializer.Write(item, writer);
+                ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+            }
+        }
+        { // duration
+            float value = obj.duration;
+            if (value != 2.5F) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Fixed32, writer);
+                ProtoBuf.ProtoWriter.WriteSingle(value, writer);
+            }
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static global::com.torvinex.wolf.config.TimedPathTO Read(global::com.torvinex.wolf.config.TimedPathTO obj, ProtoBuf.ProtoReader reader) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.TimedPathTO(), reader);
+            switch (field) {
+                case 1: {
+                    System.Collections.Generic.List<global::com.torvinex.wolf.config.Vector3fTO> list = obj.positions;
+                    int fieldNumber = reader.FieldNumber;
+                    do {
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        list.Add(PersistenceSerializer.Read((global::com.torvinex.wolf.config.Vector3fTO)null, reader));
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    } while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 2: obj.duration = reader.ReadSingle(); continue;
+                default: reader.AppendExtensionData(obj); continue;
+            }
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.TimedPathTO(), reader);
+        return obj;
+    }
+
+    private static void Write(global::com.torvinex.wolf.config.TooltipConfigTO obj, ProtoBuf.ProtoWriter writer) {
+        if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.config.TooltipConfigTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.config.TooltipConfigTO), ((object)obj).GetType());
+        { // id
+            string value = obj.id;
+            if (value != null && value != "") {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+                ProtoBuf.ProtoWriter.WriteString(value, writer);
+            }
+        }
+        { // title
+            string value = obj.title;
+            if (value != null && value != "") {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+                ProtoBuf.ProtoWriter.WriteString(value, writer);
+            }
+        }
+        { // description
+            string value = obj.description;
+            if (value != null && value != "") {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
+                ProtoBuf.ProtoWriter.WriteString(value, writer);
+            }
+        }
+        { // actions
+            System.Collections.Generic.List<global::com.torvinex.wolf.config.BaseActionTO> list = obj.actions;
+            if (list != null) foreach (global::com.torvinex.wolf.config.BaseActionTO item in list) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+                PersistenceSerializer.Write(item, writer);
+                ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+            }
+        }
+        { // prefab
+            string value = obj.prefab;
+            if (value != null && value != "") {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
+                ProtoBuf.ProtoWriter.WriteString(value, writer);
+            }
+        }
+        { // ctaText
+            string value = obj.ctaText;
+            if (value != null && value != "") {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, writer);
+                ProtoBuf.ProtoWriter.WriteString(value, writer);
+            }
+        }
+        { // extensions
+            System.Collections.Generic.List<global::com.torvinex.wolf.config.StringKeyStringValuePairTO> list = obj.extensions;
+            if (list != null) foreach (global::com.torvinex.wolf.config.StringKeyStringValuePairTO item in list) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(100, ProtoBuf.WireType.String, writer);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+                PersistenceSerializer.Write(item, writer);
+                ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+            }
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static global::com.torvinex.wolf.config.TooltipConfigTO Read(global::com.torvinex.wolf.config.TooltipConfigTO obj, ProtoBuf.ProtoReader reader) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.TooltipConfigTO(), reader);
+            switch (field) {
+                case 1: obj.id = reader.ReadString(); continue;
+                case 2: obj.title = reader.ReadString(); continue;
+                case 3: obj.description = reader.ReadString(); continue;
+                case 4: {
+                    System.Collections.Generic.List<global::com.torvinex.wolf.config.BaseActionTO> list = obj.actions;
+                    int fieldNumber = reader.FieldNumber;
+                    do {
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        list.Add(PersistenceSerializer.Read((global::com.torvinex.wolf.config.BaseActionTO)null, reader));
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    } while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 5: obj.prefab = reader.ReadString(); continue;
+                case 6: obj.ctaText = reader.ReadString(); continue;
+                case 100: {
+                    System.Collections.Generic.List<global::com.torvinex.wolf.config.StringKeyStringValuePairTO> list = obj.extensions;
+                    int fieldNumber = reader.FieldNumber;
+                    do {
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        list.Add(PersistenceSerializer.Read((global::com.torvinex.wolf.config.StringKeyStringValuePairTO)null, reader));
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    } while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                default: reader.AppendExtensionData(obj); continue;
+            }
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.TooltipConfigTO(), reader);
+        return obj;
+    }
+
+    private static void Write(global::com.torvinex.wolf.config.TroopAnimationGroupTO obj, ProtoBuf.ProtoWriter writer) {
+        if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.config.TroopAnimationGroupTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.config.TroopAnimationGroupTO), ((object)obj).GetType());
+        { // id
+            string value = obj.id;
+            if (value != null) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+                ProtoBuf.ProtoWriter.WriteString(value, writer);
+            }
+        }
+        { // travelCanvas
+            string value = obj.travelCanvas;
+            if (value != null && value != "") {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+                ProtoBuf.ProtoWriter.WriteString(value, writer);
+            }
+        }
+        { // travelBattle
+            string value = obj.travelBattle;
+            if (value != null && value != "") {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
+                ProtoBuf.ProtoWriter.WriteString(value, writer);
+            }
+        }
+        { // death
+            string value = obj.death;
+            if (value != null && value != "") {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
+                ProtoBuf.ProtoWriter.WriteString(value, writer);
+            }
+        }
+        { // celebrate
+            string value = obj.celebrate;
+            if (value != null && value != "") {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
+                ProtoBuf.ProtoWriter.WriteString(value, writer);
+            }
+        }
+        { // changeMainToAlt
+            string value = obj.changeMainToAlt;
+            if (value != null && value != "") {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, writer);
+                ProtoBuf.ProtoWriter.WriteString(value, writer);
+            }
+        }
+        { // changeAltToMain
+            string value = obj.changeAltToMain;
+            if (value != null && value != "") {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, writer);
+                ProtoBuf.ProtoWriter.WriteString(value, writer);
+            }
+        }
+        { // canvasIdle
+            string value = obj.canvasIdle;
+            if (value != null && value != "") {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, writer);
+                ProtoBuf.ProtoWriter.WriteString(value, writer);
+            }
+        }
+        { // work
+            string value = obj.work;
+            if (value != null && value != "") {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.String, writer);
+                ProtoBuf.ProtoWriter.WriteString(value, writer);
+            }
+        }
+        { // activate
+            string value = obj.activate;
+            if (value != null && value != "") {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.String, writer);
+                ProtoBuf.ProtoWriter.WriteString(value, writer);
+            }
+        }
+        { // deactivate
+            string value = obj.deactivate;
+            if (value != null && value != "") {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.String, writer);
+                ProtoBuf.ProtoWriter.WriteString(value, writer);
+            }
+        }
+        { // takeOff
+            string value = obj.takeOff;
+            if (value != null && value != "") {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.String, writer);
+                ProtoBuf.ProtoWriter.WriteString(value, writer);
+            }
+        }
+        { // changeFormAnimationLivesOnAlt
+            bool value = obj.changeFormAnimationLivesOnAlt;
+            if (value != false) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteBoolean(value, writer);
+            }
+        }
+        { // extensions
+            System.Collections.Generic.List<global::com.torvinex.wolf.config.StringKeyStringValuePairTO> list = obj.extensions;
+            if (list != null) foreach (global::com.torvinex.wolf.config.StringKeyStringValuePairTO item in list) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(100, ProtoBuf.WireType.String, writer);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+                PersistenceSerializer.Write(item, writer);
+                ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+            }
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static void Write(global::com.torvinex.wolf.model.BattleResultTO obj, ProtoBuf.ProtoWriter writer) {
+        if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.model.BattleResultTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.model.BattleResultTO), ((object)obj).GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static global::com.torvinex.wolf.model.BattleResultTO Read(global::com.torvinex.wolf.model.BattleResultTO obj, ProtoBuf.ProtoReader reader) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.model.BattleResultTO(), reader);
+            switch (field) {
+                default: reader.AppendExtensionData(obj); continue;
+            }
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.model.BattleResultTO(), reader);
+        return obj;
+    }
+
+    private static void Write(global::com.torvinex.wolf.model.BattleSetupTO obj, ProtoBuf.ProtoWriter writer) {
+        if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.model.BattleSetupTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.model.BattleSetupTO), ((object)obj).GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static global::com.torvinex.wolf.model.BattleSetupTO Read(global::com.torvinex.wolf.model.BattleSetupTO obj, ProtoBuf.ProtoReader reader) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.model.BattleSetupTO(), reader);
+            switch (field) {
+                default: reader.AppendExtensionData(obj); continue;
+            }
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.model.BattleSetupTO(), reader);
+        return obj;
+    }
+
+    private static void Write(global::com.torvinex.wolf.model.BattleTroopTO obj, ProtoBuf.ProtoWriter writer) {
+        if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.model.BattleTroopTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.model.BattleTroopTO), ((object)obj).GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static global::com.torvinex.wolf.model.BattleTroopTO Read(global::com.torvinex.wolf.model.BattleTroopTO obj, ProtoBuf.ProtoReader reader) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.model.BattleTroopTO(), reader);
+            switch (field) {
+                default: reader.AppendExtensionData(obj); continue;
+            }
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.model.BattleTroopTO(), reader);
+        return obj;
+    }
+
+    private static void Write(global::com.torvinex.wolf.model.CampaignBattleInfoTO obj, ProtoBuf.ProtoWriter writer) {
+        if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.model.CampaignBattleInfoTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.model.CampaignBattleInfoTO), ((object)obj).GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static global::com.torvinex.wolf.model.CampaignBattleInfoTO Read(global::com.torvinex.wolf.model.CampaignBattleInfoTO obj, ProtoBuf.ProtoReader reader) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.model.CampaignBattleInfoTO(), reader);
+            switch (field) {
+                default: reader.AppendExtensionData(obj); continue;
+            }
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.model.CampaignBattleInfoTO(), reader);
+        return obj;
+    }
+
+    private static void Write(global::com.torvinex.wolf.model.CampaignInfoTO obj, ProtoBuf.ProtoWriter writer) {
+        if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.model.CampaignInfoTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.model.CampaignInfoTO), ((object)obj).GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static global::com.torvinex.wolf.model.CampaignInfoTO Read(global::com.torvinex.wolf.model.CampaignInfoTO obj, ProtoBuf.ProtoReader reader) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.model.CampaignInfoTO(), reader);
+            switch (field) {
+                default: reader.AppendExtensionData(obj); continue;
+            }
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.model.CampaignInfoTO(), reader);
+        return obj;
+    }
+
+    private static void Write(global::com.torvinex.wolf.model.ChatTO obj, ProtoBuf.ProtoWriter writer) {
+        if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.model.ChatTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.model.ChatTO), ((object)obj).GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static global::com.torvinex.wolf.model.ChatTO Read(global::com.torvinex.wolf.model.ChatTO obj, ProtoBuf.ProtoReader reader) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.model.ChatTO(), reader);
+            switch (field) {
+                default: reader.AppendExtensionData(obj); continue;
+            }
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.model.ChatTO(), reader);
+        return obj;
+    }
+
+    private static void Write(global::com.torvinex.wolf.model.ChatTO.Scope value, ProtoBuf.ProtoWriter writer) {
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+        switch (value) {
+            case global::com.torvinex.wolf.model.ChatTO.Scope.ALLIANCE: ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
+            case global::com.torvinex.wolf.model.ChatTO.Scope.CLAN: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+            case global::com.torvinex.wolf.model.ChatTO.Scope.DAILY_MESSAGE: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+            case global::com.torvinex.wolf.model.ChatTO.Scope.PRIVATE: ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
+            case global::com.torvinex.wolf.model.ChatTO.Scope.RECRUITMENT: ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
+            case global::com.torvinex.wolf.model.ChatTO.Scope.SYSTEM: ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
+            case global::com.torvinex.wolf.model.ChatTO.Scope.NEWS: ProtoBuf.ProtoWriter.WriteInt32(6, writer); break;
+            case global::com.torvinex.wolf.model.ChatTO.Scope.TROOP_DONATION: ProtoBuf.ProtoWriter.WriteInt32(7, writer); break;
+            case global::com.torvinex.wolf.model.ChatTO.Scope.REQ_DONATION: ProtoBuf.ProtoWriter.WriteInt32(8, writer); break;
+            case global::com.torvinex.wolf.model.ChatTO.Scope.ERROR: ProtoBuf.ProtoWriter.WriteInt32(9, writer); break;
+            case global::com.torvinex.wolf.model.ChatTO.Scope.VICTORY: ProtoBuf.ProtoWriter.WriteInt32(10, writer); break;
+            case global::com.torvinex.wolf.model.ChatTO.Scope.DEFEAT: ProtoBuf.ProtoWriter.WriteInt32(11, writer); break;
+            default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, value); break;
+        }
+    }
+
+    private static global::com.torvinex.wolf.model.ChatTO.Scope Read(global::com.torvinex.wolf.model.ChatTO.Scope value, ProtoBuf.ProtoReader reader) {
+        global::com.torvinex.wolf.model.ChatTO.Scope result = default(global::com.torvinex.wolf.model.ChatTO.Scope);
+        int raw = reader.ReadInt32();
+        switch (raw) {
+            case 0: result = global::com.torvinex.wolf.model.ChatTO.Scope.ALLIANCE; break;
+            case 1: result = global::com.torvinex.wolf.model.ChatTO.Scope.CLAN; break;
+            case 2: result = global::com.torvinex.wolf.model.ChatTO.Scope.DAILY_MESSAGE; break;
+            case 3: result = global::com.torvinex.wolf.model.ChatTO.Scope.PRIVATE; break;
+            case 4: result = global::com.torvinex.wolf.model.ChatTO.Scope.RECRUITMENT; break;
+            case 5: result = global::com.torvinex.wolf.model.ChatTO.Scope.SYSTEM; break;
+            case 6: result = global::com.torvinex.wolf.model.ChatTO.Scope.NEWS; break;
+            case 7: result = global::com.torvinex.wolf.model.ChatTO.Scope.TROOP_DONATION; break;
+            case 8: result = global::com.torvinex.wolf.model.ChatTO.Scope.REQ_DONATION; break;
+            case 9: result = global::com.torvinex.wolf.model.ChatTO.Scope.ERROR; break;
+            case 10: result = global::com.torvinex.wolf.model.ChatTO.Scope.VICTORY; break;
+            case 11: result = global::com.torvinex.wolf.model.ChatTO.Scope.DEFEAT; break;
+            default: reader.ThrowEnumException(typeof(global::com.torvinex.wolf.model.ChatTO.Scope), raw); break;
+        }
+        return result;
+    }
+}
