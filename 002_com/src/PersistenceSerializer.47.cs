@@ -136,10 +136,9 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
 			global::ProtoBuf.ProtoWriter.WriteSingle(_maxValue, writer);
 		}
 		global::com.torvinex.wolf.config.EntityStatType _type = Instance.type;
-		// ESTAT_VALUE is the implied default and is never written; a reader that gets no field 6
-		// must treat the type as ESTAT_VALUE for the round trip to hold. The ESTAT_VALUE case
-		// inside the switch below cannot be reached from here.
-		if(_type != global::com.torvinex.wolf.config.EntityStatType.ESTAT_VALUE) {
+		// Number is the implied default and is never written; a reader that gets no field 6
+		// keeps the type as Number for the round trip to hold.
+		if(_type != global::com.torvinex.wolf.config.EntityStatType.Number) {
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
 			// Enum members are mapped to fixed wire numbers 1 to 7 instead of casting, so
 			// renumbering the C# enum does not change the stored format; any value outside these

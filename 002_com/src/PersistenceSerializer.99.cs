@@ -471,28 +471,28 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
         { // battleConfigVersion
             int value = obj.battleConfigVersion;
             if (value != 0) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(value, writer);
             }
         }
         { // maxMana
             int value = obj.maxMana;
             if (value != 0) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.SignedVariant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(value, writer);
             }
         }
         { // maxManaDisplay
             int value = obj.maxManaDisplay;
             if (value != 0) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.SignedVariant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(value, writer);
             }
         }
         { // battleSecondsGiven
             int value = obj.battleSecondsGiven;
             if (value != 0) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.SignedVariant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(value, writer);
             }
         }
@@ -545,14 +545,14 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
         { // lowLodViewFilterMaxScore
             int value = obj.lowLodViewFilterMaxScore;
             if (value != 0) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.SignedVariant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(value, writer);
             }
         }
         { // highLodViewFilterMaxScore
             int value = obj.highLodViewFilterMaxScore;
             if (value != 0) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.SignedVariant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(value, writer);
             }
         }
@@ -629,14 +629,14 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
         { // maxTransitionsLowLOD
             int value = obj.maxTransitionsLowLOD;
             if (value != 0) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(62, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(62, ProtoBuf.WireType.SignedVariant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(value, writer);
             }
         }
         { // maxTransitionsHighLOD
             int value = obj.maxTransitionsHighLOD;
             if (value != 10) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(63, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(63, ProtoBuf.WireType.SignedVariant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(value, writer);
             }
         }
@@ -832,7 +832,7 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
         { // deployMapBuffer
             int value = obj.deployMapBuffer;
             if (value != 1) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(92, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(92, ProtoBuf.WireType.SignedVariant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(value, writer);
             }
         }
@@ -871,7 +871,7 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
         { // startingMana
             int value = obj.startingMana;
             if (value != 0) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(97, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(97, ProtoBuf.WireType.SignedVariant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(value, writer);
             }
         }
