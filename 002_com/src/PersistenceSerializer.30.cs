@@ -17,20 +17,20 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
         // is (1 << 3) | 0 = 0x08. A negative id still takes the full ten-byte varint form, since
         // WriteInt32 does not zigzag-encode.
         int num = instance.id;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
         global::com.torvinex.wolf.commands.ReqRepType typeFlag = instance.type;
         // The header for field 2 goes out before the switch has checked the value. If the switch
         // reaches its default branch, the exception is thrown with this header already in dest and
         // no value after it. Tag byte: (2 << 3) | 0 = 0x10.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         // The wire number for each request type is spelled out per case rather than cast from the
         // enum. This keeps the wire format fixed even if the enum's members are reordered or
         // renumbered. The numbers have gaps (6, 8, 12, 13, 20, 21 and others never appear), and a
         // reader must map them back with the same table.
         switch(typeFlag)
         {
-            case global::com.torvinex.wolf.commands.ReqRepType.GetCMS:
+            case global::com.torvinex.wolf.commands.ReqRepType.UnknownReqRepType:
                 global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                 break;
             case global::com.torvinex.wolf.commands.ReqRepType.Sync:
@@ -329,39 +329,39 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
         // treat a missing field 3 as OK. With nothing written, a successful response saves the
         // two-byte tag-and-value pair.
         global::com.torvinex.wolf.commands.RespStatus status = instance.status;
-        if(status != global::com.torvinex.wolf.commands.RespStatus.OK)
+        if(status != global::com.torvinex.wolf.commands.RespStatus.UNKNOWN_RESP)
         {
             // Tag byte for field 3 as a varint is (3 << 3) | 0 = 0x18. The values after it are as
             // small as 200 and as large as 507. Each needs two varint bytes: 200 encodes as 0xC8
             // 0x01.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             // As with the type field, each status is given its wire number explicitly. The wire
             // value never comes from the enum's underlying number, so renumbering RespStatus does
             // not change the bytes.
             switch(status)
             {
-                case global::com.torvinex.wolf.commands.RespStatus.OK:
+                case global::com.torvinex.wolf.commands.RespStatus.UNKNOWN_RESP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                     break;
-                case global::com.torvinex.wolf.commands.RespStatus.CREATED:
+                case global::com.torvinex.wolf.commands.RespStatus.OVERLOADED:
                     global::ProtoBuf.ProtoWriter.WriteInt32(200, dest);
                     break;
-                case global::com.torvinex.wolf.commands.RespStatus.UNAUTHORIZED:
+                case global::com.torvinex.wolf.commands.RespStatus.NOT_AUTHORIZED:
                     global::ProtoBuf.ProtoWriter.WriteInt32(401, dest);
                     break;
                 case global::com.torvinex.wolf.commands.RespStatus.CONFLICT:
                     global::ProtoBuf.ProtoWriter.WriteInt32(409, dest);
                     break;
-                case global::com.torvinex.wolf.commands.RespStatus.INTERNAL_SERVER_ERROR:
+                case global::com.torvinex.wolf.commands.RespStatus.INTERNAL_ERROR:
                     global::ProtoBuf.ProtoWriter.WriteInt32(500, dest);
                     break;
-                case global::com.torvinex.wolf.commands.RespStatus.NOT_IMPLEMENTED:
+                case global::com.torvinex.wolf.commands.RespStatus.BAD_GATEWAY:
                     global::ProtoBuf.ProtoWriter.WriteInt32(502, dest);
                     break;
                 case global::com.torvinex.wolf.commands.RespStatus.SERVICE_UNAVAILABLE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(503, dest);
                     break;
-                case global::com.torvinex.wolf.commands.RespStatus.GATEWAY_TIMEOUT:
+                case global::com.torvinex.wolf.commands.RespStatus.BAD_REQUEST:
                     global::ProtoBuf.ProtoWriter.WriteInt32(504, dest);
                     break;
                 // The position of the default label among the cases has no effect in C#. The
@@ -370,13 +370,13 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
                 default:
                     global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, status);
                     break;
-                case global::com.torvinex.wolf.commands.RespStatus.HTTP_VERSION_NOT_SUPPORTED:
+                case global::com.torvinex.wolf.commands.RespStatus.NOT_FOUND:
                     global::ProtoBuf.ProtoWriter.WriteInt32(505, dest);
                     break;
-                case global::com.torvinex.wolf.commands.RespStatus.VARIANT_ALSO_NEGOTIATES:
+                case global::com.torvinex.wolf.commands.RespStatus.NOT_IMPLEMENTED:
                     global::ProtoBuf.ProtoWriter.WriteInt32(506, dest);
                     break;
-                case global::com.torvinex.wolf.commands.RespStatus.INSUFFICIENT_STORAGE:
+                case global::com.torvinex.wolf.commands.RespStatus.BAD_ROLE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(507, dest);
                     break;
             }
@@ -387,7 +387,7 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
         int num2 = instance.errorCode;
         if(num2 != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
         }
         string text = instance.errorMessage;

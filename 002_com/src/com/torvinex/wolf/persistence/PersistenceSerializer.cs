@@ -1,6 +1,5 @@
 #pragma warning disable CS1591
 
-namespace com.torvinex.wolf.persistence {
 
   public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeModel {
     private static void Write(global::com.torvinex.wolf.config.AllianceProjectTemplateTO value, global::ProtoBuf.ProtoWriter writer) {
@@ -250,7 +249,7 @@ namespace com.torvinex.wolf.persistence {
             // reference untouched.
             global::com.torvinex.wolf.config.ResourceTO existing = value.resourceRequired;
             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-            global::com.torvinex.wolf.config.ResourceTO result = global::com.torvinex.wolf.persistence.PersistenceSerializer.Read(existing, reader);
+            global::com.torvinex.wolf.config.ResourceTO result = global::PersistenceSerializer.Read(existing, reader);
             global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
             if(result != null)
             {
@@ -281,7 +280,7 @@ namespace com.torvinex.wolf.persistence {
             global::com.torvinex.wolf.config.AllianceProjectTemplateTO target = value;
             global::com.torvinex.wolf.config.MapNodeTO existing = value.mapNode;
             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-            global::com.torvinex.wolf.config.MapNodeTO result = global::com.torvinex.wolf.persistence.PersistenceSerializer.Read(existing, reader);
+            global::com.torvinex.wolf.config.MapNodeTO result = global::PersistenceSerializer.Read(existing, reader);
             global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
             if(result != null)
             {
@@ -341,7 +340,7 @@ namespace com.torvinex.wolf.persistence {
               global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
               // Each entry is read into a new object, so repeated rewards never merge into one
               // another. Every occurrence adds one element in wire order.
-              global::com.torvinex.wolf.config.RewardsPerResourceTO item = global::com.torvinex.wolf.persistence.PersistenceSerializer.Read((global::com.torvinex.wolf.config.RewardsPerResourceTO)null, reader);
+              global::com.torvinex.wolf.config.RewardsPerResourceTO item = global::PersistenceSerializer.Read((global::com.torvinex.wolf.config.RewardsPerResourceTO)null, reader);
               global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
               list.Add(item);
             }while(reader.TryReadFieldHeader(fieldNumber));
@@ -437,7 +436,7 @@ namespace com.torvinex.wolf.persistence {
             int fieldNumber = reader.FieldNumber;
             do {
               global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-              global::com.torvinex.wolf.config.StringKeyStringValuePairTO item = global::com.torvinex.wolf.persistence.PersistenceSerializer.Read((global::com.torvinex.wolf.config.StringKeyStringValuePairTO)null, reader);
+              global::com.torvinex.wolf.config.StringKeyStringValuePairTO item = global::PersistenceSerializer.Read((global::com.torvinex.wolf.config.StringKeyStringValuePairTO)null, reader);
               global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
               list.Add(item);
             }while(reader.TryReadFieldHeader(fieldNumber));
@@ -475,7 +474,7 @@ namespace com.torvinex.wolf.persistence {
     private static void Write(global::com.torvinex.wolf.config.AllianceRoleKingdomRaidMode value, global::ProtoBuf.ProtoWriter writer) {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       if(value
-        == global::com.torvinex.wolf.config.AllianceRoleKingdomRaidMode.NONE) {
+        == global::com.torvinex.wolf.config.AllianceRoleKingdomRaidMode.AllowOnRaidMap) {
         global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
       }
       else if(value
@@ -501,7 +500,7 @@ namespace com.torvinex.wolf.persistence {
       int number = reader.ReadInt32();
       if(number
         == (int)0) {
-        result = global::com.torvinex.wolf.config.AllianceRoleKingdomRaidMode.NONE;
+        result = global::com.torvinex.wolf.config.AllianceRoleKingdomRaidMode.AllowOnRaidMap;
       }
       else if(number
         == (int)1) {
@@ -629,6 +628,5 @@ namespace com.torvinex.wolf.persistence {
     
   }
   
-}
 
 #pragma warning restore CS1591
