@@ -37,6 +37,7 @@ public class InAppPurchaseTimelineStep
 		if (inAppPurchaseTimelineStepTO == null) return result;
 
 		if (result == null && inAppPurchaseTimelineStepTO.InAppPurchaseTimelineStepBundle != null) result = InAppPurchaseTimelineStepBundle.CreateStub(root, inAppPurchaseTimelineStepTO);
+		if (result == null && inAppPurchaseTimelineStepTO.InAppPurchaseTimelineStepWait != null) result = InAppPurchaseTimelineStepWait.CreateStub(root, inAppPurchaseTimelineStepTO);
 		if (result == null) result = new InAppPurchaseTimelineStep(root, inAppPurchaseTimelineStepTO);
 
 		return result;

@@ -18,6 +18,14 @@ public class InAppPurchaseTimelineStepBundle : InAppPurchaseTimelineStep
 		this.root = root;
 	}
 
+	public InAppPurchaseBundle bundle
+	{
+		get
+		{
+			return inAppPurchaseTimelineStepBundleTO.bundle == null ? null : root.GetInAppPurchaseBundleById(inAppPurchaseTimelineStepBundleTO.bundle);
+		}
+	}
+
 	public static InAppPurchaseTimelineStepBundle CreateStub(GameConfig root, InAppPurchaseTimelineStepTO _base)
 	{
 		return new InAppPurchaseTimelineStepBundle(root, _base);

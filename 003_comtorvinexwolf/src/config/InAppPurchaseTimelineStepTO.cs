@@ -27,6 +27,15 @@ namespace com.torvinex.wolf.config
 			set { _InAppPurchaseTimelineStepBundle = value; }
 		}
 
+		private InAppPurchaseTimelineStepWaitTO _InAppPurchaseTimelineStepWait = null;
+		[DefaultValue(null)]
+		[ProtoMember(3, IsRequired = false, Name=@"InAppPurchaseTimelineStepWait", DataFormat = DataFormat.Default)]
+		public InAppPurchaseTimelineStepWaitTO InAppPurchaseTimelineStepWait
+		{
+			get { return _InAppPurchaseTimelineStepWait; }
+			set { _InAppPurchaseTimelineStepWait = value; }
+		}
+
 		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
 		{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
