@@ -9,4 +9,6 @@ public class UserProfile
 	public string Clide;
 
 	public readonly UserStats Stats = new UserStats();
+
+	public readonly UserTimelines Timelines = new UserTimelines();
 }
