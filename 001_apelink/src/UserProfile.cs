@@ -10,5 +10,7 @@ public class UserProfile
 
 	public readonly UserStats Stats = new UserStats();
 
+	public readonly UserResources Resources = new UserResources();
+
 	public readonly UserTimelines Timelines = new UserTimelines();
 }
