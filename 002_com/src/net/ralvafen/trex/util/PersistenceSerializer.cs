@@ -1,6 +1,4 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace net.ralvafen.trex.util
-{
 
     public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeModel
     {
@@ -617,8 +615,8 @@ namespace net.ralvafen.trex.util
                     // needs a case here before it can be saved.
                     switch (__key)
                     {
-                        case com.torvinex.wolf.model.LogLevel.NORMAL: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
-                        case com.torvinex.wolf.model.LogLevel.DEBUG: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+                        case com.torvinex.wolf.model.LogLevel.None: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+                        case com.torvinex.wolf.model.LogLevel.Errors: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
                         default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, __key); break;
                     }
                 }
@@ -673,5 +671,4 @@ namespace net.ralvafen.trex.util
         }
     }
 
-}
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006
