@@ -4,6 +4,8 @@
 //   --resources <folder> / WOLF_RESOURCES   the resource folder (default: 001_apelink/Resources,
 //                                           looked for upward from here and from the program)
 //   --port <n> / APELINK_PORT                the debug service's port on 127.0.0.1 (default 8090)
+//   --bake-config                            makes the baked config again from 001_apelink/config
+//                                            into the resource folder, then exits
 using System;
 using System.IO;
 using System.Threading;
@@ -16,7 +18,13 @@ public static class Program
 
 	public static int Main(string[] args)
 	{
+		stopped = false;
 		EngineLoop.ResourceFolder = Setting(args, "--resources", "WOLF_RESOURCES") ?? FindResources();
+		if (Array.IndexOf(args, "--bake-config") >= 0)
+		{
+			ConfigBaker.Bake(Path.Combine(EngineLoop.ResourceFolder, "..", "config"), EngineLoop.ResourceFolder);
+			return 0;
+		}
 		var port = Setting(args, "--port", "APELINK_PORT");
 		if (port != null)
 		{

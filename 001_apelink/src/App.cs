@@ -17,6 +17,11 @@ public class App : MonoBehaviour
 
 	void Start()
 	{
+		// The baked config first: the device settings read it.
+		Config.LoadBaked();
+		WolfDevice.UpdateDeviceDetails();
+		WolfDevice.UpdateUsingConfig();
+
 		// The debug service keeps itself across scene loads, so a restart finds it running.
 		if (!(ApeLink.Instance as ApeLink))
 		{
