@@ -42,6 +42,7 @@ public class GameConfig
 	public readonly List<PVPBattleConfig> pvpBattleConfig = new List<PVPBattleConfig>();
 	public readonly List<ClientChestTemplate> clientChests = new List<ClientChestTemplate>();
 	public readonly List<CampaignGroup> campaignGroups = new List<CampaignGroup>();
+	public readonly List<InAppPurchaseTimelineStep> inAppPurchaseBundleTimelineSteps = new List<InAppPurchaseTimelineStep>();
 	public readonly List<FontConfig> fonts = new List<FontConfig>();
 	public readonly List<CanvasConfig> canvases = new List<CanvasConfig>();
 	public readonly List<FaqCategory> faqCategories = new List<FaqCategory>();
@@ -101,6 +102,7 @@ public class GameConfig
 	private readonly Dictionary<string, InAppPurchaseTimeline> inAppPurchaseBundleTimelinesById = new Dictionary<string, InAppPurchaseTimeline>();
 	private readonly Dictionary<string, ClientChestTemplate> clientChestsById = new Dictionary<string, ClientChestTemplate>();
 	private readonly Dictionary<string, CampaignGroup> campaignGroupsById = new Dictionary<string, CampaignGroup>();
+	private readonly Dictionary<string, InAppPurchaseTimelineStep> inAppPurchaseBundleTimelineStepsById = new Dictionary<string, InAppPurchaseTimelineStep>();
 	private readonly Dictionary<string, CanvasConfig> canvasesById = new Dictionary<string, CanvasConfig>();
 	private readonly Dictionary<string, TutorialSlide> tutorialSlidesById = new Dictionary<string, TutorialSlide>();
 	private readonly Dictionary<string, AssetPoolConfig> poolsById = new Dictionary<string, AssetPoolConfig>();
@@ -209,27 +211,28 @@ public class GameConfig
 		Stub(gameConfigTO.allianceProjects, allianceProjects, allianceProjectsById, value => value.id, value => AllianceProjectTemplate.CreateStub(this, null));
 		Stub(gameConfigTO.emblems, emblems, null, value => value.id, value => EmblemLayer.CreateStub(this, null));
 		Stub(gameConfigTO.actionGroups, actionGroups, null, value => value.id, value => ActionGroup.CreateStub(this, null));
-		Stub(gameConfigTO.playerSwitches, playerSwitches, null, value => null, value => PlayerSwitch.CreateStub(this, null));
+		Stub(gameConfigTO.playerSwitches, playerSwitches, playerSwitchesById, value => value.id, value => PlayerSwitch.CreateStub(this, null));
 		Stub(gameConfigTO.unityAssets, unityAssets, unityAssetsById, value => value.id, value => UnityAsset.CreateStub(this, null));
 		Stub(gameConfigTO.feedbackGroups, feedbackGroups, feedbackGroupsById, value => value.id, value => FeedbackGroup.CreateStub(this, null));
 		Stub(gameConfigTO.feedbackLayer, feedbackLayer, feedbackLayerById, value => value.id, value => FeedbackLayer.CreateStub(this, null));
-		Stub(gameConfigTO.playerStats, playerStats, null, value => null, value => PlayerStat.CreateStub(this, null));
+		Stub(gameConfigTO.playerStats, playerStats, playerStatsById, value => value.id, value => PlayerStat.CreateStub(this, null));
 		Stub(gameConfigTO.boosts, boosts, boostsById, value => value.id, value => BattleBoost.CreateStub(this, null));
 		Stub(gameConfigTO.tooltipConfigs, tooltipConfigs, null, value => value.id, value => TooltipConfig.CreateStub(this, null));
 		Stub(gameConfigTO.shopChests, shopChests, shopChestsById, value => value.id, value => ShopChestItem.CreateStub(this, null));
 		Stub(gameConfigTO.buildingFx, buildingFx, buildingFxById, value => value.id, value => BuildingFxGroup.CreateStub(this, null));
-		Stub(gameConfigTO.inAppPurchaseSkus, inAppPurchaseSkus, null, value => null, value => InAppPurchaseSku.CreateStub(this, null));
+		Stub(gameConfigTO.inAppPurchaseSkus, inAppPurchaseSkus, inAppPurchaseSkusById, value => value.id, value => InAppPurchaseSku.CreateStub(this, null));
 		Stub(gameConfigTO.buildingInfoTemplates, buildingInfoTemplates, null, value => value.id, value => BuildingInfoTemplate.CreateStub(this, null));
-		Stub(gameConfigTO.inAppPurchaseBundles, inAppPurchaseBundles, null, value => null, value => InAppPurchaseBundle.CreateStub(this, null));
-		Stub(gameConfigTO.inAppPurchaseBundleTimelines, inAppPurchaseBundleTimelines, null, value => null, value => InAppPurchaseTimeline.CreateStub(this, null));
+		Stub(gameConfigTO.inAppPurchaseBundles, inAppPurchaseBundles, inAppPurchaseBundlesById, value => value.id, value => InAppPurchaseBundle.CreateStub(this, null));
+		Stub(gameConfigTO.inAppPurchaseBundleTimelines, inAppPurchaseBundleTimelines, inAppPurchaseBundleTimelinesById, value => value.id, value => InAppPurchaseTimeline.CreateStub(this, null));
 		Stub(gameConfigTO.pvpBattleConfig, pvpBattleConfig, null, value => value.id, value => PVPBattleConfig.CreateStub(this, null));
 		Stub(gameConfigTO.clientChests, clientChests, clientChestsById, value => value.id, value => ClientChestTemplate.CreateStub(this, null));
 		Stub(gameConfigTO.campaignGroups, campaignGroups, campaignGroupsById, value => value.id, value => CampaignGroup.CreateStub(this, null));
+		Stub(gameConfigTO.inAppPurchaseBundleTimelineSteps, inAppPurchaseBundleTimelineSteps, inAppPurchaseBundleTimelineStepsById, value => value.id, value => InAppPurchaseTimelineStep.CreateStub(this, value));
 		Stub(gameConfigTO.fonts, fonts, null, value => value.id, value => FontConfig.CreateStub(this, null));
 		Stub(gameConfigTO.canvases, canvases, canvasesById, value => value.id, value => CanvasConfig.CreateStub(this, null));
 		Stub(gameConfigTO.faqCategories, faqCategories, null, value => value.id, value => FaqCategory.CreateStub(this, null));
 		Stub(gameConfigTO.tutorialSlides, tutorialSlides, tutorialSlidesById, value => value.id, value => TutorialSlide.CreateStub(this, null));
-		Stub(gameConfigTO.pools, pools, null, value => null, value => AssetPoolConfig.CreateStub(this, null));
+		Stub(gameConfigTO.pools, pools, poolsById, value => value.id, value => AssetPoolConfig.CreateStub(this, null));
 		Stub(gameConfigTO.factionConfigs, factionConfigs, factionConfigsById, value => value.id, value => FactionConfig.CreateStub(this, null));
 		Stub(gameConfigTO.prototypeConfig, prototypeConfig, null, value => value.id, value => PrototypeConfig.CreateStub(this, null));
 		Stub(gameConfigTO.techniques, techniques, techniquesById, value => value.id, value => TechniqueTemplate.CreateStub(this, value));
@@ -237,13 +240,13 @@ public class GameConfig
 		Stub(gameConfigTO.troopAnimations, troopAnimations, troopAnimationsById, value => value.id, value => TroopAnimationTemplate.CreateStub(this, null));
 		Stub(gameConfigTO.troopAnimationGroups, troopAnimationGroups, troopAnimationGroupsById, value => value.id, value => TroopAnimationGroup.CreateStub(this, null));
 		Stub(gameConfigTO.shuttleTemplates, shuttleTemplates, shuttleTemplatesById, value => value.id, value => ShuttleTemplate.CreateStub(this, null));
-		Stub(gameConfigTO.entranceTemplates, entranceTemplates, null, value => null, value => EntranceTemplate.CreateStub(this, null));
+		Stub(gameConfigTO.entranceTemplates, entranceTemplates, entranceTemplatesById, value => value.id, value => EntranceTemplate.CreateStub(this, null));
 		Stub(gameConfigTO.spaceshipRooms, spaceshipRooms, spaceshipRoomsById, value => value.id, value => SpaceshipRoom.CreateStub(this, null));
 		Stub(gameConfigTO.troopClasses, troopClasses, troopClassesById, value => value.id, value => TroopClass.CreateStub(this, null));
 		Stub(gameConfigTO.troopUpgradeLimits, troopUpgradeLimits, null, value => value.id, value => TroopUpgradeLimit.CreateStub(this, null));
 		Stub(gameConfigTO.canvasLayouts, canvasLayouts, null, value => value.id, value => CanvasLayoutConfig.CreateStub(this, null));
 		Stub(gameConfigTO.flightPaths, flightPaths, null, value => value.id, value => FlightPathTemplate.CreateStub(this, value));
-		Stub(gameConfigTO.buildingBaseplates, buildingBaseplates, null, value => null, value => BuildingBaseplate.CreateStub(this, null));
+		Stub(gameConfigTO.buildingBaseplates, buildingBaseplates, buildingBaseplatesById, value => value.id, value => BuildingBaseplate.CreateStub(this, null));
 		Stub(gameConfigTO.vfxSetTemplates, vfxSetTemplates, vfxSetTemplatesById, value => value.id, value => VFXSetTemplate.CreateStub(this, null));
 		Stub(gameConfigTO.troopReactionAnimations, troopReactionAnimations, troopReactionAnimationsById, value => value.id, value => TroopReactionAnimation.CreateStub(this, null));
 		Stub(gameConfigTO.troopReactionAnimationGroups, troopReactionAnimationGroups, troopReactionAnimationGroupsById, value => value.id, value => TroopReactionAnimationGroup.CreateStub(this, null));
@@ -291,6 +294,7 @@ public class GameConfig
 		Fill(gameConfigTO.pvpBattleConfig, pvpBattleConfig, (template, value) => template.Populate(value));
 		Fill(gameConfigTO.clientChests, clientChests, (template, value) => template.Populate(value));
 		Fill(gameConfigTO.campaignGroups, campaignGroups, (template, value) => template.Populate(value));
+		Fill(gameConfigTO.inAppPurchaseBundleTimelineSteps, inAppPurchaseBundleTimelineSteps, (template, value) => template.Populate(value));
 		Fill(gameConfigTO.fonts, fonts, (template, value) => template.Populate(value));
 		Fill(gameConfigTO.canvases, canvases, (template, value) => template.Populate(value));
 		Fill(gameConfigTO.faqCategories, faqCategories, (template, value) => template.Populate(value));
@@ -451,6 +455,11 @@ public class GameConfig
 	public InAppPurchaseTimeline GetInAppPurchaseBundleTimelineById(string id)
 	{
 		return Find(inAppPurchaseBundleTimelinesById, id);
+	}
+
+	public InAppPurchaseTimelineStep GetInAppPurchaseBundleTimelineStepById(string id)
+	{
+		return Find(inAppPurchaseBundleTimelineStepsById, id);
 	}
 
 	public InAppPurchaseSku GetInAppPurchaseSkuById(string id)
