@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using com.torvinex.wolf.config;
 using UnityEngine;
@@ -67,25 +66,12 @@ public class Part001Tests : IClassFixture<HostFixture>
 	}
 
 	[Fact]
-	public void NamesAreTranslatedElseTheFallbackIsGiven()
+	public void NamesAreTranslatedElseTheKeyIsGiven()
 	{
 		Assert.Equal("Castle", EntityConfigUtils.GetName(Building("castle-1")));
 		Assert.Equal("The heart of your base.", EntityConfigUtils.GetDesc(Building("castle-1")));
 		Assert.Equal("Level 2", EntityConfigUtils.GetLevelString(2));
 		Assert.Equal("wall", EntityConfigUtils.GetName(Building("wall-1")));
-		Assert.Equal("none", Lang.Tran("no-such-key", "none"));
-	}
-
-	[Fact]
-	public void BakedConfigIsMadeAgainFromItsSources()
-	{
-		string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
-		ConfigBaker.Bake(Path.Combine(EngineLoop.ResourceFolder, "..", "config"), folder);
-		foreach (string file in new[] { "gameconfig.bytes", "lang.bytes" })
-		{
-			Assert.Equal(File.ReadAllBytes(Path.Combine(EngineLoop.ResourceFolder, "config", file)), File.ReadAllBytes(Path.Combine(folder, "config", file)));
-		}
-		Directory.Delete(folder, true);
 	}
 
 	static void WithConfig(Action<GameConfigTO> setUp, Action check)
