@@ -31,6 +31,9 @@ public class App : MonoBehaviour
 		// The asset bundles marked for preloading are fetched before anything asks for them.
 		BundleLoader bundles = ResourceLoader.Instance.Bundles;
 		bundles.StartCoroutine(bundles.LoadRequiredStartupBundles(null, null));
+
+		// The store is set up for the config's SKUs and asked for their prices.
+		WolfIAP.Initialise();
 	}
 
 	/// <summary>
