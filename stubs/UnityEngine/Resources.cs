@@ -1,6 +1,7 @@
 // Stands in for UnityEngine.Resources of the game engine. Load reads a file below
 // EngineLoop.ResourceFolder named by its path without the file's extension (as the engine names
 // resources: "web/index.html" is the file web/index.html.bytes) and hands it out as a TextAsset.
+// Prefab assets come first (ResourcesAssets.cs).
 // FindObjectsOfTypeAll gives every live object of the type; UnloadAsset drops a loaded asset.
 using System.IO;
 using System.Linq;
@@ -11,6 +12,10 @@ namespace UnityEngine
 	{
 		public static T Load<T>(string path) where T : Object
 		{
+			if (LoadAsset(path) is T asset)
+			{
+				return asset;
+			}
 			if (!typeof(T).IsAssignableFrom(typeof(TextAsset)))
 			{
 				return null;
