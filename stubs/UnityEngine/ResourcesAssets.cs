@@ -1,11 +1,8 @@
-// Stands in for the engine's prefab assets behind UnityEngine.Resources.Load. A prefab is a
-// GameObject asset: out of the scene, given out by Load for its path and copied into the scene with
-// Object.Instantiate. The game's prefabs and art are not part of this fragment: a prefab
-// placeholder is a file "<path>.prefab" in the resource folder whose lines name the components of
-// its root object (blank: an empty object). Place is not engine API: it puts an asset built in
-// code (as the editor would have saved it) under a path.
+// Stands in for UnityEngine.Resources of the game engine (the part for data assets): a
+// ScriptableObject resource is its JSON file, found as Load finds any resource; a field naming
+// another engine object names another resource path. A .png or .jpg file is a Texture2D (a PNG's
+// size read from its header); any other file a TextAsset.
 using System;
-using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 
@@ -13,69 +10,34 @@ namespace UnityEngine
 {
 	public static partial class Resources
 	{
-		const string PrefabExtension = ".prefab";
-
-		static readonly Dictionary<string, Object> assets = new Dictionary<string, Object>();
-
-		public static Object Load(string path)
+		static Object LoadFile(string name, string file)
 		{
-			return Load<Object>(path);
+			var data = File.ReadAllBytes(file);
+			var extension = Path.GetExtension(file).ToLowerInvariant();
+			if (extension == ".png" || extension == ".jpg")
+			{
+				var png = extension == ".png" && data.Length >= 24;
+				return new Texture2D(png ? BigEndian(data, 16) : 0, png ? BigEndian(data, 20) : 0) { name = name };
+			}
+			return new TextAsset(name, data);
 		}
 
-		public static void Place(string path, Object asset)
+		static int BigEndian(byte[] data, int at)
 		{
-			var go = asset as GameObject;
-			if (go)
-			{
-				go.isAsset = true;
-				go.assetActive = go.activeSelf;
-				go.SetActive(false);
-				if (go.transform.parent == null)
-				{
-					Transform.RemoveRoot(go.transform);
-				}
-			}
-			lock (assets)
-			{
-				assets[path] = asset;
-			}
+			return data[at] << 24 | data[at + 1] << 16 | data[at + 2] << 8 | data[at + 3];
 		}
 
-		static Object LoadAsset(string path)
+		static Object LoadScriptableObject(string path, Type type)
 		{
-			lock (assets)
-			{
-				Object asset;
-				if (assets.TryGetValue(path, out asset) && asset)
-				{
-					return asset;
-				}
-			}
-			var file = Path.Combine(EngineLoop.ResourceFolder, path + PrefabExtension);
-			if (!File.Exists(file))
+			var folder = Path.Combine(EngineLoop.ResourceFolder, Path.GetDirectoryName(path));
+			var name = Path.GetFileName(path);
+			var file = Directory.Exists(folder) ? Directory.GetFiles(folder).FirstOrDefault(f => Path.GetFileNameWithoutExtension(f) == name) : null;
+			if (file == null)
 			{
 				return null;
 			}
-			var prefab = new GameObject(Path.GetFileName(path));
-			foreach (var line in File.ReadAllLines(file).Select(l => l.Trim()).Where(l => l.Length > 0))
-			{
-				var type = FindType(line);
-				if (type == null)
-				{
-					Debug.LogError("Prefab " + path + ": no component type " + line);
-					continue;
-				}
-				prefab.AddWithoutAwake(type);
-			}
-			Place(path, prefab);
-			return prefab;
-		}
-
-		static Type FindType(string name)
-		{
-			return AppDomain.CurrentDomain.GetAssemblies()
-				.Select(a => a.GetType(name, false))
-				.FirstOrDefault(t => t != null && typeof(Component).IsAssignableFrom(t));
+			return ScriptableObject.Load(type, name, File.ReadAllText(file), (other, otherType) =>
+				typeof(ScriptableObject).IsAssignableFrom(otherType) ? LoadScriptableObject(other, otherType) : Load<Object>(other));
 		}
 	}
 }
