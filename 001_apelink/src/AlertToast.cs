@@ -1,19 +1,22 @@
 using UnityEngine;
 
-/// <summary>
-/// A one-line toast added to the root of the UI.
-/// </summary>
-public class AlertToast : MonoBehaviour
+namespace trex.utils
 {
-	public UILabel Label;
-
-	public static AlertToast AddToRootUI(string message)
+	/// <summary>
+	/// A one-line toast added to the root of the UI.
+	/// </summary>
+	public class AlertToast : MonoBehaviour
 	{
-		GameObject go = new GameObject("AlertToast");
-		go.transform.parent = RootUI.Instance.transform;
-		AlertToast toast = go.AddComponent<AlertToast>();
-		toast.Label = go.AddComponent<UILabel>();
-		toast.Label.text = message;
-		return toast;
+		public UILabel Label;
+
+		public static AlertToast AddToRootUI(string message)
+		{
+			GameObject go = new GameObject("AlertToast");
+			go.transform.parent = RootUI.Instance.transform;
+			AlertToast toast = go.AddComponent<AlertToast>();
+			toast.Label = go.AddComponent<UILabel>();
+			toast.Label.text = message;
+			return toast;
+		}
 	}
 }

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using com.torvinex.wolf.config;
 using UnityEngine;
 using Object = UnityEngine.Object;
 
@@ -54,6 +55,27 @@ public class ResourceLoader : MonoBehaviour
 			holders[resource] = count + 1;
 		}
 		return resource;
+	}
+
+	/// <summary>
+	/// A config asset is loaded from its path.
+	/// </summary>
+	public Object Load(UnityAsset asset)
+	{
+		return Load(asset.unityAssetTO.path);
+	}
+
+	/// <summary>
+	/// Shows the image asset in the sprite; the sprite keeps its size (pixel-perfect sizing has
+	/// nothing to do in this build).
+	/// </summary>
+	public void LoadInto(UISprite sprite, UnityAsset image, bool makePixelPerfect)
+	{
+		Object resource = Load(image);
+		if (resource && sprite)
+		{
+			sprite.spriteName = resource.name;
+		}
 	}
 
 	/// <summary>

@@ -1,3 +1,4 @@
+using com.torvinex.unity.util.transition;
 using com.torvinex.wolf.config;
 using System;
 using System.Collections;

@@ -1,8 +1,6 @@
 using System;
 using com.torvinex.wolf.config;
 using com.torvinex.wolf.model.user;
-using com.torvinex.wolf.proto.request;
-using Torvinex.Protocol;
 using UnityEngine;
 using Object = UnityEngine.Object;
 /// <summary>

@@ -1,5 +1,4 @@
 using com.torvinex.wolf.config;
-using Torvinex.Logging;
 using UnityEngine;
 using Object = UnityEngine.Object;
 

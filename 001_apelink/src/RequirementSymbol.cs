@@ -1,0 +1,37 @@
+using UnityEngine;
+
+/// <summary>
+/// Shows what a requirement still asks for on a button, and disables the button while it is not
+/// met; ResetRequirements clears it.
+/// </summary>
+public class RequirementSymbol : MonoBehaviour
+{
+	public UILabel MessageLabel;
+
+	public BasePredicate Requirements { get; private set; }
+
+	public void SetRequirements(BasePredicate predicate)
+	{
+		Requirements = predicate;
+		RequirementContext context = new RequirementContext(Session.Instance.Profile, null);
+		bool met = predicate.Evaluate(context);
+		PopulateUtil.Populate(MessageLabel, met ? string.Empty : predicate.GetShortMessage(context));
+		SetButtonEnabled(met);
+	}
+
+	public void ResetRequirements()
+	{
+		Requirements = null;
+		PopulateUtil.Populate(MessageLabel, string.Empty);
+		SetButtonEnabled(true);
+	}
+
+	private void SetButtonEnabled(bool enabled)
+	{
+		ButtonSymbol button = GetComponent<ButtonSymbol>();
+		if (button)
+		{
+			button.Enabled = enabled;
+		}
+	}
+}
