@@ -5,16 +5,8 @@ using ProtoBuf.Meta;
 using com.torvinex.wolf.commands;
 using com.torvinex.wolf.config;
 using com.torvinex.wolf.model;
-using com.torvinex.common.data;
-using com.torvinex.common.data.where;
-using com.torvinex.common.data.dbserver;
-using com.torvinex.storage;
-using com.torvinex.storage.backend;
-using com.torvinex.storage.serializer;
 using com.torvinex.wolf.commands;
 using com.torvinex.wolf.config;
-using com.torvinex.wolf.dungeon;
-using com.torvinex.wolf.matching;
 using com.torvinex.wolf.model;
 
 public sealed partial class PersistenceSerializer : TypeModel
@@ -420,10 +412,10 @@ public sealed partial class PersistenceSerializer : TypeModel
         // store member must be added here and in the read switch, or it throws.
         switch (storeType)
         {
-            case StoreType.Apple:
+            case StoreType.physical:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
-            case StoreType.Google:
+            case StoreType.google:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
             default:
@@ -446,7 +438,7 @@ public sealed partial class PersistenceSerializer : TypeModel
     {
         // This starting value is never stored on its own. Case 1 either assigns a recognised store
         // or throws before the assignment.
-        StoreType storeType = StoreType.Apple;
+        StoreType storeType = StoreType.physical;
         int num;
         while ((num = reader.ReadFieldHeader()) > 0)
             switch (num)
@@ -470,10 +462,10 @@ public sealed partial class PersistenceSerializer : TypeModel
                     switch (value)
                     {
                         case 0:
-                            storeType = StoreType.Apple;
+                            storeType = StoreType.physical;
                             break;
                         case 1:
-                            storeType = StoreType.Google;
+                            storeType = StoreType.google;
                             break;
                         default:
                             // A stored value other than 0 or 1 aborts the read. There is no

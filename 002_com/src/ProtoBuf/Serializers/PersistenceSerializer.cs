@@ -1,5 +1,4 @@
-namespace ProtoBuf.Serializers
-{
+using ProtoBuf;
   using System;
   using System.Collections.Generic;
 
@@ -42,7 +41,7 @@ namespace ProtoBuf.Serializers
               global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
               // The current range is passed in, so a repeated field 2 merges into the same
               // FloatRangeTO instead of replacing it.
-              global::com.torvinex.wolf.config.FloatRangeTO floatRangeTo2 = global::ProtoBuf.Serializers.PersistenceSerializer.Read(floatRangeTo1, source);
+              global::com.torvinex.wolf.config.FloatRangeTO floatRangeTo2 = global::PersistenceSerializer.Read(floatRangeTo1, source);
               global::ProtoBuf.ProtoReader.EndSubItem(token, source);
               // The range is assigned only when the nested read returns an object. A null result
               // leaves any existing range untouched.
@@ -102,7 +101,7 @@ namespace ProtoBuf.Serializers
           // The element goes through the BaseActionTO overload, so whichever action form that
           // overload supports is written here. The exact-type check above applies only to the
           // outer WorldWaitActionTO.
-          global::ProtoBuf.Serializers.PersistenceSerializer.Write(baseActionTo, dest);
+          global::PersistenceSerializer.Write(baseActionTo, dest);
           global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
       }
@@ -112,7 +111,7 @@ namespace ProtoBuf.Serializers
       bool flag = instance.worldBound;
       if (!flag)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteBoolean(flag, dest);
       }
       // Extension data is written last, after all known fields, so preserved unknown fields follow
@@ -153,7 +152,7 @@ namespace ProtoBuf.Serializers
               global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
               // Each element is read with a null instance, so every entry becomes a fresh object.
               // It is never merged into an existing one.
-              global::com.torvinex.wolf.config.BaseActionTO baseActionTo = global::ProtoBuf.Serializers.PersistenceSerializer.Read((global::com.torvinex.wolf.config.BaseActionTO) null, source);
+              global::com.torvinex.wolf.config.BaseActionTO baseActionTo = global::PersistenceSerializer.Read((global::com.torvinex.wolf.config.BaseActionTO) null, source);
               global::ProtoBuf.ProtoReader.EndSubItem(token, source);
               baseActionToList.Add(baseActionTo);
             }
@@ -239,7 +238,7 @@ namespace ProtoBuf.Serializers
         {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
           global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) translationTo, dest);
-          global::ProtoBuf.Serializers.PersistenceSerializer.Write(translationTo, dest);
+          global::PersistenceSerializer.Write(translationTo, dest);
           global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
       }
@@ -249,7 +248,7 @@ namespace ProtoBuf.Serializers
         {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
           global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) languageConfigTo, dest);
-          global::ProtoBuf.Serializers.PersistenceSerializer.Write(languageConfigTo, dest);
+          global::PersistenceSerializer.Write(languageConfigTo, dest);
           global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
       }
@@ -292,7 +291,7 @@ namespace ProtoBuf.Serializers
             {
               List<global::com.torvinex.wolf.langconfig.TranslationTO> translationToList = list1;
               global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-              global::com.torvinex.wolf.langconfig.TranslationTO translationTo = global::ProtoBuf.Serializers.PersistenceSerializer.Read((global::com.torvinex.wolf.langconfig.TranslationTO) null, source);
+              global::com.torvinex.wolf.langconfig.TranslationTO translationTo = global::PersistenceSerializer.Read((global::com.torvinex.wolf.langconfig.TranslationTO) null, source);
               global::ProtoBuf.ProtoReader.EndSubItem(token, source);
               translationToList.Add(translationTo);
             }
@@ -309,7 +308,7 @@ namespace ProtoBuf.Serializers
             {
               List<global::com.torvinex.wolf.langconfig.LanguageConfigTO> configToList = list2;
               global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-              global::com.torvinex.wolf.langconfig.LanguageConfigTO languageConfigTo = global::ProtoBuf.Serializers.PersistenceSerializer.Read((global::com.torvinex.wolf.langconfig.LanguageConfigTO) null, source);
+              global::com.torvinex.wolf.langconfig.LanguageConfigTO languageConfigTo = global::PersistenceSerializer.Read((global::com.torvinex.wolf.langconfig.LanguageConfigTO) null, source);
               global::ProtoBuf.ProtoReader.EndSubItem(token, source);
               configToList.Add(languageConfigTo);
             }
@@ -372,7 +371,7 @@ namespace ProtoBuf.Serializers
       // wire.
       if (flag)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteBoolean(flag, dest);
       }
       string str3 = instance.defaultCulture;
@@ -389,7 +388,7 @@ namespace ProtoBuf.Serializers
         {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(100, global::ProtoBuf.WireType.String, dest);
           global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) stringValuePairTo, dest);
-          global::ProtoBuf.Serializers.PersistenceSerializer.Write(stringValuePairTo, dest);
+          global::PersistenceSerializer.Write(stringValuePairTo, dest);
           global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
       }
@@ -456,7 +455,7 @@ namespace ProtoBuf.Serializers
             {
               List<global::com.torvinex.wolf.langconfig.StringKeyStringValuePairTO> pairToList = list;
               global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-              global::com.torvinex.wolf.langconfig.StringKeyStringValuePairTO valuePairTo = global::ProtoBuf.Serializers.PersistenceSerializer.Read((global::com.torvinex.wolf.langconfig.StringKeyStringValuePairTO) null, source);
+              global::com.torvinex.wolf.langconfig.StringKeyStringValuePairTO valuePairTo = global::PersistenceSerializer.Read((global::com.torvinex.wolf.langconfig.StringKeyStringValuePairTO) null, source);
               global::ProtoBuf.ProtoReader.EndSubItem(token, source);
               pairToList.Add(valuePairTo);
             }
@@ -557,7 +556,7 @@ namespace ProtoBuf.Serializers
         {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
           global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) stringValuePairTo, dest);
-          global::ProtoBuf.Serializers.PersistenceSerializer.Write(stringValuePairTo, dest);
+          global::PersistenceSerializer.Write(stringValuePairTo, dest);
           global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
       }
@@ -594,7 +593,7 @@ namespace ProtoBuf.Serializers
             {
               List<global::com.torvinex.wolf.langconfig.StringKeyStringValuePairTO> pairToList = list;
               global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-              global::com.torvinex.wolf.langconfig.StringKeyStringValuePairTO valuePairTo = global::ProtoBuf.Serializers.PersistenceSerializer.Read((global::com.torvinex.wolf.langconfig.StringKeyStringValuePairTO) null, source);
+              global::com.torvinex.wolf.langconfig.StringKeyStringValuePairTO valuePairTo = global::PersistenceSerializer.Read((global::com.torvinex.wolf.langconfig.StringKeyStringValuePairTO) null, source);
               global::ProtoBuf.ProtoReader.EndSubItem(token, source);
               pairToList.Add(valuePairTo);
             }
@@ -630,7 +629,7 @@ namespace ProtoBuf.Serializers
       // one-byte varint 5.
       if ((long) num1 != 0L)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(101, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(101, global::ProtoBuf.WireType.Variant, dest);
         // WriteUInt64 is a plain varint, so values of 2^63 and above take the full ten bytes but
         // keep their unsigned meaning.
         global::ProtoBuf.ProtoWriter.WriteUInt64(num1, dest);
@@ -638,7 +637,7 @@ namespace ProtoBuf.Serializers
       ulong num2 = instance.maxSecondsToApplyConfig;
       if ((long) num2 != 0L)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(102, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(102, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteUInt64(num2, dest);
       }
       // publishTimestamp follows the same rule, so zero is written as absent and cannot be told
@@ -646,10 +645,9 @@ namespace ProtoBuf.Serializers
       ulong num3 = instance.publishTimestamp;
       if ((long) num3 != 0L)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(103, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(103, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteUInt64(num3, dest);
       }
       global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) instance, dest);
     }
   }
-}

@@ -1,7 +1,7 @@
 #pragma warning disable CS1591, CS0612
 #pragma warning disable 1591
 
-namespace com.torvinex.wolf.config {
+using com.torvinex.wolf.config;
   public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeModel {
   
     private static com.torvinex.wolf.config.BuildingType Read(com.torvinex.wolf.config.BuildingType x, global::ProtoBuf.ProtoReader source) {
@@ -12,10 +12,10 @@ namespace com.torvinex.wolf.config {
       int fieldNumber = source.ReadInt32();
       switch(fieldNumber) {
       case (int)0:
-        y = com.torvinex.wolf.config.BuildingType.TOWER;
+        y = com.torvinex.wolf.config.BuildingType.UndefinedBuildingType;
         break;
       case (int)1:
-        y = com.torvinex.wolf.config.BuildingType.TRAP;
+        y = com.torvinex.wolf.config.BuildingType.Trap;
         break;
       case (int)2:
         y = com.torvinex.wolf.config.BuildingType.WALL;
@@ -256,7 +256,7 @@ namespace com.torvinex.wolf.config {
             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
             // The existing baseDamageStat is passed in, so a second field 6 in the stream merges
             // into the same object instead of replacing it.
-            com.torvinex.wolf.config.FloatRangeTO __value = com.torvinex.wolf.config.PersistenceSerializer.Read(instance.baseDamageStat, source);
+            com.torvinex.wolf.config.FloatRangeTO __value = PersistenceSerializer.Read(instance.baseDamageStat, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
             if (__value != null) instance.baseDamageStat = __value;
             break;
@@ -301,7 +301,7 @@ namespace com.torvinex.wolf.config {
               global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
               // Each extension entry is read into a fresh object, so entries are added to the list
               // and never merged.
-              com.torvinex.wolf.config.StringKeyStringValuePairTO __item = com.torvinex.wolf.config.PersistenceSerializer.Read((com.torvinex.wolf.config.StringKeyStringValuePairTO)null, source);
+              com.torvinex.wolf.config.StringKeyStringValuePairTO __item = PersistenceSerializer.Read((com.torvinex.wolf.config.StringKeyStringValuePairTO)null, source);
               global::ProtoBuf.ProtoReader.EndSubItem(token, source);
               __list.Add(__item);
             } while (source.TryReadFieldHeader(field));
@@ -542,7 +542,6 @@ namespace com.torvinex.wolf.config {
     }
   }
   
-}
 
 #pragma warning restore CS1591, CS0612
 #pragma warning restore 1591
