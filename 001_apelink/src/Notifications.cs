@@ -4,7 +4,8 @@ using com.torvinex.wolf.commands;
 
 /// <summary>
 /// Hands each NotificationTO from the server to the notification class for its type. Types with no
-/// class here are logged and dropped.
+/// class here are logged and dropped. A sync answer brings the notifications the player missed and
+/// the history.
 /// </summary>
 public static class Notifications
 {
@@ -17,6 +18,22 @@ public static class Notifications
 		{ NotificationType.SystemMessage, () => new SystemMessageNotification() },
 		{ NotificationType.ShieldChanged, () => new ShieldChangedNotification() },
 	};
+
+	public static void Receive(WolfServiceResp response)
+	{
+		if (response.respSync == null)
+		{
+			return;
+		}
+		foreach (NotificationTO notificationTo in response.respSync.missedNotifications)
+		{
+			Add(notificationTo, NotificationPeriod.Missed);
+		}
+		foreach (NotificationTO notificationTo in response.respSync.historicNotifications)
+		{
+			Add(notificationTo, NotificationPeriod.Historic);
+		}
+	}
 
 	public static NotificationBase Add(NotificationTO notificationTo, NotificationPeriod period)
 	{

@@ -100,10 +100,13 @@ public class Part001UiTests
 				Assert.Contains("Claiming r-quest silently.", log);
 				Assert.Empty(Shown<RewardDialog>());
 
+				// A sync answer: the reward missed while away, then the history repeating it.
 				var chest = new RewardTO { id = "r-chest" };
-				Notifications.Add(new NotificationTO { type = NotificationType.Reward, reward = chest }, NotificationPeriod.Live);
-				Notifications.Add(new NotificationTO { type = NotificationType.Reward, reward = new RewardTO { id = "r-chest" } }, NotificationPeriod.Historic);
-				Notifications.Add(new NotificationTO { type = NotificationType.Reward, reward = new RewardTO { id = "r-old", claimed = true } }, NotificationPeriod.Historic);
+				var sync = new RespSync();
+				sync.missedNotifications.Add(new NotificationTO { type = NotificationType.Reward, reward = chest });
+				sync.historicNotifications.Add(new NotificationTO { type = NotificationType.Reward, reward = new RewardTO { id = "r-chest" } });
+				sync.historicNotifications.Add(new NotificationTO { type = NotificationType.Reward, reward = new RewardTO { id = "r-old", claimed = true } });
+				Notifications.Receive(new WolfServiceResp { respSync = sync });
 				Assert.Same(chest, Assert.Single(Shown<RewardDialog>()).Reward);
 				Assert.Equal(new[] { "r-quest", "r-chest", "r-old" }, profile.Records.RecentRewards.Select(r => r.id));
 			}
