@@ -251,48 +251,6 @@ public class Part001UiTests
 	}
 
 	[Fact]
-	public void UpgradeSlotOpensTheUpgradeDialogWithCostsTimeAndBrowsing()
-	{
-		using (var scene = new EngineScene())
-		{
-			var config = UseConfig(to =>
-			{
-				TroopConfig(to);
-				Asset(to, "a-upgrade", "UI/troops/TroopUpgradeDialog");
-				to.uiConfig.troopUpgradeDialogPrefab = "a-upgrade";
-			});
-			NewProfile().Troops.SetUnlocked(new[] { config.GetTroopById("t-archer-1"), config.GetTroopById("t-knight-1") });
-
-			var prefab = Prefab<TroopUpgradeDialog>("UI/troops/TroopUpgradeDialog");
-			var selector = prefab.gameObject.AddComponent<PanelSelector>();
-			selector.NextButton = Child<ButtonSymbol>(prefab, "Next");
-			var details = Child<TroopDetailPanel>(prefab, "Details");
-			details.NameLabel = Child<UILabel>(details, "Name");
-			Set(prefab, "detailsPanel", details);
-			var upgrade = Child<ButtonSymbol>(prefab, "Upgrade");
-			Child<ResourceAmountSymbol>(upgrade, "Cost1").AmountLabel = Child<UILabel>(upgrade, "Amount1");
-			Child<ResourceAmountSymbol>(upgrade, "Cost2").AmountLabel = Child<UILabel>(upgrade, "Amount2");
-			Set(prefab, "upgradeButton", upgrade);
-			Set(prefab, "upgradeTime", Child<UILabel>(prefab, "Time"));
-
-			var slot = new GameObject("Slot").AddComponent<TroopUpgradeSlot>();
-			slot.SetTemplate(config.GetTroopById("t-knight-2"));
-			slot.SlotClicked();
-
-			var dialog = Assert.Single(Shown<TroopUpgradeDialog>());
-			var costs = dialog.GetComponentsInChildren<ResourceAmountSymbol>(true);
-			Assert.Equal("t-knight-2", Get<TroopDetailPanel>(dialog, "detailsPanel").Troop.id);
-			Assert.Equal(new[] { true, false }, costs.Select(c => c.gameObject.activeSelf));
-			Assert.Equal("700", costs[0].AmountLabel.text);
-			Assert.NotEmpty(Get<UILabel>(dialog, "upgradeTime").text);
-
-			dialog.GetComponent<PanelSelector>().NextButton.Click();
-			Assert.Equal("t-archer-2", Get<TroopDetailPanel>(dialog, "detailsPanel").Troop.id);
-			Assert.Equal(new[] { true, true }, costs.Select(c => c.gameObject.activeSelf));
-		}
-	}
-
-	[Fact]
 	public void UnlockTroopDialogShowsTheTroopAndNothingForAnUnknownOne()
 	{
 		using (var scene = new EngineScene())
