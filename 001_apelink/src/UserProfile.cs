@@ -10,6 +10,10 @@ public class UserProfile
 
 	public readonly UserStats Stats = new UserStats();
 
+	public readonly UserResources Resources = new UserResources();
+
+	public readonly UserTimelines Timelines = new UserTimelines();
+
 	public readonly UserRecords Records = new UserRecords();
 
 	public readonly UserContests Contests = new UserContests();
