@@ -27,8 +27,8 @@ namespace com.torvinex.wolf.commands
 			set { _attackClide = value; }
 		}
 
-		private global::com.torvinex.wolf.config.BattleType _battleType = global::com.torvinex.wolf.config.BattleType.BTUnknown;
-		[DefaultValue(global::com.torvinex.wolf.config.BattleType.BTUnknown)]
+		private global::com.torvinex.wolf.config.BattleType _battleType = global::com.torvinex.wolf.config.BattleType.Tutorial;
+		[DefaultValue(global::com.torvinex.wolf.config.BattleType.Tutorial)]
 		[ProtoMember(3, IsRequired = false, Name=@"battleType", DataFormat = DataFormat.TwosComplement)]
 		public global::com.torvinex.wolf.config.BattleType battleType
 		{

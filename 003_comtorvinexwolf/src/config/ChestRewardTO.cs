@@ -18,8 +18,8 @@ namespace com.torvinex.wolf.config
 			set { _chestId = value; }
 		}
 
-		private int _quantity = 0;
-		[DefaultValue(0)]
+		private int _quantity = 1;
+		[DefaultValue(1)]
 		[ProtoMember(2, IsRequired = false, Name=@"quantity", DataFormat = DataFormat.ZigZag)]
 		public int quantity
 		{

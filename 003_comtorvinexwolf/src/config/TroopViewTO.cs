@@ -105,8 +105,8 @@ namespace com.torvinex.wolf.config
 			set { _healthBarSize = value; }
 		}
 
-		private bool _useBatching = false;
-		[DefaultValue(false)]
+		private bool _useBatching = true;
+		[DefaultValue(true)]
 		[ProtoMember(13, IsRequired = false, Name=@"useBatching", DataFormat = DataFormat.Default)]
 		public bool useBatching
 		{

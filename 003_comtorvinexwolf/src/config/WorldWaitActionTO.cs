@@ -26,8 +26,8 @@ namespace com.torvinex.wolf.config
 			get { return _actions; }
 		}
 
-		private bool _worldBound = false;
-		[DefaultValue(false)]
+		private bool _worldBound = true;
+		[DefaultValue(true)]
 		[ProtoMember(3, IsRequired = false, Name=@"worldBound", DataFormat = DataFormat.Default)]
 		public bool worldBound
 		{

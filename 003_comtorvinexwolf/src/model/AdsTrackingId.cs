@@ -18,8 +18,8 @@ namespace com.torvinex.wolf.model
 			set { _id = value; }
 		}
 
-		private global::com.torvinex.wolf.model.AdsIdType _idType = default(global::com.torvinex.wolf.model.AdsIdType);
-		[DefaultValue(default(global::com.torvinex.wolf.model.AdsIdType))]
+		private global::com.torvinex.wolf.model.AdsIdType _idType = global::com.torvinex.wolf.model.AdsIdType.UNKNOWN;
+		[DefaultValue(global::com.torvinex.wolf.model.AdsIdType.UNKNOWN)]
 		[ProtoMember(2, IsRequired = false, Name=@"idType", DataFormat = DataFormat.TwosComplement)]
 		public global::com.torvinex.wolf.model.AdsIdType idType
 		{
