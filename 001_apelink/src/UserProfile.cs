@@ -9,4 +9,8 @@ public class UserProfile
 	public string Clide;
 
 	public readonly UserStats Stats = new UserStats();
+
+	public readonly UserResources Resources = new UserResources();
+
+	public readonly UserTimelines Timelines = new UserTimelines();
 }
