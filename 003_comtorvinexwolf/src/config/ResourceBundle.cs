@@ -37,6 +37,16 @@ namespace com.torvinex.wolf.config
 		/// </summary>
 		public ScalingSprite uiImage { get{ return resourceBundleTO.uiImage == null ? null : root.GetScalingSpriteById(resourceBundleTO.uiImage); } }
 
+		/// <summary>
+		/// What the player pays: the bundle's cost record.
+		/// </summary>
+		public ResourceTO GetSpendResource() { return resourceBundleTO.cost; }
+
+		/// <summary>
+		/// What the player gets: the bundle's resource type and absolute amount.
+		/// </summary>
+		public ResourceTO GetPurchaseResource() { return new ResourceTO { type = resourceBundleTO.type, amount = resourceBundleTO.absoluteAmount }; }
+
 		//
 		// Make a reference stub
 		//
