@@ -98,7 +98,7 @@ public class TroopSelectorGrid : BaseDialog
 
 				if (itemPrefab != null)
 				{
-					var src = ResourceLoader.Instance.Load(itemPrefab) as TroopSelectorGridItem;
+					var src = (ResourceLoader.Instance.Load(itemPrefab) as GameObject)?.GetComponent<TroopSelectorGridItem>();
 					if (src != null)
 					{
 						grid.itemPrefab = src;

@@ -251,6 +251,55 @@ public class Part001UiTests
 	}
 
 	[Fact]
+	public void TeamScreenPickOpensTheCharacterScreenBehindItsBackgroundAndOutpostFallsBack()
+	{
+		using (var scene = new EngineScene())
+		{
+			var config = UseConfig(to =>
+			{
+				TroopConfig(to);
+				Asset(to, "a-grid", "UI/troops/TroopGrid");
+				Asset(to, "a-item", "UI/troops/TroopGridItem");
+				Asset(to, "a-team", "UI/troops/TeamBackground");
+				to.uiConfig.troopGridDialog = "a-grid";
+				to.uiConfig.troopGridItem = "a-item";
+				to.uiConfig.teamScreenBackground = "a-team";
+			});
+			NewProfile().Troops.SetUnlocked(new[] { config.GetTroopById("t-archer-1") });
+			var grid = Prefab<TroopSelectorGrid>("UI/troops/TroopGrid");
+			grid.Grid = Child<UIGrid>(grid, "Grid");
+			GridItemPrefab();
+			Prefab<TroopLeftAndCentralBackgroundView>("UI/troops/TeamBackground");
+			Prefab<CharacterDialog>("UI/dialogs/CharacterDialog");
+
+			TroopSelectorGrid.ShowTeamScreen();
+			scene.Frames();
+			var dialog = Assert.Single(Shown<TroopSelectorGrid>());
+			Get<ButtonSymbol>(dialog.Grid.GetComponentInChildren<TroopSelectorGridItem>(), "Button").Click();
+			for (int i = 0; i < 100 && Shown<CharacterDialog>().Length == 0; i++)
+			{
+				System.Threading.Thread.Sleep(10);
+				scene.Frames();
+			}
+			Assert.Equal("t-archer-1", Assert.Single(Shown<CharacterDialog>()).Troop.id);
+			Assert.False(dialog.gameObject.activeSelf);
+			Assert.True(DialogBackgroundSceneView<TroopLeftAndCentralBackgroundView>.Instance);
+			Assert.Equal(Sound.Music.Spaceship, Sound.Current);
+
+			UnityEngine.Object.Destroy(dialog.gameObject);
+			scene.Frames();
+			Assert.False(DialogBackgroundSceneView<TroopLeftAndCentralBackgroundView>.Instance);
+			Assert.Equal(Sound.Music.Canvas, Sound.Current);
+
+			// Without a grid prefab in the config the outpost picker is its own dialog.
+			Config.Shared.uiConfig.uIConfigTO.troopGridDialog = null;
+			Prefab<OutpostTroopSelectorDialog>("UI/dialogs/OutpostTroopSelectorDialog");
+			TroopSelectorGrid.ShowForTroopOutpost(t => { });
+			Assert.Single(Shown<OutpostTroopSelectorDialog>());
+		}
+	}
+
+	[Fact]
 	public void UnlockTroopDialogShowsTheTroopAndNothingForAnUnknownOne()
 	{
 		using (var scene = new EngineScene())
