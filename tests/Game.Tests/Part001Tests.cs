@@ -47,6 +47,16 @@ public class Part001Tests : IClassFixture<HostFixture>
 		// A hidden next level is found only when asked for.
 		Assert.Null(EntityConfigUtils.FindNextLevel(Building("beacon-1")));
 		Assert.Same(Building("beacon-2"), EntityConfigUtils.FindNextLevel(Building("beacon-1"), true));
+
+		// Obstacles have none (a type the serializer cannot read, so not in the baked config).
+		WithConfig(to =>
+		{
+			to.buildingUpgradePaths.Add(new BuildingUpgradePathTO { id = "rock" });
+			for (int level = 1; level <= 2; level++)
+			{
+				to.buildings.Add(new BuildingTemplateTO { id = "rock-" + level, type = BuildingType.Obstacle, buildingUpgradePath = "rock", entity = new EntityTemplateTO { level = level } });
+			}
+		}, () => Assert.Null(EntityConfigUtils.FindNextLevel(Building("rock-1"))));
 	}
 
 	[Fact]
