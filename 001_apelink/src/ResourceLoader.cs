@@ -86,6 +86,19 @@ public class ResourceLoader : MonoBehaviour
 	}
 
 	/// <summary>
+	/// Shows the image asset in the sprite; the sprite keeps its size (pixel-perfect sizing has
+	/// nothing to do in this build).
+	/// </summary>
+	public void LoadInto(UISprite sprite, UnityAsset image, bool makePixelPerfect)
+	{
+		Object resource = Load(image);
+		if (resource && sprite)
+		{
+			sprite.spriteName = resource.name;
+		}
+	}
+
+	/// <summary>
 	/// Hands back one hold on a loaded resource; the last one unloads it. Resources this loader did
 	/// not load are left alone.
 	/// </summary>

@@ -31,6 +31,13 @@ public class Session : MonoBehaviour
 
 	public readonly GameNetwork Network = new GameNetwork();
 
+	/// <summary>
+	/// The player's alliance, null while the player is in none.
+	/// </summary>
+	public Alliance MyAlliance;
+
+	public readonly SessionContext Context = new SessionContext();
+
 	private void Awake()
 	{
 		instance = this;

@@ -7,6 +7,16 @@ using System.Collections.Generic;
 public class SessionQueues
 {
 	private readonly Queue<Action<CanvasHud>> canvas = new Queue<Action<CanvasHud>>();
+	private readonly Queue<Action> nonBattle = new Queue<Action>();
+
+	/// <summary>
+	/// Runs the action once the player is out of battle; this build has no battles, so at once.
+	/// </summary>
+	public void QueueNonBattle(Action action)
+	{
+		nonBattle.Enqueue(action);
+		Run();
+	}
 
 	/// <summary>
 	/// Runs the action with the home screen's HUD once it is up (at once if it is).
@@ -22,6 +32,10 @@ public class SessionQueues
 	/// </summary>
 	public void Run()
 	{
+		while (nonBattle.Count > 0)
+		{
+			nonBattle.Dequeue()();
+		}
 		while (canvas.Count > 0 && CanvasHud.Instance)
 		{
 			canvas.Dequeue()(CanvasHud.Instance);

@@ -1,8 +1,10 @@
 // Stands in for UnityEngine.Object.Instantiate of the game engine: copies a GameObject with its
-// children and components (fields copied, references inside the copied hierarchy pointing at the
-// copies), places it, then sends Awake to the copy's behaviours. Given a component, it copies the
+// children and components (the fields the engine saves copied: public and [SerializeField] ones,
+// not [NonSerialized]; references inside the copied hierarchy pointing at the copies, arrays and
+// lists copied likewise), places it, then sends Awake to the copy's active behaviours. Given a component, it copies the
 // component's object and returns the copy's matching component.
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.Reflection;
 
@@ -20,7 +22,7 @@ namespace UnityEngine
 			copy.name = source.name + "(Clone)";
 			copy.transform.position = position;
 			copy.transform.rotation = rotation;
-			foreach (var behaviour in copy.GetComponentsInChildren<MonoBehaviour>(true))
+			foreach (var behaviour in copy.GetComponentsInChildren<MonoBehaviour>())
 			{
 				behaviour.SendMessageToSelf("Awake");
 			}
@@ -33,7 +35,7 @@ namespace UnityEngine
 		internal GameObject CopyTree(Dictionary<Object, Object> copies)
 		{
 			var copy = new GameObject(name);
-			copy.activeSelf = activeSelf;
+			copy.activeSelf = isAsset ? assetActive : activeSelf;
 			copies[this] = copy;
 			copies[ownTransform] = copy.ownTransform;
 			copy.ownTransform.position = ownTransform.position;
@@ -55,6 +57,34 @@ namespace UnityEngine
 			return copy;
 		}
 
+		static object CopyValue(object value, Dictionary<Object, Object> copies)
+		{
+			Object copied;
+			if (value is Object o && copies.TryGetValue(o, out copied))
+			{
+				return copied;
+			}
+			if (value is Array array)
+			{
+				var copy = Array.CreateInstance(array.GetType().GetElementType(), array.Length);
+				for (int i = 0; i < array.Length; i++)
+				{
+					copy.SetValue(CopyValue(array.GetValue(i), copies), i);
+				}
+				return copy;
+			}
+			if (value is IList list && value.GetType().IsGenericType && value.GetType().GetGenericTypeDefinition() == typeof(List<>))
+			{
+				var copy = (IList)Activator.CreateInstance(value.GetType());
+				foreach (var item in list)
+				{
+					copy.Add(CopyValue(item, copies));
+				}
+				return copy;
+			}
+			return value;
+		}
+
 		internal void CopyFields(Dictionary<Object, Object> copies)
 		{
 			foreach (var component in components)
@@ -68,13 +98,10 @@ namespace UnityEngine
 				{
 					foreach (var field in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
 					{
-						var value = field.GetValue(component);
-						Object copied;
-						if (value is Object o && copies.TryGetValue(o, out copied))
+						if ((field.IsPublic || field.IsDefined(typeof(SerializeField), false)) && !field.IsNotSerialized)
 						{
-							value = copied;
+							field.SetValue(added, CopyValue(field.GetValue(component), copies));
 						}
-						field.SetValue(added, value);
 					}
 				}
 				if (added is MonoBehaviour behaviour)

@@ -2,6 +2,7 @@
 // EngineLoop.ResourceFolder named by its path without the file's extension (as the engine names
 // resources: "web/index.html" is the file web/index.html.bytes) and hands it out as a TextAsset.
 // A ScriptableObject is read from its JSON file (see ScriptableObject), an image as a Texture2D.
+// Prefab assets come first (ResourcesPrefabs.cs).
 // FindObjectsOfTypeAll gives every live object of the type; UnloadAsset drops a loaded asset.
 using System.IO;
 using System.Linq;
@@ -12,6 +13,10 @@ namespace UnityEngine
 	{
 		public static T Load<T>(string path) where T : Object
 		{
+			if (LoadAsset(path) is T asset)
+			{
+				return asset;
+			}
 			if (typeof(ScriptableObject).IsAssignableFrom(typeof(T)))
 			{
 				return LoadScriptableObject(path, typeof(T)) as T;

@@ -1,0 +1,67 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using com.torvinex.wolf.config;
+
+/// <summary>
+/// Helpers over the config: values set per environment, and shop and troop questions the UI asks.
+/// </summary>
+public static class ConfigUtils
+{
+	/// <summary>
+	/// The environment the game runs in (setting WOLF_ENVIRONMENT); config values can differ per
+	/// environment.
+	/// </summary>
+	public static string Environment = System.Environment.GetEnvironmentVariable("WOLF_ENVIRONMENT") ?? string.Empty;
+
+	/// <summary>
+	/// The value set for this environment, else the one set for every environment (no environment
+	/// named), else the default.
+	/// </summary>
+	public static bool Resolve(List<EnvironmentBoolTO> values, bool defaultValue)
+	{
+		EnvironmentBoolTO found = Find(values, v => v.environment);
+		return found == null ? defaultValue : found.value;
+	}
+
+	public static string Resolve(List<EnvironmentStringTO> values)
+	{
+		EnvironmentStringTO found = Find(values, v => v.environment);
+		return found == null ? null : found.value;
+	}
+
+	private static T Find<T>(List<T> values, Func<T, string> environment) where T : class
+	{
+		if (values == null)
+		{
+			return null;
+		}
+		return values.FirstOrDefault(v => environment(v) == Environment)
+			?? values.FirstOrDefault(v => string.IsNullOrEmpty(environment(v)));
+	}
+
+	/// <summary>
+	/// A reward of a chest that is a supply drop.
+	/// </summary>
+	public static bool IsFromSupplyDrop(BaseRewardTO reward)
+	{
+		if (reward.ChestReward == null)
+		{
+			return false;
+		}
+		ClientChestTemplate chest = Config.Shared.GetClientChestById(reward.ChestReward.chestId);
+		return chest != null && chest.clientChestTemplateTO.supplyDrop;
+	}
+
+	/// <summary>
+	/// The troop is a next level and the player has the level below it.
+	/// </summary>
+	public static bool IsTroopUpgradeAvailableRightNow(UserProfile profile, TroopTemplate troop)
+	{
+		if (profile == null || troop == null || troop.level <= 1)
+		{
+			return false;
+		}
+		return profile.Troops.GetTroopsUnlocked().Exists(t => t.troopUpgradePath == troop.troopUpgradePath && t.level == troop.level - 1);
+	}
+}
