@@ -64,4 +64,27 @@ public static class ConfigUtils
 		}
 		return profile.Troops.GetTroopsUnlocked().Exists(t => t.troopUpgradePath == troop.troopUpgradePath && t.level == troop.level - 1);
 	}
+
+	/// <summary>
+	/// How many buildings of the category the player can buy now (as each shop item counts them):
+	/// those whose requirements pass, or fail only on cost, and that cost more than HC alone.
+	/// </summary>
+	public static int GetRoosterCountForShopCategory(ShopCategory category)
+	{
+		int count = 0;
+		foreach (ShopCategoryItem item in category.items)
+		{
+			BuildingTemplate building = item.building;
+			if (building == null || building.costs.All(c => c.type == ResourceType.HC))
+			{
+				continue;
+			}
+			Requirements.EvalResult result = Requirements.EvalBuilding(new RequirementContext(Session.Instance.Profile, building));
+			if (result.Passed || result.IsCostRelatedRequirementOnly())
+			{
+				count++;
+			}
+		}
+		return count;
+	}
 }

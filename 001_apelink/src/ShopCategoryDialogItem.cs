@@ -499,7 +499,7 @@ public class ShopCategoryDialogItem : MonoBehaviour
 	{
 		TrackEvent(bundle.id);
 		Session.Instance.StartCoroutine(
-			WolfIAP.StartPurchaseTask(bundle,parentAppFunnelPage: "shop")
+			WolfIAP.StartPurchaseTask(bundle,trafficSource: "shop")
 		);
 	}
 

@@ -300,6 +300,58 @@ public class Part001UiTests
 	}
 
 	[Fact]
+	public void UpgradeSlotOpensTheUpgradeDialogWithCostsTimeAndBrowsing()
+	{
+		using (var scene = new EngineScene())
+		{
+			var config = UseConfig(to =>
+			{
+				TroopConfig(to);
+				Asset(to, "a-upgrade", "UI/troops/TroopUpgradeDialog");
+				to.uiConfig.troopUpgradeDialogPrefab = "a-upgrade";
+			});
+			NewProfile().Troops.SetUnlocked(new[] { config.GetTroopById("t-archer-1"), config.GetTroopById("t-knight-1") });
+
+			var prefab = Prefab<TroopUpgradeDialog>("UI/troops/TroopUpgradeDialog");
+			var selector = prefab.gameObject.AddComponent<PanelSelector>();
+			selector.NextButton = Child<ButtonSymbol>(prefab, "Next");
+			var details = Child<TroopDetailPanel>(prefab, "Details");
+			details.NameLabel = Child<UILabel>(details, "Name");
+			Set(prefab, "detailsPanel", details);
+			var upgrade = Child<ButtonSymbol>(prefab, "Upgrade");
+			Child<ResourceAmountSymbol>(upgrade, "Cost1").AmountLabel = Child<UILabel>(upgrade, "Amount1");
+			Child<ResourceAmountSymbol>(upgrade, "Cost2").AmountLabel = Child<UILabel>(upgrade, "Amount2");
+			Set(prefab, "upgradeButton", upgrade);
+			Set(prefab, "upgradeTime", Child<UILabel>(prefab, "Time"));
+
+			var slot = new GameObject("Slot").AddComponent<TroopUpgradeSlot>();
+			slot.SetTemplate(config.GetTroopById("t-knight-2"));
+			slot.SlotClicked();
+
+			var dialog = Assert.Single(Shown<TroopUpgradeDialog>());
+			var costs = dialog.GetComponentsInChildren<ResourceAmountSymbol>(true);
+			Assert.Equal("t-knight-2", Get<TroopDetailPanel>(dialog, "detailsPanel").Troop.id);
+			Assert.Equal(new[] { true, false }, costs.Select(c => c.gameObject.activeSelf));
+			Assert.Equal("700", costs[0].AmountLabel.text);
+			Assert.NotEmpty(Get<UILabel>(dialog, "upgradeTime").text);
+
+			dialog.GetComponent<PanelSelector>().NextButton.Click();
+			Assert.Equal("t-archer-2", Get<TroopDetailPanel>(dialog, "detailsPanel").Troop.id);
+			Assert.Equal(new[] { true, true }, costs.Select(c => c.gameObject.activeSelf));
+
+			// The upgrade goes ahead (and the dialogs close) only when the costs can be paid.
+			var profile = Session.Instance.Profile;
+			profile.Resources.Set(ResourceType.NA, 200);
+			upgrade = Get<ButtonSymbol>(dialog, "upgradeButton");
+			upgrade.Click();
+			Assert.True(dialog.gameObject.activeSelf);
+			profile.Resources.Set(ResourceType.NA, 340);
+			upgrade.Click();
+			Assert.False(dialog.gameObject.activeSelf);
+		}
+	}
+
+	[Fact]
 	public void UnlockTroopDialogShowsTheTroopAndNothingForAnUnknownOne()
 	{
 		using (var scene = new EngineScene())
@@ -317,6 +369,74 @@ public class Part001UiTests
 			var dialog = UnlockTroopDialog.Show("t-knight-1");
 			Assert.Equal("t-knight-1", dialog.TroopPreview.Troop.id);
 			Assert.Same(dialog, Assert.Single(Shown<UnlockTroopDialog>()));
+		}
+	}
+
+	// +-----------------------------------------------+
+	// | Shop
+	// +-----------------------------------------------+
+	static void ShopConfig(GameConfigTO to, bool disableIAPs)
+	{
+		to.resourceBundles.Add(new ResourceBundleTO { id = "rb-gold", type = ResourceType.HC, absoluteAmount = 1000, cost = new ResourceTO { type = ResourceType.HC, amount = 10 } });
+		to.inAppPurchaseBundles.Add(new InAppPurchaseBundleTO { id = "iap-gems" });
+		var gold = new ShopCategoryTO { id = "c-gold", name = "Gold" };
+		gold.items.Add(new ShopCategoryItemTO { resourceBundle = "rb-gold" });
+		gold.items.Add(new ShopCategoryItemTO { inAppPurchaseBundle = "iap-gems" });
+		var gems = new ShopCategoryTO { id = "c-gems", name = "Gems" };
+		gems.items.Add(new ShopCategoryItemTO { inAppPurchaseBundle = "iap-gems" });
+		to.shopCategories.Add(gold);
+		to.shopCategories.Add(gems);
+		to.feature.disableIAPs.Add(new EnvironmentBoolTO { value = disableIAPs });
+	}
+
+	/// <summary>The shop prefab: a grid of category tiles, each opening the category dialog.</summary>
+	static void ShopPrefabs()
+	{
+		var item = Prefab<ShopCategoryDialogItem>("UI/shop/Item");
+		item.Portrait = Child<PortraitPanelSymbol>(item, "Portrait");
+		var categoryDialog = Prefab<ShopCategoryDialog>("UI/shop/CategoryDialog");
+		categoryDialog.Grid = Child<UIGrid>(categoryDialog, "Grid");
+		categoryDialog.ItemPrefab = item;
+		var tile = Prefab<ShopDialogCategory>("UI/shop/Category");
+		tile.Portrait = Child<PortraitPanelSymbol>(tile, "Portrait");
+		tile.Portrait.NameLabel = Child<UILabel>(tile.Portrait, "Name");
+		tile.Portrait.Button = Child<ButtonSymbol>(tile.Portrait, "Button");
+		tile.CategoryDialogPrefab = categoryDialog.gameObject;
+		var shop = Prefab<ShopDialog>("UI/dialogs/ShopDialog");
+		shop.WithoutHighlights = Child<UIWidget>(shop, "List").gameObject;
+		Child<UIGrid>(shop.WithoutHighlights.transform, "Grid");
+		shop.CategoryPrefab = tile;
+	}
+
+	[Fact]
+	public void ShopListsTheConfigCategoriesHidingIapOnlyOnesWhenIapsAreDisabledAndOpensOne()
+	{
+		using (var scene = new EngineScene())
+		{
+			NewProfile();
+			ShopPrefabs();
+			UseConfig(to => ShopConfig(to, false));
+			var shop = ShopDialog.Show();
+			Assert.Equal(new[] { "Gold", "Gems" }, shop.categoryUis.Select(c => c.Portrait.NameLabel.text));
+			shop.Close();
+			scene.Frames();
+
+			UseConfig(to => ShopConfig(to, true));
+			shop = ShopDialog.Show();
+			Assert.IsType<InShopContext>(Session.Instance.Context.Current);
+			var tile = Assert.Single(shop.categoryUis);
+			Assert.Equal("Gold", tile.Portrait.NameLabel.text);
+
+			tile.Portrait.Button.Click();
+			var category = Assert.Single(Shown<ShopCategoryDialog>());
+			Assert.Equal("c-gold", category.Category.id);
+			Assert.Equal(2, category.itemUis.Count);
+			Assert.False(shop.gameObject.activeSelf);
+
+			category.Close();
+			Assert.True(shop.gameObject.activeSelf);
+			shop.Close();
+			Assert.Null(Session.Instance.Context.Current);
 		}
 	}
 
