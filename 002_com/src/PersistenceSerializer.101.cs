@@ -164,6 +164,15 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
 
     private static void Write(global::com.torvinex.wolf.config.CurrencyRewardTO obj, ProtoBuf.ProtoWriter writer) {
         if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.config.CurrencyRewardTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.config.CurrencyRewardTO), ((object)obj).GetType());
+        { // resource
+            global::com.torvinex.wolf.config.ResourceTO value = obj.resource;
+            if (value != null) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(value, writer);
+                PersistenceSerializer.Write(value, writer);
+                ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+            }
+        }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
@@ -172,6 +181,13 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
         while ((field = reader.ReadFieldHeader()) > 0) {
             if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.CurrencyRewardTO(), reader);
             switch (field) {
+                case 1: {
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                    global::com.torvinex.wolf.config.ResourceTO result = PersistenceSerializer.Read(obj.resource, reader);
+                    ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    if (result != null) obj.resource = result;
+                    continue;
+                }
                 default: reader.AppendExtensionData(obj); continue;
             }
         }

@@ -121,6 +121,13 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
 
     private static void Write(global::com.torvinex.wolf.config.EntranceTemplateTO obj, ProtoBuf.ProtoWriter writer) {
         if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.config.EntranceTemplateTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.config.EntranceTemplateTO), ((object)obj).GetType());
+        { // id
+            string value = obj.id;
+            if (value != null && value != "") {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+                ProtoBuf.ProtoWriter.WriteString(value, writer);
+            }
+        }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
@@ -129,6 +136,7 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
         while ((field = reader.ReadFieldHeader()) > 0) {
             if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.EntranceTemplateTO(), reader);
             switch (field) {
+                case 1: obj.id = reader.ReadString(); continue;
                 default: reader.AppendExtensionData(obj); continue;
             }
         }

@@ -1,6 +1,15 @@
 public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
     private static void Write(global::com.torvinex.wolf.config.InAppPurchaseBundleItemTO obj, ProtoBuf.ProtoWriter writer) {
         if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.config.InAppPurchaseBundleItemTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.config.InAppPurchaseBundleItemTO), ((object)obj).GetType());
+        { // reward
+            global::com.torvinex.wolf.config.BaseRewardTO value = obj.reward;
+            if (value != null) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(value, writer);
+                PersistenceSerializer.Write(value, writer);
+                ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+            }
+        }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
@@ -9,6 +18,13 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
         while ((field = reader.ReadFieldHeader()) > 0) {
             if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.InAppPurchaseBundleItemTO(), reader);
             switch (field) {
+                case 1: {
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                    global::com.torvinex.wolf.config.BaseRewardTO result = PersistenceSerializer.Read(obj.reward, reader);
+                    ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    if (result != null) obj.reward = result;
+                    continue;
+                }
                 default: reader.AppendExtensionData(obj); continue;
             }
         }
@@ -18,6 +34,36 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
 
     private static void Write(global::com.torvinex.wolf.config.InAppPurchaseBundleTO obj, ProtoBuf.ProtoWriter writer) {
         if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.config.InAppPurchaseBundleTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.config.InAppPurchaseBundleTO), ((object)obj).GetType());
+        { // id
+            string value = obj.id;
+            if (value != null && value != "") {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+                ProtoBuf.ProtoWriter.WriteString(value, writer);
+            }
+        }
+        { // calloutText
+            string value = obj.calloutText;
+            if (value != null && value != "") {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+                ProtoBuf.ProtoWriter.WriteString(value, writer);
+            }
+        }
+        { // sku
+            string value = obj.sku;
+            if (value != null && value != "") {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
+                ProtoBuf.ProtoWriter.WriteString(value, writer);
+            }
+        }
+        { // items
+            System.Collections.Generic.List<global::com.torvinex.wolf.config.InAppPurchaseBundleItemTO> list = obj.items;
+            if (list != null) foreach (global::com.torvinex.wolf.config.InAppPurchaseBundleItemTO item in list) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+                PersistenceSerializer.Write(item, writer);
+                ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+            }
+        }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
@@ -26,6 +72,19 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
         while ((field = reader.ReadFieldHeader()) > 0) {
             if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.InAppPurchaseBundleTO(), reader);
             switch (field) {
+                case 1: obj.id = reader.ReadString(); continue;
+                case 2: obj.calloutText = reader.ReadString(); continue;
+                case 3: obj.sku = reader.ReadString(); continue;
+                case 4: {
+                    System.Collections.Generic.List<global::com.torvinex.wolf.config.InAppPurchaseBundleItemTO> list = obj.items;
+                    int fieldNumber = reader.FieldNumber;
+                    do {
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        list.Add(PersistenceSerializer.Read((global::com.torvinex.wolf.config.InAppPurchaseBundleItemTO)null, reader));
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    } while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
                 default: reader.AppendExtensionData(obj); continue;
             }
         }
@@ -35,6 +94,29 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
 
     private static void Write(global::com.torvinex.wolf.config.InAppPurchaseSkuTO obj, ProtoBuf.ProtoWriter writer) {
         if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.config.InAppPurchaseSkuTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.config.InAppPurchaseSkuTO), ((object)obj).GetType());
+        { // id
+            string value = obj.id;
+            if (value != null && value != "") {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+                ProtoBuf.ProtoWriter.WriteString(value, writer);
+            }
+        }
+        { // googlePlaySku
+            System.Collections.Generic.List<global::com.torvinex.wolf.config.EnvironmentStringTO> list = obj.googlePlaySku;
+            if (list != null) foreach (global::com.torvinex.wolf.config.EnvironmentStringTO item in list) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+                PersistenceSerializer.Write(item, writer);
+                ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+            }
+        }
+        { // nominalUsdCentsValue
+            int value = obj.nominalUsdCentsValue;
+            if (value != 0) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(value, writer);
+            }
+        }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
@@ -43,6 +125,18 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
         while ((field = reader.ReadFieldHeader()) > 0) {
             if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.InAppPurchaseSkuTO(), reader);
             switch (field) {
+                case 1: obj.id = reader.ReadString(); continue;
+                case 2: {
+                    System.Collections.Generic.List<global::com.torvinex.wolf.config.EnvironmentStringTO> list = obj.googlePlaySku;
+                    int fieldNumber = reader.FieldNumber;
+                    do {
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        list.Add(PersistenceSerializer.Read((global::com.torvinex.wolf.config.EnvironmentStringTO)null, reader));
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    } while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 3: obj.nominalUsdCentsValue = reader.ReadInt32(); continue;
                 default: reader.AppendExtensionData(obj); continue;
             }
         }
@@ -69,6 +163,22 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
 
     private static void Write(global::com.torvinex.wolf.config.InAppPurchaseTimelineStepTO obj, ProtoBuf.ProtoWriter writer) {
         if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.config.InAppPurchaseTimelineStepTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.config.InAppPurchaseTimelineStepTO), ((object)obj).GetType());
+        { // id
+            string value = obj.id;
+            if (value != null && value != "") {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+                ProtoBuf.ProtoWriter.WriteString(value, writer);
+            }
+        }
+        { // InAppPurchaseTimelineStepBundle
+            global::com.torvinex.wolf.config.InAppPurchaseTimelineStepBundleTO value = obj.InAppPurchaseTimelineStepBundle;
+            if (value != null) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(value, writer);
+                PersistenceSerializer.Write(value, writer);
+                ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+            }
+        }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
@@ -77,6 +187,14 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
         while ((field = reader.ReadFieldHeader()) > 0) {
             if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.InAppPurchaseTimelineStepTO(), reader);
             switch (field) {
+                case 1: obj.id = reader.ReadString(); continue;
+                case 2: {
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                    global::com.torvinex.wolf.config.InAppPurchaseTimelineStepBundleTO result = PersistenceSerializer.Read(obj.InAppPurchaseTimelineStepBundle, reader);
+                    ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    if (result != null) obj.InAppPurchaseTimelineStepBundle = result;
+                    continue;
+                }
                 default: reader.AppendExtensionData(obj); continue;
             }
         }
@@ -103,6 +221,13 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
 
     private static void Write(global::com.torvinex.wolf.config.InAppPurchaseTimelineTO obj, ProtoBuf.ProtoWriter writer) {
         if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.config.InAppPurchaseTimelineTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.config.InAppPurchaseTimelineTO), ((object)obj).GetType());
+        { // id
+            string value = obj.id;
+            if (value != null && value != "") {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+                ProtoBuf.ProtoWriter.WriteString(value, writer);
+            }
+        }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
@@ -111,6 +236,7 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
         while ((field = reader.ReadFieldHeader()) > 0) {
             if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.InAppPurchaseTimelineTO(), reader);
             switch (field) {
+                case 1: obj.id = reader.ReadString(); continue;
                 default: reader.AppendExtensionData(obj); continue;
             }
         }
@@ -137,6 +263,13 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
 
     private static void Write(global::com.torvinex.wolf.config.InShopContextTO obj, ProtoBuf.ProtoWriter writer) {
         if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.config.InShopContextTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.config.InShopContextTO), ((object)obj).GetType());
+        { // inShopCategory
+            string value = obj.inShopCategory;
+            if (value != null && value != "") {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+                ProtoBuf.ProtoWriter.WriteString(value, writer);
+            }
+        }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
@@ -145,6 +278,7 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
         while ((field = reader.ReadFieldHeader()) > 0) {
             if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.InShopContextTO(), reader);
             switch (field) {
+                case 1: obj.inShopCategory = reader.ReadString(); continue;
                 default: reader.AppendExtensionData(obj); continue;
             }
         }
@@ -358,90 +492,5 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
             default: reader.ThrowEnumException(typeof(global::com.torvinex.wolf.config.LeaderboardType), raw); break;
         }
         return result;
-    }
-
-    private static void Write(global::com.torvinex.wolf.config.LeagueLevelRewardTO obj, ProtoBuf.ProtoWriter writer) {
-        if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.config.LeagueLevelRewardTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.config.LeagueLevelRewardTO), ((object)obj).GetType());
-        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
-    }
-
-    private static global::com.torvinex.wolf.config.LeagueLevelRewardTO Read(global::com.torvinex.wolf.config.LeagueLevelRewardTO obj, ProtoBuf.ProtoReader reader) {
-        int field;
-        while ((field = reader.ReadFieldHeader()) > 0) {
-            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.LeagueLevelRewardTO(), reader);
-            switch (field) {
-                default: reader.AppendExtensionData(obj); continue;
-            }
-        }
-        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.LeagueLevelRewardTO(), reader);
-        return obj;
-    }
-
-    private static void Write(global::com.torvinex.wolf.config.LockCameraActionTO obj, ProtoBuf.ProtoWriter writer) {
-        if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.config.LockCameraActionTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.config.LockCameraActionTO), ((object)obj).GetType());
-        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
-    }
-
-    private static global::com.torvinex.wolf.config.LockCameraActionTO Read(global::com.torvinex.wolf.config.LockCameraActionTO obj, ProtoBuf.ProtoReader reader) {
-        int field;
-        while ((field = reader.ReadFieldHeader()) > 0) {
-            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.LockCameraActionTO(), reader);
-            switch (field) {
-                default: reader.AppendExtensionData(obj); continue;
-            }
-        }
-        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.LockCameraActionTO(), reader);
-        return obj;
-    }
-
-    private static void Write(global::com.torvinex.wolf.config.ManaActionTO obj, ProtoBuf.ProtoWriter writer) {
-        if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.config.ManaActionTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.config.ManaActionTO), ((object)obj).GetType());
-        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
-    }
-
-    private static global::com.torvinex.wolf.config.ManaActionTO Read(global::com.torvinex.wolf.config.ManaActionTO obj, ProtoBuf.ProtoReader reader) {
-        int field;
-        while ((field = reader.ReadFieldHeader()) > 0) {
-            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.ManaActionTO(), reader);
-            switch (field) {
-                default: reader.AppendExtensionData(obj); continue;
-            }
-        }
-        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.ManaActionTO(), reader);
-        return obj;
-    }
-
-    private static void Write(global::com.torvinex.wolf.config.ManaRequirementTO obj, ProtoBuf.ProtoWriter writer) {
-        if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.config.ManaRequirementTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.config.ManaRequirementTO), ((object)obj).GetType());
-        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
-    }
-
-    private static global::com.torvinex.wolf.config.ManaRequirementTO Read(global::com.torvinex.wolf.config.ManaRequirementTO obj, ProtoBuf.ProtoReader reader) {
-        int field;
-        while ((field = reader.ReadFieldHeader()) > 0) {
-            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.ManaRequirementTO(), reader);
-            switch (field) {
-                default: reader.AppendExtensionData(obj); continue;
-            }
-        }
-        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.ManaRequirementTO(), reader);
-        return obj;
-    }
-
-    private static void Write(global::com.torvinex.wolf.config.MapNodeTO obj, ProtoBuf.ProtoWriter writer) {
-        if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.config.MapNodeTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.config.MapNodeTO), ((object)obj).GetType());
-        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
-    }
-
-    private static global::com.torvinex.wolf.config.MapNodeTO Read(global::com.torvinex.wolf.config.MapNodeTO obj, ProtoBuf.ProtoReader reader) {
-        int field;
-        while ((field = reader.ReadFieldHeader()) > 0) {
-            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.MapNodeTO(), reader);
-            switch (field) {
-                default: reader.AppendExtensionData(obj); continue;
-            }
-        }
-        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.MapNodeTO(), reader);
-        return obj;
     }
 }

@@ -1,4 +1,89 @@
 public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
+    private static void Write(global::com.torvinex.wolf.config.LeagueLevelRewardTO obj, ProtoBuf.ProtoWriter writer) {
+        if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.config.LeagueLevelRewardTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.config.LeagueLevelRewardTO), ((object)obj).GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static global::com.torvinex.wolf.config.LeagueLevelRewardTO Read(global::com.torvinex.wolf.config.LeagueLevelRewardTO obj, ProtoBuf.ProtoReader reader) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.LeagueLevelRewardTO(), reader);
+            switch (field) {
+                default: reader.AppendExtensionData(obj); continue;
+            }
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.LeagueLevelRewardTO(), reader);
+        return obj;
+    }
+
+    private static void Write(global::com.torvinex.wolf.config.LockCameraActionTO obj, ProtoBuf.ProtoWriter writer) {
+        if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.config.LockCameraActionTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.config.LockCameraActionTO), ((object)obj).GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static global::com.torvinex.wolf.config.LockCameraActionTO Read(global::com.torvinex.wolf.config.LockCameraActionTO obj, ProtoBuf.ProtoReader reader) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.LockCameraActionTO(), reader);
+            switch (field) {
+                default: reader.AppendExtensionData(obj); continue;
+            }
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.LockCameraActionTO(), reader);
+        return obj;
+    }
+
+    private static void Write(global::com.torvinex.wolf.config.ManaActionTO obj, ProtoBuf.ProtoWriter writer) {
+        if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.config.ManaActionTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.config.ManaActionTO), ((object)obj).GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static global::com.torvinex.wolf.config.ManaActionTO Read(global::com.torvinex.wolf.config.ManaActionTO obj, ProtoBuf.ProtoReader reader) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.ManaActionTO(), reader);
+            switch (field) {
+                default: reader.AppendExtensionData(obj); continue;
+            }
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.ManaActionTO(), reader);
+        return obj;
+    }
+
+    private static void Write(global::com.torvinex.wolf.config.ManaRequirementTO obj, ProtoBuf.ProtoWriter writer) {
+        if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.config.ManaRequirementTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.config.ManaRequirementTO), ((object)obj).GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static global::com.torvinex.wolf.config.ManaRequirementTO Read(global::com.torvinex.wolf.config.ManaRequirementTO obj, ProtoBuf.ProtoReader reader) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.ManaRequirementTO(), reader);
+            switch (field) {
+                default: reader.AppendExtensionData(obj); continue;
+            }
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.ManaRequirementTO(), reader);
+        return obj;
+    }
+
+    private static void Write(global::com.torvinex.wolf.config.MapNodeTO obj, ProtoBuf.ProtoWriter writer) {
+        if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.config.MapNodeTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.config.MapNodeTO), ((object)obj).GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static global::com.torvinex.wolf.config.MapNodeTO Read(global::com.torvinex.wolf.config.MapNodeTO obj, ProtoBuf.ProtoReader reader) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.MapNodeTO(), reader);
+            switch (field) {
+                default: reader.AppendExtensionData(obj); continue;
+            }
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.MapNodeTO(), reader);
+        return obj;
+    }
+
     private static void Write(global::com.torvinex.wolf.config.ModifyTagEffectTO obj, ProtoBuf.ProtoWriter writer) {
         if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.config.ModifyTagEffectTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.config.ModifyTagEffectTO), ((object)obj).GetType());
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -347,91 +432,6 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
             }
         }
         if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.PlayerLeagueLevelRequirementTO(), reader);
-        return obj;
-    }
-
-    private static void Write(global::com.torvinex.wolf.config.PlayerLevelRequirementTO obj, ProtoBuf.ProtoWriter writer) {
-        if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.config.PlayerLevelRequirementTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.config.PlayerLevelRequirementTO), ((object)obj).GetType());
-        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
-    }
-
-    private static global::com.torvinex.wolf.config.PlayerLevelRequirementTO Read(global::com.torvinex.wolf.config.PlayerLevelRequirementTO obj, ProtoBuf.ProtoReader reader) {
-        int field;
-        while ((field = reader.ReadFieldHeader()) > 0) {
-            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.PlayerLevelRequirementTO(), reader);
-            switch (field) {
-                default: reader.AppendExtensionData(obj); continue;
-            }
-        }
-        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.PlayerLevelRequirementTO(), reader);
-        return obj;
-    }
-
-    private static void Write(global::com.torvinex.wolf.config.PlayerLevelTO obj, ProtoBuf.ProtoWriter writer) {
-        if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.config.PlayerLevelTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.config.PlayerLevelTO), ((object)obj).GetType());
-        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
-    }
-
-    private static global::com.torvinex.wolf.config.PlayerLevelTO Read(global::com.torvinex.wolf.config.PlayerLevelTO obj, ProtoBuf.ProtoReader reader) {
-        int field;
-        while ((field = reader.ReadFieldHeader()) > 0) {
-            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.PlayerLevelTO(), reader);
-            switch (field) {
-                default: reader.AppendExtensionData(obj); continue;
-            }
-        }
-        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.PlayerLevelTO(), reader);
-        return obj;
-    }
-
-    private static void Write(global::com.torvinex.wolf.config.PlayerNameChangeRewardTO obj, ProtoBuf.ProtoWriter writer) {
-        if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.config.PlayerNameChangeRewardTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.config.PlayerNameChangeRewardTO), ((object)obj).GetType());
-        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
-    }
-
-    private static global::com.torvinex.wolf.config.PlayerNameChangeRewardTO Read(global::com.torvinex.wolf.config.PlayerNameChangeRewardTO obj, ProtoBuf.ProtoReader reader) {
-        int field;
-        while ((field = reader.ReadFieldHeader()) > 0) {
-            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.PlayerNameChangeRewardTO(), reader);
-            switch (field) {
-                default: reader.AppendExtensionData(obj); continue;
-            }
-        }
-        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.PlayerNameChangeRewardTO(), reader);
-        return obj;
-    }
-
-    private static void Write(global::com.torvinex.wolf.config.PlayerStatTO obj, ProtoBuf.ProtoWriter writer) {
-        if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.config.PlayerStatTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.config.PlayerStatTO), ((object)obj).GetType());
-        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
-    }
-
-    private static global::com.torvinex.wolf.config.PlayerStatTO Read(global::com.torvinex.wolf.config.PlayerStatTO obj, ProtoBuf.ProtoReader reader) {
-        int field;
-        while ((field = reader.ReadFieldHeader()) > 0) {
-            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.PlayerStatTO(), reader);
-            switch (field) {
-                default: reader.AppendExtensionData(obj); continue;
-            }
-        }
-        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.PlayerStatTO(), reader);
-        return obj;
-    }
-
-    private static void Write(global::com.torvinex.wolf.config.PlayerSwitchTO obj, ProtoBuf.ProtoWriter writer) {
-        if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.config.PlayerSwitchTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.config.PlayerSwitchTO), ((object)obj).GetType());
-        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
-    }
-
-    private static global::com.torvinex.wolf.config.PlayerSwitchTO Read(global::com.torvinex.wolf.config.PlayerSwitchTO obj, ProtoBuf.ProtoReader reader) {
-        int field;
-        while ((field = reader.ReadFieldHeader()) > 0) {
-            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.PlayerSwitchTO(), reader);
-            switch (field) {
-                default: reader.AppendExtensionData(obj); continue;
-            }
-        }
-        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.PlayerSwitchTO(), reader);
         return obj;
     }
 }

@@ -1,4 +1,105 @@
 public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
+    private static void Write(global::com.torvinex.wolf.config.PlayerLevelRequirementTO obj, ProtoBuf.ProtoWriter writer) {
+        if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.config.PlayerLevelRequirementTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.config.PlayerLevelRequirementTO), ((object)obj).GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static global::com.torvinex.wolf.config.PlayerLevelRequirementTO Read(global::com.torvinex.wolf.config.PlayerLevelRequirementTO obj, ProtoBuf.ProtoReader reader) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.PlayerLevelRequirementTO(), reader);
+            switch (field) {
+                default: reader.AppendExtensionData(obj); continue;
+            }
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.PlayerLevelRequirementTO(), reader);
+        return obj;
+    }
+
+    private static void Write(global::com.torvinex.wolf.config.PlayerLevelTO obj, ProtoBuf.ProtoWriter writer) {
+        if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.config.PlayerLevelTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.config.PlayerLevelTO), ((object)obj).GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static global::com.torvinex.wolf.config.PlayerLevelTO Read(global::com.torvinex.wolf.config.PlayerLevelTO obj, ProtoBuf.ProtoReader reader) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.PlayerLevelTO(), reader);
+            switch (field) {
+                default: reader.AppendExtensionData(obj); continue;
+            }
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.PlayerLevelTO(), reader);
+        return obj;
+    }
+
+    private static void Write(global::com.torvinex.wolf.config.PlayerNameChangeRewardTO obj, ProtoBuf.ProtoWriter writer) {
+        if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.config.PlayerNameChangeRewardTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.config.PlayerNameChangeRewardTO), ((object)obj).GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static global::com.torvinex.wolf.config.PlayerNameChangeRewardTO Read(global::com.torvinex.wolf.config.PlayerNameChangeRewardTO obj, ProtoBuf.ProtoReader reader) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.PlayerNameChangeRewardTO(), reader);
+            switch (field) {
+                default: reader.AppendExtensionData(obj); continue;
+            }
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.PlayerNameChangeRewardTO(), reader);
+        return obj;
+    }
+
+    private static void Write(global::com.torvinex.wolf.config.PlayerStatTO obj, ProtoBuf.ProtoWriter writer) {
+        if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.config.PlayerStatTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.config.PlayerStatTO), ((object)obj).GetType());
+        { // id
+            string value = obj.id;
+            if (value != null && value != "") {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+                ProtoBuf.ProtoWriter.WriteString(value, writer);
+            }
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static global::com.torvinex.wolf.config.PlayerStatTO Read(global::com.torvinex.wolf.config.PlayerStatTO obj, ProtoBuf.ProtoReader reader) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.PlayerStatTO(), reader);
+            switch (field) {
+                case 1: obj.id = reader.ReadString(); continue;
+                default: reader.AppendExtensionData(obj); continue;
+            }
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.PlayerStatTO(), reader);
+        return obj;
+    }
+
+    private static void Write(global::com.torvinex.wolf.config.PlayerSwitchTO obj, ProtoBuf.ProtoWriter writer) {
+        if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.config.PlayerSwitchTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.config.PlayerSwitchTO), ((object)obj).GetType());
+        { // id
+            string value = obj.id;
+            if (value != null && value != "") {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+                ProtoBuf.ProtoWriter.WriteString(value, writer);
+            }
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static global::com.torvinex.wolf.config.PlayerSwitchTO Read(global::com.torvinex.wolf.config.PlayerSwitchTO obj, ProtoBuf.ProtoReader reader) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.PlayerSwitchTO(), reader);
+            switch (field) {
+                case 1: obj.id = reader.ReadString(); continue;
+                default: reader.AppendExtensionData(obj); continue;
+            }
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.PlayerSwitchTO(), reader);
+        return obj;
+    }
+
     private static void Write(global::com.torvinex.wolf.config.PlayerXPRewardTO obj, ProtoBuf.ProtoWriter writer) {
         if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.config.PlayerXPRewardTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.config.PlayerXPRewardTO), ((object)obj).GetType());
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -401,65 +502,6 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
             }
         }
         if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.ScalingSpriteTO(), reader);
-        return obj;
-    }
-
-    private static void Write(global::com.torvinex.wolf.config.ScreenShakeScale value, ProtoBuf.ProtoWriter writer) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-        switch (value) {
-            case global::com.torvinex.wolf.config.ScreenShakeScale.AutoShake: ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
-            case global::com.torvinex.wolf.config.ScreenShakeScale.VERY_LOW: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
-            case global::com.torvinex.wolf.config.ScreenShakeScale.LOW: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
-            case global::com.torvinex.wolf.config.ScreenShakeScale.MEDIUM: ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
-            case global::com.torvinex.wolf.config.ScreenShakeScale.HIGH: ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
-            default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, value); break;
-        }
-    }
-
-    private static global::com.torvinex.wolf.config.ScreenShakeScale Read(global::com.torvinex.wolf.config.ScreenShakeScale value, ProtoBuf.ProtoReader reader) {
-        global::com.torvinex.wolf.config.ScreenShakeScale result = default(global::com.torvinex.wolf.config.ScreenShakeScale);
-        int raw = reader.ReadInt32();
-        switch (raw) {
-            case 0: result = global::com.torvinex.wolf.config.ScreenShakeScale.AutoShake; break;
-            case 1: result = global::com.torvinex.wolf.config.ScreenShakeScale.VERY_LOW; break;
-            case 2: result = global::com.torvinex.wolf.config.ScreenShakeScale.LOW; break;
-            case 3: result = global::com.torvinex.wolf.config.ScreenShakeScale.MEDIUM; break;
-            case 4: result = global::com.torvinex.wolf.config.ScreenShakeScale.HIGH; break;
-            default: reader.ThrowEnumException(typeof(global::com.torvinex.wolf.config.ScreenShakeScale), raw); break;
-        }
-        return result;
-    }
-
-    private static void Write(global::com.torvinex.wolf.config.SecondRangeTO obj, ProtoBuf.ProtoWriter writer) {
-        if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.config.SecondRangeTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.config.SecondRangeTO), ((object)obj).GetType());
-        { // min
-            long value = obj.min;
-            if (value != 0L) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, writer);
-                ProtoBuf.ProtoWriter.WriteInt64(value, writer);
-            }
-        }
-        { // max
-            long value = obj.max;
-            if (value != 0L) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.SignedVariant, writer);
-                ProtoBuf.ProtoWriter.WriteInt64(value, writer);
-            }
-        }
-        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
-    }
-
-    private static global::com.torvinex.wolf.config.SecondRangeTO Read(global::com.torvinex.wolf.config.SecondRangeTO obj, ProtoBuf.ProtoReader reader) {
-        int field;
-        while ((field = reader.ReadFieldHeader()) > 0) {
-            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.SecondRangeTO(), reader);
-            switch (field) {
-                case 1: reader.Hint(ProtoBuf.WireType.SignedVariant); obj.min = reader.ReadInt64(); continue;
-                case 2: reader.Hint(ProtoBuf.WireType.SignedVariant); obj.max = reader.ReadInt64(); continue;
-                default: reader.AppendExtensionData(obj); continue;
-            }
-        }
-        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.SecondRangeTO(), reader);
         return obj;
     }
 }

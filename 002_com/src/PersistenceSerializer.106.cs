@@ -1,4 +1,63 @@
 public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
+    private static void Write(global::com.torvinex.wolf.config.ScreenShakeScale value, ProtoBuf.ProtoWriter writer) {
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+        switch (value) {
+            case global::com.torvinex.wolf.config.ScreenShakeScale.AutoShake: ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
+            case global::com.torvinex.wolf.config.ScreenShakeScale.VERY_LOW: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+            case global::com.torvinex.wolf.config.ScreenShakeScale.LOW: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+            case global::com.torvinex.wolf.config.ScreenShakeScale.MEDIUM: ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
+            case global::com.torvinex.wolf.config.ScreenShakeScale.HIGH: ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
+            default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, value); break;
+        }
+    }
+
+    private static global::com.torvinex.wolf.config.ScreenShakeScale Read(global::com.torvinex.wolf.config.ScreenShakeScale value, ProtoBuf.ProtoReader reader) {
+        global::com.torvinex.wolf.config.ScreenShakeScale result = default(global::com.torvinex.wolf.config.ScreenShakeScale);
+        int raw = reader.ReadInt32();
+        switch (raw) {
+            case 0: result = global::com.torvinex.wolf.config.ScreenShakeScale.AutoShake; break;
+            case 1: result = global::com.torvinex.wolf.config.ScreenShakeScale.VERY_LOW; break;
+            case 2: result = global::com.torvinex.wolf.config.ScreenShakeScale.LOW; break;
+            case 3: result = global::com.torvinex.wolf.config.ScreenShakeScale.MEDIUM; break;
+            case 4: result = global::com.torvinex.wolf.config.ScreenShakeScale.HIGH; break;
+            default: reader.ThrowEnumException(typeof(global::com.torvinex.wolf.config.ScreenShakeScale), raw); break;
+        }
+        return result;
+    }
+
+    private static void Write(global::com.torvinex.wolf.config.SecondRangeTO obj, ProtoBuf.ProtoWriter writer) {
+        if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.config.SecondRangeTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.config.SecondRangeTO), ((object)obj).GetType());
+        { // min
+            long value = obj.min;
+            if (value != 0L) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, writer);
+                ProtoBuf.ProtoWriter.WriteInt64(value, writer);
+            }
+        }
+        { // max
+            long value = obj.max;
+            if (value != 0L) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.SignedVariant, writer);
+                ProtoBuf.ProtoWriter.WriteInt64(value, writer);
+            }
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static global::com.torvinex.wolf.config.SecondRangeTO Read(global::com.torvinex.wolf.config.SecondRangeTO obj, ProtoBuf.ProtoReader reader) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.SecondRangeTO(), reader);
+            switch (field) {
+                case 1: reader.Hint(ProtoBuf.WireType.SignedVariant); obj.min = reader.ReadInt64(); continue;
+                case 2: reader.Hint(ProtoBuf.WireType.SignedVariant); obj.max = reader.ReadInt64(); continue;
+                default: reader.AppendExtensionData(obj); continue;
+            }
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.SecondRangeTO(), reader);
+        return obj;
+    }
+
     private static void Write(global::com.torvinex.wolf.config.SetDeployZoneTO obj, ProtoBuf.ProtoWriter writer) {
         if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.config.SetDeployZoneTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.config.SetDeployZoneTO), ((object)obj).GetType());
         { // x
@@ -499,80 +558,6 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
             }
         }
         if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.TechniqueLevelTemplateTO(), reader);
-        return obj;
-    }
-
-    private static void Write(global::com.torvinex.wolf.config.TechniqueScoutTO obj, ProtoBuf.ProtoWriter writer) {
-        if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.config.TechniqueScoutTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.config.TechniqueScoutTO), ((object)obj).GetType());
-        { // returnDistance
-            float value = obj.returnDistance;
-            if (value != 0F) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Fixed32, writer);
-                ProtoBuf.ProtoWriter.WriteSingle(value, writer);
-            }
-        }
-        { // driftFactor
-            float value = obj.driftFactor;
-            if (value != 0F) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Fixed32, writer);
-                ProtoBuf.ProtoWriter.WriteSingle(value, writer);
-            }
-        }
-        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
-    }
-
-    private static global::com.torvinex.wolf.config.TechniqueScoutTO Read(global::com.torvinex.wolf.config.TechniqueScoutTO obj, ProtoBuf.ProtoReader reader) {
-        int field;
-        while ((field = reader.ReadFieldHeader()) > 0) {
-            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.TechniqueScoutTO(), reader);
-            switch (field) {
-                case 1: obj.returnDistance = reader.ReadSingle(); continue;
-                case 2: obj.driftFactor = reader.ReadSingle(); continue;
-                default: reader.AppendExtensionData(obj); continue;
-            }
-        }
-        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.TechniqueScoutTO(), reader);
-        return obj;
-    }
-
-    private static void Write(global::com.torvinex.wolf.config.TechniqueSpawnerTO obj, ProtoBuf.ProtoWriter writer) {
-        if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.config.TechniqueSpawnerTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.config.TechniqueSpawnerTO), ((object)obj).GetType());
-        { // travelSpeed
-            float value = obj.travelSpeed;
-            if (value != 0F) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Fixed32, writer);
-                ProtoBuf.ProtoWriter.WriteSingle(value, writer);
-            }
-        }
-        { // activationTime
-            float value = obj.activationTime;
-            if (value != 0F) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Fixed32, writer);
-                ProtoBuf.ProtoWriter.WriteSingle(value, writer);
-            }
-        }
-        { // distanceFromSpawner
-            float value = obj.distanceFromSpawner;
-            if (value != 0F) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Fixed32, writer);
-                ProtoBuf.ProtoWriter.WriteSingle(value, writer);
-            }
-        }
-        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
-    }
-
-    private static global::com.torvinex.wolf.config.TechniqueSpawnerTO Read(global::com.torvinex.wolf.config.TechniqueSpawnerTO obj, ProtoBuf.ProtoReader reader) {
-        int field;
-        while ((field = reader.ReadFieldHeader()) > 0) {
-            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.TechniqueSpawnerTO(), reader);
-            switch (field) {
-                case 4: obj.travelSpeed = reader.ReadSingle(); continue;
-                case 5: obj.activationTime = reader.ReadSingle(); continue;
-                case 6: obj.distanceFromSpawner = reader.ReadSingle(); continue;
-                default: reader.AppendExtensionData(obj); continue;
-            }
-        }
-        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.TechniqueSpawnerTO(), reader);
         return obj;
     }
 }

@@ -1,4 +1,78 @@
 public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
+    private static void Write(global::com.torvinex.wolf.config.TechniqueScoutTO obj, ProtoBuf.ProtoWriter writer) {
+        if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.config.TechniqueScoutTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.config.TechniqueScoutTO), ((object)obj).GetType());
+        { // returnDistance
+            float value = obj.returnDistance;
+            if (value != 0F) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Fixed32, writer);
+                ProtoBuf.ProtoWriter.WriteSingle(value, writer);
+            }
+        }
+        { // driftFactor
+            float value = obj.driftFactor;
+            if (value != 0F) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Fixed32, writer);
+                ProtoBuf.ProtoWriter.WriteSingle(value, writer);
+            }
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static global::com.torvinex.wolf.config.TechniqueScoutTO Read(global::com.torvinex.wolf.config.TechniqueScoutTO obj, ProtoBuf.ProtoReader reader) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.TechniqueScoutTO(), reader);
+            switch (field) {
+                case 1: obj.returnDistance = reader.ReadSingle(); continue;
+                case 2: obj.driftFactor = reader.ReadSingle(); continue;
+                default: reader.AppendExtensionData(obj); continue;
+            }
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.TechniqueScoutTO(), reader);
+        return obj;
+    }
+
+    private static void Write(global::com.torvinex.wolf.config.TechniqueSpawnerTO obj, ProtoBuf.ProtoWriter writer) {
+        if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.config.TechniqueSpawnerTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.config.TechniqueSpawnerTO), ((object)obj).GetType());
+        { // travelSpeed
+            float value = obj.travelSpeed;
+            if (value != 0F) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Fixed32, writer);
+                ProtoBuf.ProtoWriter.WriteSingle(value, writer);
+            }
+        }
+        { // activationTime
+            float value = obj.activationTime;
+            if (value != 0F) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Fixed32, writer);
+                ProtoBuf.ProtoWriter.WriteSingle(value, writer);
+            }
+        }
+        { // distanceFromSpawner
+            float value = obj.distanceFromSpawner;
+            if (value != 0F) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Fixed32, writer);
+                ProtoBuf.ProtoWriter.WriteSingle(value, writer);
+            }
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static global::com.torvinex.wolf.config.TechniqueSpawnerTO Read(global::com.torvinex.wolf.config.TechniqueSpawnerTO obj, ProtoBuf.ProtoReader reader) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.TechniqueSpawnerTO(), reader);
+            switch (field) {
+                case 4: obj.travelSpeed = reader.ReadSingle(); continue;
+                case 5: obj.activationTime = reader.ReadSingle(); continue;
+                case 6: obj.distanceFromSpawner = reader.ReadSingle(); continue;
+                default: reader.AppendExtensionData(obj); continue;
+            }
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.TechniqueSpawnerTO(), reader);
+        return obj;
+    }
+
     private static global::com.torvinex.wolf.config.TickingEffectTO Read(global::com.torvinex.wolf.config.TickingEffectTO obj, ProtoBuf.ProtoReader reader) {
         int field;
         while ((field = reader.ReadFieldHeader()) > 0) {
@@ -469,62 +543,5 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
         }
         if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.model.CampaignInfoTO(), reader);
         return obj;
-    }
-
-    private static void Write(global::com.torvinex.wolf.model.ChatTO obj, ProtoBuf.ProtoWriter writer) {
-        if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.model.ChatTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.model.ChatTO), ((object)obj).GetType());
-        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
-    }
-
-    private static global::com.torvinex.wolf.model.ChatTO Read(global::com.torvinex.wolf.model.ChatTO obj, ProtoBuf.ProtoReader reader) {
-        int field;
-        while ((field = reader.ReadFieldHeader()) > 0) {
-            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.model.ChatTO(), reader);
-            switch (field) {
-                default: reader.AppendExtensionData(obj); continue;
-            }
-        }
-        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.model.ChatTO(), reader);
-        return obj;
-    }
-
-    private static void Write(global::com.torvinex.wolf.model.ChatTO.Scope value, ProtoBuf.ProtoWriter writer) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-        switch (value) {
-            case global::com.torvinex.wolf.model.ChatTO.Scope.ALLIANCE: ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
-            case global::com.torvinex.wolf.model.ChatTO.Scope.CLAN: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
-            case global::com.torvinex.wolf.model.ChatTO.Scope.DAILY_MESSAGE: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
-            case global::com.torvinex.wolf.model.ChatTO.Scope.PRIVATE: ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
-            case global::com.torvinex.wolf.model.ChatTO.Scope.RECRUITMENT: ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
-            case global::com.torvinex.wolf.model.ChatTO.Scope.SYSTEM: ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
-            case global::com.torvinex.wolf.model.ChatTO.Scope.NEWS: ProtoBuf.ProtoWriter.WriteInt32(6, writer); break;
-            case global::com.torvinex.wolf.model.ChatTO.Scope.TROOP_DONATION: ProtoBuf.ProtoWriter.WriteInt32(7, writer); break;
-            case global::com.torvinex.wolf.model.ChatTO.Scope.REQ_DONATION: ProtoBuf.ProtoWriter.WriteInt32(8, writer); break;
-            case global::com.torvinex.wolf.model.ChatTO.Scope.ERROR: ProtoBuf.ProtoWriter.WriteInt32(9, writer); break;
-            case global::com.torvinex.wolf.model.ChatTO.Scope.VICTORY: ProtoBuf.ProtoWriter.WriteInt32(10, writer); break;
-            case global::com.torvinex.wolf.model.ChatTO.Scope.DEFEAT: ProtoBuf.ProtoWriter.WriteInt32(11, writer); break;
-            default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, value); break;
-        }
-    }
-
-    private static global::com.torvinex.wolf.model.ChatTO.Scope Read(global::com.torvinex.wolf.model.ChatTO.Scope value, ProtoBuf.ProtoReader reader) {
-        global::com.torvinex.wolf.model.ChatTO.Scope result = default(global::com.torvinex.wolf.model.ChatTO.Scope);
-        int raw = reader.ReadInt32();
-        switch (raw) {
-            case 0: result = global::com.torvinex.wolf.model.ChatTO.Scope.ALLIANCE; break;
-            case 1: result = global::com.torvinex.wolf.model.ChatTO.Scope.CLAN; break;
-            case 2: result = global::com.torvinex.wolf.model.ChatTO.Scope.DAILY_MESSAGE; break;
-            case 3: result = global::com.torvinex.wolf.model.ChatTO.Scope.PRIVATE; break;
-            case 4: result = global::com.torvinex.wolf.model.ChatTO.Scope.RECRUITMENT; break;
-            case 5: result = global::com.torvinex.wolf.model.ChatTO.Scope.SYSTEM; break;
-            case 6: result = global::com.torvinex.wolf.model.ChatTO.Scope.NEWS; break;
-            case 7: result = global::com.torvinex.wolf.model.ChatTO.Scope.TROOP_DONATION; break;
-            case 8: result = global::com.torvinex.wolf.model.ChatTO.Scope.REQ_DONATION; break;
-            case 9: result = global::com.torvinex.wolf.model.ChatTO.Scope.ERROR; break;
-            case 10: result = global::com.torvinex.wolf.model.ChatTO.Scope.VICTORY; break;
-            case 11: result = global::com.torvinex.wolf.model.ChatTO.Scope.DEFEAT; break;
-            default: reader.ThrowEnumException(typeof(global::com.torvinex.wolf.model.ChatTO.Scope), raw); break;
-        }
-        return result;
     }
 }

@@ -1,4 +1,55 @@
 public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
+    private static void Write(global::com.torvinex.wolf.serverconfig.CrmGiftRestrictionTO obj, ProtoBuf.ProtoWriter writer) {
+        if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.serverconfig.CrmGiftRestrictionTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.serverconfig.CrmGiftRestrictionTO), ((object)obj).GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static global::com.torvinex.wolf.serverconfig.CrmGiftRestrictionTO Read(global::com.torvinex.wolf.serverconfig.CrmGiftRestrictionTO obj, ProtoBuf.ProtoReader reader) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.serverconfig.CrmGiftRestrictionTO(), reader);
+            switch (field) {
+                default: reader.AppendExtensionData(obj); continue;
+            }
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.serverconfig.CrmGiftRestrictionTO(), reader);
+        return obj;
+    }
+
+    private static void Write(global::com.torvinex.wolf.serverconfig.EnvironmentBoolTO obj, ProtoBuf.ProtoWriter writer) {
+        if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.serverconfig.EnvironmentBoolTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.serverconfig.EnvironmentBoolTO), ((object)obj).GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static global::com.torvinex.wolf.serverconfig.EnvironmentBoolTO Read(global::com.torvinex.wolf.serverconfig.EnvironmentBoolTO obj, ProtoBuf.ProtoReader reader) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.serverconfig.EnvironmentBoolTO(), reader);
+            switch (field) {
+                default: reader.AppendExtensionData(obj); continue;
+            }
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.serverconfig.EnvironmentBoolTO(), reader);
+        return obj;
+    }
+
+    private static void Write(global::com.torvinex.wolf.serverconfig.FakePlayerTroopConfigTO obj, ProtoBuf.ProtoWriter writer) {
+        if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.serverconfig.FakePlayerTroopConfigTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.serverconfig.FakePlayerTroopConfigTO), ((object)obj).GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static global::com.torvinex.wolf.serverconfig.FakePlayerTroopConfigTO Read(global::com.torvinex.wolf.serverconfig.FakePlayerTroopConfigTO obj, ProtoBuf.ProtoReader reader) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.serverconfig.FakePlayerTroopConfigTO(), reader);
+            switch (field) {
+                default: reader.AppendExtensionData(obj); continue;
+            }
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.serverconfig.FakePlayerTroopConfigTO(), reader);
+        return obj;
+    }
+
     private static void Write(global::com.torvinex.wolf.serverconfig.FeaturesTO obj, ProtoBuf.ProtoWriter writer) {
         if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.serverconfig.FeaturesTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.serverconfig.FeaturesTO), ((object)obj).GetType());
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
