@@ -146,6 +146,13 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
 
     private static void Write(global::com.torvinex.wolf.config.InAppPurchaseTimelineStepBundleTO obj, ProtoBuf.ProtoWriter writer) {
         if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.config.InAppPurchaseTimelineStepBundleTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.config.InAppPurchaseTimelineStepBundleTO), ((object)obj).GetType());
+        { // bundle
+            string value = obj.bundle;
+            if (value != null && value != "") {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+                ProtoBuf.ProtoWriter.WriteString(value, writer);
+            }
+        }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
@@ -154,6 +161,7 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
         while ((field = reader.ReadFieldHeader()) > 0) {
             if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.InAppPurchaseTimelineStepBundleTO(), reader);
             switch (field) {
+                case 1: obj.bundle = reader.ReadString(); continue;
                 default: reader.AppendExtensionData(obj); continue;
             }
         }
@@ -179,6 +187,15 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
                 ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
+        { // InAppPurchaseTimelineStepWait
+            global::com.torvinex.wolf.config.InAppPurchaseTimelineStepWaitTO value = obj.InAppPurchaseTimelineStepWait;
+            if (value != null) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(value, writer);
+                PersistenceSerializer.Write(value, writer);
+                ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+            }
+        }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
@@ -193,6 +210,13 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
                     global::com.torvinex.wolf.config.InAppPurchaseTimelineStepBundleTO result = PersistenceSerializer.Read(obj.InAppPurchaseTimelineStepBundle, reader);
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
                     if (result != null) obj.InAppPurchaseTimelineStepBundle = result;
+                    continue;
+                }
+                case 3: {
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                    global::com.torvinex.wolf.config.InAppPurchaseTimelineStepWaitTO result = PersistenceSerializer.Read(obj.InAppPurchaseTimelineStepWait, reader);
+                    ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    if (result != null) obj.InAppPurchaseTimelineStepWait = result;
                     continue;
                 }
                 default: reader.AppendExtensionData(obj); continue;
