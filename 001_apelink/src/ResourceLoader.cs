@@ -1,10 +1,12 @@
 using System.Collections.Generic;
+using com.torvinex.wolf.config;
 using UnityEngine;
 using Object = UnityEngine.Object;
 
 /// <summary>
-/// Loads the game's resources and counts who holds each one: every Load is matched by a Release,
-/// and a resource nobody holds any more is unloaded.
+/// Loads the game's resources, from a loaded asset bundle (through its BundleLoader) or else from
+/// the engine's resources, and counts who holds each one: every Load is matched by a Release, and a
+/// resource nobody holds any more is unloaded.
 /// </summary>
 public class ResourceLoader : MonoBehaviour
 {
@@ -25,6 +27,8 @@ public class ResourceLoader : MonoBehaviour
 		}
 	}
 
+	public BundleLoader Bundles { get; private set; }
+
 	public static bool HasInstance()
 	{
 		return instance;
@@ -33,6 +37,7 @@ public class ResourceLoader : MonoBehaviour
 	private void Awake()
 	{
 		instance = this;
+		Bundles = gameObject.AddComponent<BundleLoader>();
 	}
 
 	/// <summary>
@@ -44,7 +49,9 @@ public class ResourceLoader : MonoBehaviour
 		Object resource;
 		if (!loaded.TryGetValue(path, out resource) || !resource)
 		{
-			resource = Resources.Load<Object>(path);
+			// An asset in a loaded bundle is stored as a ResourceLink to it.
+			ResourceLink link = Bundles.IsInAssetBundle(path) ? Bundles.LoadImmediate(path) as ResourceLink : null;
+			resource = link ? (link.Resource ? link.Resource : link) : Resources.Load<Object>(path);
 			loaded[path] = resource;
 		}
 		if (resource)
@@ -54,6 +61,28 @@ public class ResourceLoader : MonoBehaviour
 			holders[resource] = count + 1;
 		}
 		return resource;
+	}
+
+	/// <summary>
+	/// The asset by its id when a bundle holds it, else by its resource path.
+	/// </summary>
+	public Object Load(UnityAsset asset)
+	{
+		if (asset == null)
+		{
+			return null;
+		}
+		return Load(Bundles.IsInAssetBundle(asset.id) || string.IsNullOrEmpty(asset.unityAssetTO.path) ? asset.id : asset.unityAssetTO.path);
+	}
+
+	/// <summary>
+	/// The bundle to fetch for the asset: one already loaded, else one for this device's detail
+	/// level; null when no bundle holds it.
+	/// </summary>
+	public string GetBestMatchAssetBundleName(string assetId)
+	{
+		BundleLoader.AssetBundleStatus status = Bundles.GetBestMatchBundleStatus(Bundles.GetAssetBundleNames(assetId));
+		return status == null ? null : status.Name;
 	}
 
 	/// <summary>
