@@ -11,9 +11,9 @@ using UnityEngine;
 /// The session's line to the game server. Requests queue up and go out in order at the next flush
 /// (FLUSH_SECONDS after the first is queued, or sooner after FlushASAP), each posted to the server
 /// as a serialized WolfServiceReq and answered with a WolfServiceResp; the answer, or the failure,
-/// goes to the request's handlers on the main thread. The server's address is the setting
-/// WOLF_SERVER (for example http://127.0.0.1:8091/); without one the game is offline and every
-/// request fails.
+/// goes to the request's handlers on the main thread, after Notifications has taken the
+/// notifications it brings. The server's address is the setting WOLF_SERVER (for example
+/// http://127.0.0.1:8091/); without one the game is offline and every request fails.
 /// </summary>
 public class GameNetwork
 {
@@ -96,6 +96,7 @@ public class GameNetwork
 			WolfServiceResp response = ProtoBuf.Serializer.Deserialize<WolfServiceResp>(reply.Content.ReadAsStreamAsync().Result);
 			answers.Enqueue(() =>
 			{
+				Notifications.Receive(response);
 				if (pending.OnResponse != null)
 				{
 					pending.OnResponse(response);
