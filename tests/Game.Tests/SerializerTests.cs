@@ -37,8 +37,7 @@ public class SerializerTests
 		var knownTypes = (Dictionary<Type, int>)typeof(PersistenceSerializer).GetField("knownTypes", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
 		Assert.Equal(740, knownTypes.Count);
 		var failed = new List<string>();
-		// AdsTrackingId waits for part 003 to start idType at AdsIdType.UNKNOWN (0 is no member, and idType is always written)
-		foreach (var type in knownTypes.Keys.Where(t => !t.IsEnum && t != typeof(AdsTrackingId)))
+		foreach (var type in knownTypes.Keys.Where(t => !t.IsEnum))
 		{
 			try
 			{
