@@ -163,6 +163,20 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
 
     private static void Write(global::com.torvinex.wolf.config.EnvironmentBoolTO obj, ProtoBuf.ProtoWriter writer) {
         if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.config.EnvironmentBoolTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.config.EnvironmentBoolTO), ((object)obj).GetType());
+        { // environment
+            string value = obj.environment;
+            if (value != null && value != "") {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+                ProtoBuf.ProtoWriter.WriteString(value, writer);
+            }
+        }
+        { // value
+            bool value = obj.value;
+            if (value != false) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteBoolean(value, writer);
+            }
+        }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
@@ -171,6 +185,8 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
         while ((field = reader.ReadFieldHeader()) > 0) {
             if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.EnvironmentBoolTO(), reader);
             switch (field) {
+                case 1: obj.environment = reader.ReadString(); continue;
+                case 2: obj.value = reader.ReadBoolean(); continue;
                 default: reader.AppendExtensionData(obj); continue;
             }
         }
@@ -231,6 +247,20 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
 
     private static void Write(global::com.torvinex.wolf.config.EnvironmentStringTO obj, ProtoBuf.ProtoWriter writer) {
         if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.config.EnvironmentStringTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.config.EnvironmentStringTO), ((object)obj).GetType());
+        { // environment
+            string value = obj.environment;
+            if (value != null && value != "") {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+                ProtoBuf.ProtoWriter.WriteString(value, writer);
+            }
+        }
+        { // value
+            string value = obj.value;
+            if (value != null && value != "") {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+                ProtoBuf.ProtoWriter.WriteString(value, writer);
+            }
+        }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
@@ -239,6 +269,8 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
         while ((field = reader.ReadFieldHeader()) > 0) {
             if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.EnvironmentStringTO(), reader);
             switch (field) {
+                case 1: obj.environment = reader.ReadString(); continue;
+                case 2: obj.value = reader.ReadString(); continue;
                 default: reader.AppendExtensionData(obj); continue;
             }
         }
@@ -488,44 +520,5 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
         }
         if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.HighlightUiActionTO(), reader);
         return obj;
-    }
-
-    private static void Write(global::com.torvinex.wolf.config.HighlightWorldActionTO obj, ProtoBuf.ProtoWriter writer) {
-        if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.config.HighlightWorldActionTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.config.HighlightWorldActionTO), ((object)obj).GetType());
-        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
-    }
-
-    private static global::com.torvinex.wolf.config.HighlightWorldActionTO Read(global::com.torvinex.wolf.config.HighlightWorldActionTO obj, ProtoBuf.ProtoReader reader) {
-        int field;
-        while ((field = reader.ReadFieldHeader()) > 0) {
-            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.HighlightWorldActionTO(), reader);
-            switch (field) {
-                default: reader.AppendExtensionData(obj); continue;
-            }
-        }
-        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.HighlightWorldActionTO(), reader);
-        return obj;
-    }
-
-    private static void Write(global::com.torvinex.wolf.config.HudType value, ProtoBuf.ProtoWriter writer) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-        switch (value) {
-            case global::com.torvinex.wolf.config.HudType.NoHud: ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
-            case global::com.torvinex.wolf.config.HudType.MATCH_RESULT_SCREEN: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
-            case global::com.torvinex.wolf.config.HudType.CLIENT_MESSAGE: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
-            default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, value); break;
-        }
-    }
-
-    private static global::com.torvinex.wolf.config.HudType Read(global::com.torvinex.wolf.config.HudType value, ProtoBuf.ProtoReader reader) {
-        global::com.torvinex.wolf.config.HudType result = default(global::com.torvinex.wolf.config.HudType);
-        int raw = reader.ReadInt32();
-        switch (raw) {
-            case 0: result = global::com.torvinex.wolf.config.HudType.NoHud; break;
-            case 1: result = global::com.torvinex.wolf.config.HudType.MATCH_RESULT_SCREEN; break;
-            case 2: result = global::com.torvinex.wolf.config.HudType.CLIENT_MESSAGE; break;
-            default: reader.ThrowEnumException(typeof(global::com.torvinex.wolf.config.HudType), raw); break;
-        }
-        return result;
     }
 }

@@ -1,4 +1,43 @@
 public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
+    private static void Write(global::com.torvinex.wolf.config.HighlightWorldActionTO obj, ProtoBuf.ProtoWriter writer) {
+        if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.config.HighlightWorldActionTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.config.HighlightWorldActionTO), ((object)obj).GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static global::com.torvinex.wolf.config.HighlightWorldActionTO Read(global::com.torvinex.wolf.config.HighlightWorldActionTO obj, ProtoBuf.ProtoReader reader) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.HighlightWorldActionTO(), reader);
+            switch (field) {
+                default: reader.AppendExtensionData(obj); continue;
+            }
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.HighlightWorldActionTO(), reader);
+        return obj;
+    }
+
+    private static void Write(global::com.torvinex.wolf.config.HudType value, ProtoBuf.ProtoWriter writer) {
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+        switch (value) {
+            case global::com.torvinex.wolf.config.HudType.NoHud: ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
+            case global::com.torvinex.wolf.config.HudType.MATCH_RESULT_SCREEN: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+            case global::com.torvinex.wolf.config.HudType.CLIENT_MESSAGE: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+            default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, value); break;
+        }
+    }
+
+    private static global::com.torvinex.wolf.config.HudType Read(global::com.torvinex.wolf.config.HudType value, ProtoBuf.ProtoReader reader) {
+        global::com.torvinex.wolf.config.HudType result = default(global::com.torvinex.wolf.config.HudType);
+        int raw = reader.ReadInt32();
+        switch (raw) {
+            case 0: result = global::com.torvinex.wolf.config.HudType.NoHud; break;
+            case 1: result = global::com.torvinex.wolf.config.HudType.MATCH_RESULT_SCREEN; break;
+            case 2: result = global::com.torvinex.wolf.config.HudType.CLIENT_MESSAGE; break;
+            default: reader.ThrowEnumException(typeof(global::com.torvinex.wolf.config.HudType), raw); break;
+        }
+        return result;
+    }
+
     private static void Write(global::com.torvinex.wolf.config.InAppPurchaseBundleItemTO obj, ProtoBuf.ProtoWriter writer) {
         if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.config.InAppPurchaseBundleItemTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.config.InAppPurchaseBundleItemTO), ((object)obj).GetType());
         { // reward
@@ -460,61 +499,5 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
         }
         if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.LeaderboardsDashboardConfigTO(), reader);
         return obj;
-    }
-
-    private static void Write(global::com.torvinex.wolf.config.LeaderboardType value, ProtoBuf.ProtoWriter writer) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-        switch (value) {
-            case global::com.torvinex.wolf.config.LeaderboardType.Overall: ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
-            case global::com.torvinex.wolf.config.LeaderboardType.Friends: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
-            case global::com.torvinex.wolf.config.LeaderboardType.PvP: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
-            case global::com.torvinex.wolf.config.LeaderboardType.PvE: ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
-            case global::com.torvinex.wolf.config.LeaderboardType.Financial: ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
-            case global::com.torvinex.wolf.config.LeaderboardType.SkirmishPVP: ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
-            case global::com.torvinex.wolf.config.LeaderboardType.SkirmishPVE: ProtoBuf.ProtoWriter.WriteInt32(6, writer); break;
-            case global::com.torvinex.wolf.config.LeaderboardType.GildedCupPVP: ProtoBuf.ProtoWriter.WriteInt32(7, writer); break;
-            case global::com.torvinex.wolf.config.LeaderboardType.GildedCupPVE: ProtoBuf.ProtoWriter.WriteInt32(8, writer); break;
-            case global::com.torvinex.wolf.config.LeaderboardType.BossBattlePVP: ProtoBuf.ProtoWriter.WriteInt32(9, writer); break;
-            case global::com.torvinex.wolf.config.LeaderboardType.BossBattlePVE: ProtoBuf.ProtoWriter.WriteInt32(10, writer); break;
-            case global::com.torvinex.wolf.config.LeaderboardType.DungeonCollector: ProtoBuf.ProtoWriter.WriteInt32(12, writer); break;
-            case global::com.torvinex.wolf.config.LeaderboardType.IceStorm: ProtoBuf.ProtoWriter.WriteInt32(13, writer); break;
-            case global::com.torvinex.wolf.config.LeaderboardType.WolfCup: ProtoBuf.ProtoWriter.WriteInt32(14, writer); break;
-            case global::com.torvinex.wolf.config.LeaderboardType.ChainLightning: ProtoBuf.ProtoWriter.WriteInt32(15, writer); break;
-            case global::com.torvinex.wolf.config.LeaderboardType.MonsterMauling: ProtoBuf.ProtoWriter.WriteInt32(16, writer); break;
-            case global::com.torvinex.wolf.config.LeaderboardType.ShootTheFox: ProtoBuf.ProtoWriter.WriteInt32(17, writer); break;
-            case global::com.torvinex.wolf.config.LeaderboardType.DefendTheColony: ProtoBuf.ProtoWriter.WriteInt32(18, writer); break;
-            case global::com.torvinex.wolf.config.LeaderboardType.ChaoticScoreChallenge: ProtoBuf.ProtoWriter.WriteInt32(19, writer); break;
-            case global::com.torvinex.wolf.config.LeaderboardType.Alliance: ProtoBuf.ProtoWriter.WriteInt32(20, writer); break;
-            default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, value); break;
-        }
-    }
-
-    private static global::com.torvinex.wolf.config.LeaderboardType Read(global::com.torvinex.wolf.config.LeaderboardType value, ProtoBuf.ProtoReader reader) {
-        global::com.torvinex.wolf.config.LeaderboardType result = default(global::com.torvinex.wolf.config.LeaderboardType);
-        int raw = reader.ReadInt32();
-        switch (raw) {
-            case 0: result = global::com.torvinex.wolf.config.LeaderboardType.Overall; break;
-            case 1: result = global::com.torvinex.wolf.config.LeaderboardType.Friends; break;
-            case 2: result = global::com.torvinex.wolf.config.LeaderboardType.PvP; break;
-            case 3: result = global::com.torvinex.wolf.config.LeaderboardType.PvE; break;
-            case 4: result = global::com.torvinex.wolf.config.LeaderboardType.Financial; break;
-            case 5: result = global::com.torvinex.wolf.config.LeaderboardType.SkirmishPVP; break;
-            case 6: result = global::com.torvinex.wolf.config.LeaderboardType.SkirmishPVE; break;
-            case 7: result = global::com.torvinex.wolf.config.LeaderboardType.GildedCupPVP; break;
-            case 8: result = global::com.torvinex.wolf.config.LeaderboardType.GildedCupPVE; break;
-            case 9: result = global::com.torvinex.wolf.config.LeaderboardType.BossBattlePVP; break;
-            case 10: result = global::com.torvinex.wolf.config.LeaderboardType.BossBattlePVE; break;
-            case 12: result = global::com.torvinex.wolf.config.LeaderboardType.DungeonCollector; break;
-            case 13: result = global::com.torvinex.wolf.config.LeaderboardType.IceStorm; break;
-            case 14: result = global::com.torvinex.wolf.config.LeaderboardType.WolfCup; break;
-            case 15: result = global::com.torvinex.wolf.config.LeaderboardType.ChainLightning; break;
-            case 16: result = global::com.torvinex.wolf.config.LeaderboardType.MonsterMauling; break;
-            case 17: result = global::com.torvinex.wolf.config.LeaderboardType.ShootTheFox; break;
-            case 18: result = global::com.torvinex.wolf.config.LeaderboardType.DefendTheColony; break;
-            case 19: result = global::com.torvinex.wolf.config.LeaderboardType.ChaoticScoreChallenge; break;
-            case 20: result = global::com.torvinex.wolf.config.LeaderboardType.Alliance; break;
-            default: reader.ThrowEnumException(typeof(global::com.torvinex.wolf.config.LeaderboardType), raw); break;
-        }
-        return result;
     }
 }

@@ -1,4 +1,72 @@
 public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
+    private static void Write(global::com.torvinex.wolf.config.PerkTemplateTO obj, ProtoBuf.ProtoWriter writer) {
+        if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.config.PerkTemplateTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.config.PerkTemplateTO), ((object)obj).GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static global::com.torvinex.wolf.config.PerkTemplateTO Read(global::com.torvinex.wolf.config.PerkTemplateTO obj, ProtoBuf.ProtoReader reader) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.PerkTemplateTO(), reader);
+            switch (field) {
+                default: reader.AppendExtensionData(obj); continue;
+            }
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.PerkTemplateTO(), reader);
+        return obj;
+    }
+
+    private static void Write(global::com.torvinex.wolf.config.PersonalFlagTO obj, ProtoBuf.ProtoWriter writer) {
+        if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.config.PersonalFlagTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.config.PersonalFlagTO), ((object)obj).GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static global::com.torvinex.wolf.config.PersonalFlagTO Read(global::com.torvinex.wolf.config.PersonalFlagTO obj, ProtoBuf.ProtoReader reader) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.PersonalFlagTO(), reader);
+            switch (field) {
+                default: reader.AppendExtensionData(obj); continue;
+            }
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.PersonalFlagTO(), reader);
+        return obj;
+    }
+
+    private static void Write(global::com.torvinex.wolf.config.PersonalTournamentConfigTO obj, ProtoBuf.ProtoWriter writer) {
+        if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.config.PersonalTournamentConfigTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.config.PersonalTournamentConfigTO), ((object)obj).GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static global::com.torvinex.wolf.config.PersonalTournamentConfigTO Read(global::com.torvinex.wolf.config.PersonalTournamentConfigTO obj, ProtoBuf.ProtoReader reader) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.PersonalTournamentConfigTO(), reader);
+            switch (field) {
+                default: reader.AppendExtensionData(obj); continue;
+            }
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.PersonalTournamentConfigTO(), reader);
+        return obj;
+    }
+
+    private static void Write(global::com.torvinex.wolf.config.PlayerLeagueLevelRequirementTO obj, ProtoBuf.ProtoWriter writer) {
+        if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.config.PlayerLeagueLevelRequirementTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.config.PlayerLeagueLevelRequirementTO), ((object)obj).GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static global::com.torvinex.wolf.config.PlayerLeagueLevelRequirementTO Read(global::com.torvinex.wolf.config.PlayerLeagueLevelRequirementTO obj, ProtoBuf.ProtoReader reader) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.PlayerLeagueLevelRequirementTO(), reader);
+            switch (field) {
+                default: reader.AppendExtensionData(obj); continue;
+            }
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.PlayerLeagueLevelRequirementTO(), reader);
+        return obj;
+    }
+
     private static void Write(global::com.torvinex.wolf.config.PlayerLevelRequirementTO obj, ProtoBuf.ProtoWriter writer) {
         if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.config.PlayerLevelRequirementTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.config.PlayerLevelRequirementTO), ((object)obj).GetType());
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -398,110 +466,6 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
             }
         }
         if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.RequirementTemplateTO(), reader);
-        return obj;
-    }
-
-    private static void Write(global::com.torvinex.wolf.config.ResBarVisibilityTO obj, ProtoBuf.ProtoWriter writer) {
-        if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.config.ResBarVisibilityTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.config.ResBarVisibilityTO), ((object)obj).GetType());
-        { // type
-            global::com.torvinex.wolf.config.ResourceType value = obj.type;
-            if (value != global::com.torvinex.wolf.config.ResourceType.NA) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-                switch (value) {
-                    case global::com.torvinex.wolf.config.ResourceType.NA: ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
-                    case global::com.torvinex.wolf.config.ResourceType.EnergyGasMining: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
-                    case global::com.torvinex.wolf.config.ResourceType.MineralsDermagen: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
-                    case global::com.torvinex.wolf.config.ResourceType.FoodEtOlium: ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
-                    case global::com.torvinex.wolf.config.ResourceType.Mission: ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
-                    case global::com.torvinex.wolf.config.ResourceType.Diuturnity: ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
-                    case global::com.torvinex.wolf.config.ResourceType.FlightID: ProtoBuf.ProtoWriter.WriteInt32(6, writer); break;
-                    case global::com.torvinex.wolf.config.ResourceType.AmoebaId: ProtoBuf.ProtoWriter.WriteInt32(7, writer); break;
-                    case global::com.torvinex.wolf.config.ResourceType.MarketConfID: ProtoBuf.ProtoWriter.WriteInt32(8, writer); break;
-                    case global::com.torvinex.wolf.config.ResourceType.HC: ProtoBuf.ProtoWriter.WriteInt32(9, writer); break;
-                    case global::com.torvinex.wolf.config.ResourceType.AdmiralEffect: ProtoBuf.ProtoWriter.WriteInt32(10, writer); break;
-                    case global::com.torvinex.wolf.config.ResourceType.LottodroidEffect: ProtoBuf.ProtoWriter.WriteInt32(11, writer); break;
-                    case global::com.torvinex.wolf.config.ResourceType.ConsortiumChance: ProtoBuf.ProtoWriter.WriteInt32(12, writer); break;
-                    case global::com.torvinex.wolf.config.ResourceType.CentrifugeEffect: ProtoBuf.ProtoWriter.WriteInt32(13, writer); break;
-                    case global::com.torvinex.wolf.config.ResourceType.ConfigurationPlaceholder: ProtoBuf.ProtoWriter.WriteInt32(14, writer); break;
-                    default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, value); break;
-                }
-            }
-        }
-        { // requirement
-            string value = obj.requirement;
-            if (value != null && value != "") {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
-                ProtoBuf.ProtoWriter.WriteString(value, writer);
-            }
-        }
-        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
-    }
-
-    private static void Write(global::com.torvinex.wolf.config.ScalingSpriteTO obj, ProtoBuf.ProtoWriter writer) {
-        if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.config.ScalingSpriteTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.config.ScalingSpriteTO), ((object)obj).GetType());
-        { // id
-            string value = obj.id;
-            if (value != null && value != "") {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-                ProtoBuf.ProtoWriter.WriteString(value, writer);
-            }
-        }
-        { // sprite
-            string value = obj.sprite;
-            if (value != null && value != "") {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
-                ProtoBuf.ProtoWriter.WriteString(value, writer);
-            }
-        }
-        { // bounds
-            global::com.torvinex.wolf.config.BoundsTO value = obj.bounds;
-            if (value != null) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
-                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(value, writer);
-                PersistenceSerializer.Write(value, writer);
-                ProtoBuf.ProtoWriter.EndSubItem(token, writer);
-            }
-        }
-        { // extensions
-            System.Collections.Generic.List<global::com.torvinex.wolf.config.StringKeyStringValuePairTO> list = obj.extensions;
-            if (list != null) foreach (global::com.torvinex.wolf.config.StringKeyStringValuePairTO item in list) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.String, writer);
-                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
-                PersistenceSerializer.Write(item, writer);
-                ProtoBuf.ProtoWriter.EndSubItem(token, writer);
-            }
-        }
-        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
-    }
-
-    private static global::com.torvinex.wolf.config.ScalingSpriteTO Read(global::com.torvinex.wolf.config.ScalingSpriteTO obj, ProtoBuf.ProtoReader reader) {
-        int field;
-        while ((field = reader.ReadFieldHeader()) > 0) {
-            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.ScalingSpriteTO(), reader);
-            switch (field) {
-                case 1: obj.id = reader.ReadString(); continue;
-                case 2: obj.sprite = reader.ReadString(); continue;
-                case 3: {
-                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                    global::com.torvinex.wolf.config.BoundsTO result = PersistenceSerializer.Read(obj.bounds, reader);
-                    ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                    if (result != null) obj.bounds = result;
-                    continue;
-                }
-                case 10: {
-                    System.Collections.Generic.List<global::com.torvinex.wolf.config.StringKeyStringValuePairTO> list = obj.extensions;
-                    int fieldNumber = reader.FieldNumber;
-                    do {
-                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        list.Add(PersistenceSerializer.Read((global::com.torvinex.wolf.config.StringKeyStringValuePairTO)null, reader));
-                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                    } while (reader.TryReadFieldHeader(fieldNumber));
-                    continue;
-                }
-                default: reader.AppendExtensionData(obj); continue;
-            }
-        }
-        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.ScalingSpriteTO(), reader);
         return obj;
     }
 }

@@ -1,4 +1,108 @@
 public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
+    private static void Write(global::com.torvinex.wolf.config.ResBarVisibilityTO obj, ProtoBuf.ProtoWriter writer) {
+        if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.config.ResBarVisibilityTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.config.ResBarVisibilityTO), ((object)obj).GetType());
+        { // type
+            global::com.torvinex.wolf.config.ResourceType value = obj.type;
+            if (value != global::com.torvinex.wolf.config.ResourceType.NA) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+                switch (value) {
+                    case global::com.torvinex.wolf.config.ResourceType.NA: ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
+                    case global::com.torvinex.wolf.config.ResourceType.EnergyGasMining: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+                    case global::com.torvinex.wolf.config.ResourceType.MineralsDermagen: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+                    case global::com.torvinex.wolf.config.ResourceType.FoodEtOlium: ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
+                    case global::com.torvinex.wolf.config.ResourceType.Mission: ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
+                    case global::com.torvinex.wolf.config.ResourceType.Diuturnity: ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
+                    case global::com.torvinex.wolf.config.ResourceType.FlightID: ProtoBuf.ProtoWriter.WriteInt32(6, writer); break;
+                    case global::com.torvinex.wolf.config.ResourceType.AmoebaId: ProtoBuf.ProtoWriter.WriteInt32(7, writer); break;
+                    case global::com.torvinex.wolf.config.ResourceType.MarketConfID: ProtoBuf.ProtoWriter.WriteInt32(8, writer); break;
+                    case global::com.torvinex.wolf.config.ResourceType.HC: ProtoBuf.ProtoWriter.WriteInt32(9, writer); break;
+                    case global::com.torvinex.wolf.config.ResourceType.AdmiralEffect: ProtoBuf.ProtoWriter.WriteInt32(10, writer); break;
+                    case global::com.torvinex.wolf.config.ResourceType.LottodroidEffect: ProtoBuf.ProtoWriter.WriteInt32(11, writer); break;
+                    case global::com.torvinex.wolf.config.ResourceType.ConsortiumChance: ProtoBuf.ProtoWriter.WriteInt32(12, writer); break;
+                    case global::com.torvinex.wolf.config.ResourceType.CentrifugeEffect: ProtoBuf.ProtoWriter.WriteInt32(13, writer); break;
+                    case global::com.torvinex.wolf.config.ResourceType.ConfigurationPlaceholder: ProtoBuf.ProtoWriter.WriteInt32(14, writer); break;
+                    default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, value); break;
+                }
+            }
+        }
+        { // requirement
+            string value = obj.requirement;
+            if (value != null && value != "") {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+                ProtoBuf.ProtoWriter.WriteString(value, writer);
+            }
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static void Write(global::com.torvinex.wolf.config.ScalingSpriteTO obj, ProtoBuf.ProtoWriter writer) {
+        if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.config.ScalingSpriteTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.config.ScalingSpriteTO), ((object)obj).GetType());
+        { // id
+            string value = obj.id;
+            if (value != null && value != "") {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+                ProtoBuf.ProtoWriter.WriteString(value, writer);
+            }
+        }
+        { // sprite
+            string value = obj.sprite;
+            if (value != null && value != "") {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+                ProtoBuf.ProtoWriter.WriteString(value, writer);
+            }
+        }
+        { // bounds
+            global::com.torvinex.wolf.config.BoundsTO value = obj.bounds;
+            if (value != null) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(value, writer);
+                PersistenceSerializer.Write(value, writer);
+                ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+            }
+        }
+        { // extensions
+            System.Collections.Generic.List<global::com.torvinex.wolf.config.StringKeyStringValuePairTO> list = obj.extensions;
+            if (list != null) foreach (global::com.torvinex.wolf.config.StringKeyStringValuePairTO item in list) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.String, writer);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+                PersistenceSerializer.Write(item, writer);
+                ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+            }
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static global::com.torvinex.wolf.config.ScalingSpriteTO Read(global::com.torvinex.wolf.config.ScalingSpriteTO obj, ProtoBuf.ProtoReader reader) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.ScalingSpriteTO(), reader);
+            switch (field) {
+                case 1: obj.id = reader.ReadString(); continue;
+                case 2: obj.sprite = reader.ReadString(); continue;
+                case 3: {
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                    global::com.torvinex.wolf.config.BoundsTO result = PersistenceSerializer.Read(obj.bounds, reader);
+                    ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    if (result != null) obj.bounds = result;
+                    continue;
+                }
+                case 10: {
+                    System.Collections.Generic.List<global::com.torvinex.wolf.config.StringKeyStringValuePairTO> list = obj.extensions;
+                    int fieldNumber = reader.FieldNumber;
+                    do {
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        list.Add(PersistenceSerializer.Read((global::com.torvinex.wolf.config.StringKeyStringValuePairTO)null, reader));
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    } while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                default: reader.AppendExtensionData(obj); continue;
+            }
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.ScalingSpriteTO(), reader);
+        return obj;
+    }
+
     private static void Write(global::com.torvinex.wolf.config.ScreenShakeScale value, ProtoBuf.ProtoWriter writer) {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         switch (value) {
@@ -414,150 +518,6 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
             }
         }
         if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.TechniqueGunnerTO(), reader);
-        return obj;
-    }
-
-    private static void Write(global::com.torvinex.wolf.config.TechniqueHealerTO obj, ProtoBuf.ProtoWriter writer) {
-        if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.config.TechniqueHealerTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.config.TechniqueHealerTO), ((object)obj).GetType());
-        { // maxNumCasts
-            int value = obj.maxNumCasts;
-            if (value != 0) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32(value, writer);
-            }
-        }
-        { // delayBeforeSpawning
-            float value = obj.delayBeforeSpawning;
-            if (value != 0F) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Fixed32, writer);
-                ProtoBuf.ProtoWriter.WriteSingle(value, writer);
-            }
-        }
-        { // delayAfterSpawning
-            float value = obj.delayAfterSpawning;
-            if (value != 0F) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Fixed32, writer);
-                ProtoBuf.ProtoWriter.WriteSingle(value, writer);
-            }
-        }
-        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
-    }
-
-    private static global::com.torvinex.wolf.config.TechniqueHealerTO Read(global::com.torvinex.wolf.config.TechniqueHealerTO obj, ProtoBuf.ProtoReader reader) {
-        int field;
-        while ((field = reader.ReadFieldHeader()) > 0) {
-            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.TechniqueHealerTO(), reader);
-            switch (field) {
-                case 1: reader.Hint(ProtoBuf.WireType.SignedVariant); obj.maxNumCasts = reader.ReadInt32(); continue;
-                case 2: obj.delayBeforeSpawning = reader.ReadSingle(); continue;
-                case 3: obj.delayAfterSpawning = reader.ReadSingle(); continue;
-                default: reader.AppendExtensionData(obj); continue;
-            }
-        }
-        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.TechniqueHealerTO(), reader);
-        return obj;
-    }
-
-    private static void Write(global::com.torvinex.wolf.config.TechniqueLevelTemplateTO obj, ProtoBuf.ProtoWriter writer) {
-        if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.config.TechniqueLevelTemplateTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.config.TechniqueLevelTemplateTO), ((object)obj).GetType());
-        { // level
-            uint value = obj.level;
-            if (value != 0) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteUInt32(value, writer);
-            }
-        }
-        { // xpToReach
-            uint value = obj.xpToReach;
-            if (value != 0) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteUInt32(value, writer);
-            }
-        }
-        { // costsPerSparkToReach
-            System.Collections.Generic.List<global::com.torvinex.wolf.config.ResourceTO> list = obj.costsPerSparkToReach;
-            if (list != null) foreach (global::com.torvinex.wolf.config.ResourceTO item in list) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
-                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
-                PersistenceSerializer.Write(item, writer);
-                ProtoBuf.ProtoWriter.EndSubItem(token, writer);
-            }
-        }
-        { // statValue
-            float value = obj.statValue;
-            if (value != 0F) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Fixed32, writer);
-                ProtoBuf.ProtoWriter.WriteSingle(value, writer);
-            }
-        }
-        { // modifier
-            global::com.torvinex.wolf.config.CastModifierTO value = obj.modifier;
-            if (value != null) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, writer);
-                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(value, writer);
-                PersistenceSerializer.Write(value, writer);
-                ProtoBuf.ProtoWriter.EndSubItem(token, writer);
-            }
-        }
-        { // stepsToReach
-            uint value = obj.stepsToReach;
-            if (value != 0) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteUInt32(value, writer);
-            }
-        }
-        { // costsPerStep
-            System.Collections.Generic.List<global::com.torvinex.wolf.config.ResourceTO> list = obj.costsPerStep;
-            if (list != null) foreach (global::com.torvinex.wolf.config.ResourceTO item in list) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, writer);
-                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
-                PersistenceSerializer.Write(item, writer);
-                ProtoBuf.ProtoWriter.EndSubItem(token, writer);
-            }
-        }
-        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
-    }
-
-    private static global::com.torvinex.wolf.config.TechniqueLevelTemplateTO Read(global::com.torvinex.wolf.config.TechniqueLevelTemplateTO obj, ProtoBuf.ProtoReader reader) {
-        int field;
-        while ((field = reader.ReadFieldHeader()) > 0) {
-            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.TechniqueLevelTemplateTO(), reader);
-            switch (field) {
-                case 2: obj.level = reader.ReadUInt32(); continue;
-                case 3: obj.xpToReach = reader.ReadUInt32(); continue;
-                case 4: {
-                    System.Collections.Generic.List<global::com.torvinex.wolf.config.ResourceTO> list = obj.costsPerSparkToReach;
-                    int fieldNumber = reader.FieldNumber;
-                    do {
-                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        list.Add(PersistenceSerializer.Read((global::com.torvinex.wolf.config.ResourceTO)null, reader));
-                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                    } while (reader.TryReadFieldHeader(fieldNumber));
-                    continue;
-                }
-                case 5: obj.statValue = reader.ReadSingle(); continue;
-                case 6: {
-                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                    global::com.torvinex.wolf.config.CastModifierTO result = PersistenceSerializer.Read(obj.modifier, reader);
-                    ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                    if (result != null) obj.modifier = result;
-                    continue;
-                }
-                case 7: obj.stepsToReach = reader.ReadUInt32(); continue;
-                case 8: {
-                    System.Collections.Generic.List<global::com.torvinex.wolf.config.ResourceTO> list = obj.costsPerStep;
-                    int fieldNumber = reader.FieldNumber;
-                    do {
-                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        list.Add(PersistenceSerializer.Read((global::com.torvinex.wolf.config.ResourceTO)null, reader));
-                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                    } while (reader.TryReadFieldHeader(fieldNumber));
-                    continue;
-                }
-                default: reader.AppendExtensionData(obj); continue;
-            }
-        }
-        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.TechniqueLevelTemplateTO(), reader);
         return obj;
     }
 }

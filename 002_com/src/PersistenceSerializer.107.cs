@@ -1,4 +1,148 @@
 public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
+    private static void Write(global::com.torvinex.wolf.config.TechniqueHealerTO obj, ProtoBuf.ProtoWriter writer) {
+        if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.config.TechniqueHealerTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.config.TechniqueHealerTO), ((object)obj).GetType());
+        { // maxNumCasts
+            int value = obj.maxNumCasts;
+            if (value != 0) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(value, writer);
+            }
+        }
+        { // delayBeforeSpawning
+            float value = obj.delayBeforeSpawning;
+            if (value != 0F) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Fixed32, writer);
+                ProtoBuf.ProtoWriter.WriteSingle(value, writer);
+            }
+        }
+        { // delayAfterSpawning
+            float value = obj.delayAfterSpawning;
+            if (value != 0F) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Fixed32, writer);
+                ProtoBuf.ProtoWriter.WriteSingle(value, writer);
+            }
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static global::com.torvinex.wolf.config.TechniqueHealerTO Read(global::com.torvinex.wolf.config.TechniqueHealerTO obj, ProtoBuf.ProtoReader reader) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.TechniqueHealerTO(), reader);
+            switch (field) {
+                case 1: reader.Hint(ProtoBuf.WireType.SignedVariant); obj.maxNumCasts = reader.ReadInt32(); continue;
+                case 2: obj.delayBeforeSpawning = reader.ReadSingle(); continue;
+                case 3: obj.delayAfterSpawning = reader.ReadSingle(); continue;
+                default: reader.AppendExtensionData(obj); continue;
+            }
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.TechniqueHealerTO(), reader);
+        return obj;
+    }
+
+    private static void Write(global::com.torvinex.wolf.config.TechniqueLevelTemplateTO obj, ProtoBuf.ProtoWriter writer) {
+        if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.config.TechniqueLevelTemplateTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.config.TechniqueLevelTemplateTO), ((object)obj).GetType());
+        { // level
+            uint value = obj.level;
+            if (value != 0) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteUInt32(value, writer);
+            }
+        }
+        { // xpToReach
+            uint value = obj.xpToReach;
+            if (value != 0) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteUInt32(value, writer);
+            }
+        }
+        { // costsPerSparkToReach
+            System.Collections.Generic.List<global::com.torvinex.wolf.config.ResourceTO> list = obj.costsPerSparkToReach;
+            if (list != null) foreach (global::com.torvinex.wolf.config.ResourceTO item in list) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+                PersistenceSerializer.Write(item, writer);
+                ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+            }
+        }
+        { // statValue
+            float value = obj.statValue;
+            if (value != 0F) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Fixed32, writer);
+                ProtoBuf.ProtoWriter.WriteSingle(value, writer);
+            }
+        }
+        { // modifier
+            global::com.torvinex.wolf.config.CastModifierTO value = obj.modifier;
+            if (value != null) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, writer);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(value, writer);
+                PersistenceSerializer.Write(value, writer);
+                ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+            }
+        }
+        { // stepsToReach
+            uint value = obj.stepsToReach;
+            if (value != 0) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteUInt32(value, writer);
+            }
+        }
+        { // costsPerStep
+            System.Collections.Generic.List<global::com.torvinex.wolf.config.ResourceTO> list = obj.costsPerStep;
+            if (list != null) foreach (global::com.torvinex.wolf.config.ResourceTO item in list) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, writer);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+                PersistenceSerializer.Write(item, writer);
+                ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+            }
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static global::com.torvinex.wolf.config.TechniqueLevelTemplateTO Read(global::com.torvinex.wolf.config.TechniqueLevelTemplateTO obj, ProtoBuf.ProtoReader reader) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.TechniqueLevelTemplateTO(), reader);
+            switch (field) {
+                case 2: obj.level = reader.ReadUInt32(); continue;
+                case 3: obj.xpToReach = reader.ReadUInt32(); continue;
+                case 4: {
+                    System.Collections.Generic.List<global::com.torvinex.wolf.config.ResourceTO> list = obj.costsPerSparkToReach;
+                    int fieldNumber = reader.FieldNumber;
+                    do {
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        list.Add(PersistenceSerializer.Read((global::com.torvinex.wolf.config.ResourceTO)null, reader));
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    } while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 5: obj.statValue = reader.ReadSingle(); continue;
+                case 6: {
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                    global::com.torvinex.wolf.config.CastModifierTO result = PersistenceSerializer.Read(obj.modifier, reader);
+                    ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    if (result != null) obj.modifier = result;
+                    continue;
+                }
+                case 7: obj.stepsToReach = reader.ReadUInt32(); continue;
+                case 8: {
+                    System.Collections.Generic.List<global::com.torvinex.wolf.config.ResourceTO> list = obj.costsPerStep;
+                    int fieldNumber = reader.FieldNumber;
+                    do {
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        list.Add(PersistenceSerializer.Read((global::com.torvinex.wolf.config.ResourceTO)null, reader));
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    } while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                default: reader.AppendExtensionData(obj); continue;
+            }
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.TechniqueLevelTemplateTO(), reader);
+        return obj;
+    }
+
     private static void Write(global::com.torvinex.wolf.config.TechniqueScoutTO obj, ProtoBuf.ProtoWriter writer) {
         if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.config.TechniqueScoutTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.config.TechniqueScoutTO), ((object)obj).GetType());
         { // returnDistance
@@ -458,90 +602,5 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
             }
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
-    }
-
-    private static void Write(global::com.torvinex.wolf.model.BattleResultTO obj, ProtoBuf.ProtoWriter writer) {
-        if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.model.BattleResultTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.model.BattleResultTO), ((object)obj).GetType());
-        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
-    }
-
-    private static global::com.torvinex.wolf.model.BattleResultTO Read(global::com.torvinex.wolf.model.BattleResultTO obj, ProtoBuf.ProtoReader reader) {
-        int field;
-        while ((field = reader.ReadFieldHeader()) > 0) {
-            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.model.BattleResultTO(), reader);
-            switch (field) {
-                default: reader.AppendExtensionData(obj); continue;
-            }
-        }
-        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.model.BattleResultTO(), reader);
-        return obj;
-    }
-
-    private static void Write(global::com.torvinex.wolf.model.BattleSetupTO obj, ProtoBuf.ProtoWriter writer) {
-        if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.model.BattleSetupTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.model.BattleSetupTO), ((object)obj).GetType());
-        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
-    }
-
-    private static global::com.torvinex.wolf.model.BattleSetupTO Read(global::com.torvinex.wolf.model.BattleSetupTO obj, ProtoBuf.ProtoReader reader) {
-        int field;
-        while ((field = reader.ReadFieldHeader()) > 0) {
-            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.model.BattleSetupTO(), reader);
-            switch (field) {
-                default: reader.AppendExtensionData(obj); continue;
-            }
-        }
-        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.model.BattleSetupTO(), reader);
-        return obj;
-    }
-
-    private static void Write(global::com.torvinex.wolf.model.BattleTroopTO obj, ProtoBuf.ProtoWriter writer) {
-        if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.model.BattleTroopTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.model.BattleTroopTO), ((object)obj).GetType());
-        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
-    }
-
-    private static global::com.torvinex.wolf.model.BattleTroopTO Read(global::com.torvinex.wolf.model.BattleTroopTO obj, ProtoBuf.ProtoReader reader) {
-        int field;
-        while ((field = reader.ReadFieldHeader()) > 0) {
-            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.model.BattleTroopTO(), reader);
-            switch (field) {
-                default: reader.AppendExtensionData(obj); continue;
-            }
-        }
-        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.model.BattleTroopTO(), reader);
-        return obj;
-    }
-
-    private static void Write(global::com.torvinex.wolf.model.CampaignBattleInfoTO obj, ProtoBuf.ProtoWriter writer) {
-        if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.model.CampaignBattleInfoTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.model.CampaignBattleInfoTO), ((object)obj).GetType());
-        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
-    }
-
-    private static global::com.torvinex.wolf.model.CampaignBattleInfoTO Read(global::com.torvinex.wolf.model.CampaignBattleInfoTO obj, ProtoBuf.ProtoReader reader) {
-        int field;
-        while ((field = reader.ReadFieldHeader()) > 0) {
-            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.model.CampaignBattleInfoTO(), reader);
-            switch (field) {
-                default: reader.AppendExtensionData(obj); continue;
-            }
-        }
-        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.model.CampaignBattleInfoTO(), reader);
-        return obj;
-    }
-
-    private static void Write(global::com.torvinex.wolf.model.CampaignInfoTO obj, ProtoBuf.ProtoWriter writer) {
-        if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.model.CampaignInfoTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.model.CampaignInfoTO), ((object)obj).GetType());
-        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
-    }
-
-    private static global::com.torvinex.wolf.model.CampaignInfoTO Read(global::com.torvinex.wolf.model.CampaignInfoTO obj, ProtoBuf.ProtoReader reader) {
-        int field;
-        while ((field = reader.ReadFieldHeader()) > 0) {
-            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.model.CampaignInfoTO(), reader);
-            switch (field) {
-                default: reader.AppendExtensionData(obj); continue;
-            }
-        }
-        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.model.CampaignInfoTO(), reader);
-        return obj;
     }
 }
