@@ -1,6 +1,54 @@
 public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
+    private static void Write(global::com.torvinex.wolf.config.HighlightWorldActionTO obj, ProtoBuf.ProtoWriter writer) {
+        if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.config.HighlightWorldActionTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.config.HighlightWorldActionTO), ((object)obj).GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static global::com.torvinex.wolf.config.HighlightWorldActionTO Read(global::com.torvinex.wolf.config.HighlightWorldActionTO obj, ProtoBuf.ProtoReader reader) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.HighlightWorldActionTO(), reader);
+            switch (field) {
+                default: reader.AppendExtensionData(obj); continue;
+            }
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.HighlightWorldActionTO(), reader);
+        return obj;
+    }
+
+    private static void Write(global::com.torvinex.wolf.config.HudType value, ProtoBuf.ProtoWriter writer) {
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+        switch (value) {
+            case global::com.torvinex.wolf.config.HudType.NoHud: ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
+            case global::com.torvinex.wolf.config.HudType.MATCH_RESULT_SCREEN: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+            case global::com.torvinex.wolf.config.HudType.CLIENT_MESSAGE: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+            default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, value); break;
+        }
+    }
+
+    private static global::com.torvinex.wolf.config.HudType Read(global::com.torvinex.wolf.config.HudType value, ProtoBuf.ProtoReader reader) {
+        global::com.torvinex.wolf.config.HudType result = default(global::com.torvinex.wolf.config.HudType);
+        int raw = reader.ReadInt32();
+        switch (raw) {
+            case 0: result = global::com.torvinex.wolf.config.HudType.NoHud; break;
+            case 1: result = global::com.torvinex.wolf.config.HudType.MATCH_RESULT_SCREEN; break;
+            case 2: result = global::com.torvinex.wolf.config.HudType.CLIENT_MESSAGE; break;
+            default: reader.ThrowEnumException(typeof(global::com.torvinex.wolf.config.HudType), raw); break;
+        }
+        return result;
+    }
+
     private static void Write(global::com.torvinex.wolf.config.InAppPurchaseBundleItemTO obj, ProtoBuf.ProtoWriter writer) {
         if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.config.InAppPurchaseBundleItemTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.config.InAppPurchaseBundleItemTO), ((object)obj).GetType());
+        { // reward
+            global::com.torvinex.wolf.config.BaseRewardTO value = obj.reward;
+            if (value != null) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(value, writer);
+                PersistenceSerializer.Write(value, writer);
+                ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+            }
+        }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
@@ -9,6 +57,13 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
         while ((field = reader.ReadFieldHeader()) > 0) {
             if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.InAppPurchaseBundleItemTO(), reader);
             switch (field) {
+                case 1: {
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                    global::com.torvinex.wolf.config.BaseRewardTO result = PersistenceSerializer.Read(obj.reward, reader);
+                    ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    if (result != null) obj.reward = result;
+                    continue;
+                }
                 default: reader.AppendExtensionData(obj); continue;
             }
         }
@@ -18,6 +73,36 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
 
     private static void Write(global::com.torvinex.wolf.config.InAppPurchaseBundleTO obj, ProtoBuf.ProtoWriter writer) {
         if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.config.InAppPurchaseBundleTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.config.InAppPurchaseBundleTO), ((object)obj).GetType());
+        { // id
+            string value = obj.id;
+            if (value != null && value != "") {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+                ProtoBuf.ProtoWriter.WriteString(value, writer);
+            }
+        }
+        { // calloutText
+            string value = obj.calloutText;
+            if (value != null && value != "") {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+                ProtoBuf.ProtoWriter.WriteString(value, writer);
+            }
+        }
+        { // sku
+            string value = obj.sku;
+            if (value != null && value != "") {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
+                ProtoBuf.ProtoWriter.WriteString(value, writer);
+            }
+        }
+        { // items
+            System.Collections.Generic.List<global::com.torvinex.wolf.config.InAppPurchaseBundleItemTO> list = obj.items;
+            if (list != null) foreach (global::com.torvinex.wolf.config.InAppPurchaseBundleItemTO item in list) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+                PersistenceSerializer.Write(item, writer);
+                ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+            }
+        }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
@@ -26,6 +111,19 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
         while ((field = reader.ReadFieldHeader()) > 0) {
             if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.InAppPurchaseBundleTO(), reader);
             switch (field) {
+                case 1: obj.id = reader.ReadString(); continue;
+                case 2: obj.calloutText = reader.ReadString(); continue;
+                case 3: obj.sku = reader.ReadString(); continue;
+                case 4: {
+                    System.Collections.Generic.List<global::com.torvinex.wolf.config.InAppPurchaseBundleItemTO> list = obj.items;
+                    int fieldNumber = reader.FieldNumber;
+                    do {
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        list.Add(PersistenceSerializer.Read((global::com.torvinex.wolf.config.InAppPurchaseBundleItemTO)null, reader));
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    } while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
                 default: reader.AppendExtensionData(obj); continue;
             }
         }
@@ -35,6 +133,29 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
 
     private static void Write(global::com.torvinex.wolf.config.InAppPurchaseSkuTO obj, ProtoBuf.ProtoWriter writer) {
         if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.config.InAppPurchaseSkuTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.config.InAppPurchaseSkuTO), ((object)obj).GetType());
+        { // id
+            string value = obj.id;
+            if (value != null && value != "") {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+                ProtoBuf.ProtoWriter.WriteString(value, writer);
+            }
+        }
+        { // googlePlaySku
+            System.Collections.Generic.List<global::com.torvinex.wolf.config.EnvironmentStringTO> list = obj.googlePlaySku;
+            if (list != null) foreach (global::com.torvinex.wolf.config.EnvironmentStringTO item in list) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+                PersistenceSerializer.Write(item, writer);
+                ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+            }
+        }
+        { // nominalUsdCentsValue
+            int value = obj.nominalUsdCentsValue;
+            if (value != 0) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(value, writer);
+            }
+        }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
@@ -43,6 +164,18 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
         while ((field = reader.ReadFieldHeader()) > 0) {
             if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.InAppPurchaseSkuTO(), reader);
             switch (field) {
+                case 1: obj.id = reader.ReadString(); continue;
+                case 2: {
+                    System.Collections.Generic.List<global::com.torvinex.wolf.config.EnvironmentStringTO> list = obj.googlePlaySku;
+                    int fieldNumber = reader.FieldNumber;
+                    do {
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        list.Add(PersistenceSerializer.Read((global::com.torvinex.wolf.config.EnvironmentStringTO)null, reader));
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    } while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 3: obj.nominalUsdCentsValue = reader.ReadInt32(); continue;
                 default: reader.AppendExtensionData(obj); continue;
             }
         }
@@ -52,6 +185,13 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
 
     private static void Write(global::com.torvinex.wolf.config.InAppPurchaseTimelineStepBundleTO obj, ProtoBuf.ProtoWriter writer) {
         if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.config.InAppPurchaseTimelineStepBundleTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.config.InAppPurchaseTimelineStepBundleTO), ((object)obj).GetType());
+        { // bundle
+            string value = obj.bundle;
+            if (value != null && value != "") {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+                ProtoBuf.ProtoWriter.WriteString(value, writer);
+            }
+        }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
@@ -60,6 +200,7 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
         while ((field = reader.ReadFieldHeader()) > 0) {
             if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.InAppPurchaseTimelineStepBundleTO(), reader);
             switch (field) {
+                case 1: obj.bundle = reader.ReadString(); continue;
                 default: reader.AppendExtensionData(obj); continue;
             }
         }
@@ -69,6 +210,31 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
 
     private static void Write(global::com.torvinex.wolf.config.InAppPurchaseTimelineStepTO obj, ProtoBuf.ProtoWriter writer) {
         if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.config.InAppPurchaseTimelineStepTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.config.InAppPurchaseTimelineStepTO), ((object)obj).GetType());
+        { // id
+            string value = obj.id;
+            if (value != null && value != "") {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+                ProtoBuf.ProtoWriter.WriteString(value, writer);
+            }
+        }
+        { // InAppPurchaseTimelineStepBundle
+            global::com.torvinex.wolf.config.InAppPurchaseTimelineStepBundleTO value = obj.InAppPurchaseTimelineStepBundle;
+            if (value != null) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(value, writer);
+                PersistenceSerializer.Write(value, writer);
+                ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+            }
+        }
+        { // InAppPurchaseTimelineStepWait
+            global::com.torvinex.wolf.config.InAppPurchaseTimelineStepWaitTO value = obj.InAppPurchaseTimelineStepWait;
+            if (value != null) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(value, writer);
+                PersistenceSerializer.Write(value, writer);
+                ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+            }
+        }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
@@ -77,6 +243,21 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
         while ((field = reader.ReadFieldHeader()) > 0) {
             if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.InAppPurchaseTimelineStepTO(), reader);
             switch (field) {
+                case 1: obj.id = reader.ReadString(); continue;
+                case 2: {
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                    global::com.torvinex.wolf.config.InAppPurchaseTimelineStepBundleTO result = PersistenceSerializer.Read(obj.InAppPurchaseTimelineStepBundle, reader);
+                    ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    if (result != null) obj.InAppPurchaseTimelineStepBundle = result;
+                    continue;
+                }
+                case 3: {
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                    global::com.torvinex.wolf.config.InAppPurchaseTimelineStepWaitTO result = PersistenceSerializer.Read(obj.InAppPurchaseTimelineStepWait, reader);
+                    ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    if (result != null) obj.InAppPurchaseTimelineStepWait = result;
+                    continue;
+                }
                 default: reader.AppendExtensionData(obj); continue;
             }
         }
@@ -103,6 +284,13 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
 
     private static void Write(global::com.torvinex.wolf.config.InAppPurchaseTimelineTO obj, ProtoBuf.ProtoWriter writer) {
         if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.config.InAppPurchaseTimelineTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.config.InAppPurchaseTimelineTO), ((object)obj).GetType());
+        { // id
+            string value = obj.id;
+            if (value != null && value != "") {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+                ProtoBuf.ProtoWriter.WriteString(value, writer);
+            }
+        }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
@@ -111,6 +299,7 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
         while ((field = reader.ReadFieldHeader()) > 0) {
             if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.InAppPurchaseTimelineTO(), reader);
             switch (field) {
+                case 1: obj.id = reader.ReadString(); continue;
                 default: reader.AppendExtensionData(obj); continue;
             }
         }
@@ -137,6 +326,13 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
 
     private static void Write(global::com.torvinex.wolf.config.InShopContextTO obj, ProtoBuf.ProtoWriter writer) {
         if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.config.InShopContextTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.config.InShopContextTO), ((object)obj).GetType());
+        { // inShopCategory
+            string value = obj.inShopCategory;
+            if (value != null && value != "") {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+                ProtoBuf.ProtoWriter.WriteString(value, writer);
+            }
+        }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
@@ -145,6 +341,7 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
         while ((field = reader.ReadFieldHeader()) > 0) {
             if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.InShopContextTO(), reader);
             switch (field) {
+                case 1: obj.inShopCategory = reader.ReadString(); continue;
                 default: reader.AppendExtensionData(obj); continue;
             }
         }
@@ -301,147 +498,6 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
             }
         }
         if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.LeaderboardsDashboardConfigTO(), reader);
-        return obj;
-    }
-
-    private static void Write(global::com.torvinex.wolf.config.LeaderboardType value, ProtoBuf.ProtoWriter writer) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-        switch (value) {
-            case global::com.torvinex.wolf.config.LeaderboardType.Overall: ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
-            case global::com.torvinex.wolf.config.LeaderboardType.Friends: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
-            case global::com.torvinex.wolf.config.LeaderboardType.PvP: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
-            case global::com.torvinex.wolf.config.LeaderboardType.PvE: ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
-            case global::com.torvinex.wolf.config.LeaderboardType.Financial: ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
-            case global::com.torvinex.wolf.config.LeaderboardType.SkirmishPVP: ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
-            case global::com.torvinex.wolf.config.LeaderboardType.SkirmishPVE: ProtoBuf.ProtoWriter.WriteInt32(6, writer); break;
-            case global::com.torvinex.wolf.config.LeaderboardType.GildedCupPVP: ProtoBuf.ProtoWriter.WriteInt32(7, writer); break;
-            case global::com.torvinex.wolf.config.LeaderboardType.GildedCupPVE: ProtoBuf.ProtoWriter.WriteInt32(8, writer); break;
-            case global::com.torvinex.wolf.config.LeaderboardType.BossBattlePVP: ProtoBuf.ProtoWriter.WriteInt32(9, writer); break;
-            case global::com.torvinex.wolf.config.LeaderboardType.BossBattlePVE: ProtoBuf.ProtoWriter.WriteInt32(10, writer); break;
-            case global::com.torvinex.wolf.config.LeaderboardType.DungeonCollector: ProtoBuf.ProtoWriter.WriteInt32(12, writer); break;
-            case global::com.torvinex.wolf.config.LeaderboardType.IceStorm: ProtoBuf.ProtoWriter.WriteInt32(13, writer); break;
-            case global::com.torvinex.wolf.config.LeaderboardType.WolfCup: ProtoBuf.ProtoWriter.WriteInt32(14, writer); break;
-            case global::com.torvinex.wolf.config.LeaderboardType.ChainLightning: ProtoBuf.ProtoWriter.WriteInt32(15, writer); break;
-            case global::com.torvinex.wolf.config.LeaderboardType.MonsterMauling: ProtoBuf.ProtoWriter.WriteInt32(16, writer); break;
-            case global::com.torvinex.wolf.config.LeaderboardType.ShootTheFox: ProtoBuf.ProtoWriter.WriteInt32(17, writer); break;
-            case global::com.torvinex.wolf.config.LeaderboardType.DefendTheColony: ProtoBuf.ProtoWriter.WriteInt32(18, writer); break;
-            case global::com.torvinex.wolf.config.LeaderboardType.ChaoticScoreChallenge: ProtoBuf.ProtoWriter.WriteInt32(19, writer); break;
-            case global::com.torvinex.wolf.config.LeaderboardType.Alliance: ProtoBuf.ProtoWriter.WriteInt32(20, writer); break;
-            default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, value); break;
-        }
-    }
-
-    private static global::com.torvinex.wolf.config.LeaderboardType Read(global::com.torvinex.wolf.config.LeaderboardType value, ProtoBuf.ProtoReader reader) {
-        global::com.torvinex.wolf.config.LeaderboardType result = default(global::com.torvinex.wolf.config.LeaderboardType);
-        int raw = reader.ReadInt32();
-        switch (raw) {
-            case 0: result = global::com.torvinex.wolf.config.LeaderboardType.Overall; break;
-            case 1: result = global::com.torvinex.wolf.config.LeaderboardType.Friends; break;
-            case 2: result = global::com.torvinex.wolf.config.LeaderboardType.PvP; break;
-            case 3: result = global::com.torvinex.wolf.config.LeaderboardType.PvE; break;
-            case 4: result = global::com.torvinex.wolf.config.LeaderboardType.Financial; break;
-            case 5: result = global::com.torvinex.wolf.config.LeaderboardType.SkirmishPVP; break;
-            case 6: result = global::com.torvinex.wolf.config.LeaderboardType.SkirmishPVE; break;
-            case 7: result = global::com.torvinex.wolf.config.LeaderboardType.GildedCupPVP; break;
-            case 8: result = global::com.torvinex.wolf.config.LeaderboardType.GildedCupPVE; break;
-            case 9: result = global::com.torvinex.wolf.config.LeaderboardType.BossBattlePVP; break;
-            case 10: result = global::com.torvinex.wolf.config.LeaderboardType.BossBattlePVE; break;
-            case 12: result = global::com.torvinex.wolf.config.LeaderboardType.DungeonCollector; break;
-            case 13: result = global::com.torvinex.wolf.config.LeaderboardType.IceStorm; break;
-            case 14: result = global::com.torvinex.wolf.config.LeaderboardType.WolfCup; break;
-            case 15: result = global::com.torvinex.wolf.config.LeaderboardType.ChainLightning; break;
-            case 16: result = global::com.torvinex.wolf.config.LeaderboardType.MonsterMauling; break;
-            case 17: result = global::com.torvinex.wolf.config.LeaderboardType.ShootTheFox; break;
-            case 18: result = global::com.torvinex.wolf.config.LeaderboardType.DefendTheColony; break;
-            case 19: result = global::com.torvinex.wolf.config.LeaderboardType.ChaoticScoreChallenge; break;
-            case 20: result = global::com.torvinex.wolf.config.LeaderboardType.Alliance; break;
-            default: reader.ThrowEnumException(typeof(global::com.torvinex.wolf.config.LeaderboardType), raw); break;
-        }
-        return result;
-    }
-
-    private static void Write(global::com.torvinex.wolf.config.LeagueLevelRewardTO obj, ProtoBuf.ProtoWriter writer) {
-        if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.config.LeagueLevelRewardTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.config.LeagueLevelRewardTO), ((object)obj).GetType());
-        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
-    }
-
-    private static global::com.torvinex.wolf.config.LeagueLevelRewardTO Read(global::com.torvinex.wolf.config.LeagueLevelRewardTO obj, ProtoBuf.ProtoReader reader) {
-        int field;
-        while ((field = reader.ReadFieldHeader()) > 0) {
-            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.LeagueLevelRewardTO(), reader);
-            switch (field) {
-                default: reader.AppendExtensionData(obj); continue;
-            }
-        }
-        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.LeagueLevelRewardTO(), reader);
-        return obj;
-    }
-
-    private static void Write(global::com.torvinex.wolf.config.LockCameraActionTO obj, ProtoBuf.ProtoWriter writer) {
-        if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.config.LockCameraActionTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.config.LockCameraActionTO), ((object)obj).GetType());
-        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
-    }
-
-    private static global::com.torvinex.wolf.config.LockCameraActionTO Read(global::com.torvinex.wolf.config.LockCameraActionTO obj, ProtoBuf.ProtoReader reader) {
-        int field;
-        while ((field = reader.ReadFieldHeader()) > 0) {
-            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.LockCameraActionTO(), reader);
-            switch (field) {
-                default: reader.AppendExtensionData(obj); continue;
-            }
-        }
-        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.LockCameraActionTO(), reader);
-        return obj;
-    }
-
-    private static void Write(global::com.torvinex.wolf.config.ManaActionTO obj, ProtoBuf.ProtoWriter writer) {
-        if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.config.ManaActionTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.config.ManaActionTO), ((object)obj).GetType());
-        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
-    }
-
-    private static global::com.torvinex.wolf.config.ManaActionTO Read(global::com.torvinex.wolf.config.ManaActionTO obj, ProtoBuf.ProtoReader reader) {
-        int field;
-        while ((field = reader.ReadFieldHeader()) > 0) {
-            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.ManaActionTO(), reader);
-            switch (field) {
-                default: reader.AppendExtensionData(obj); continue;
-            }
-        }
-        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.ManaActionTO(), reader);
-        return obj;
-    }
-
-    private static void Write(global::com.torvinex.wolf.config.ManaRequirementTO obj, ProtoBuf.ProtoWriter writer) {
-        if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.config.ManaRequirementTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.config.ManaRequirementTO), ((object)obj).GetType());
-        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
-    }
-
-    private static global::com.torvinex.wolf.config.ManaRequirementTO Read(global::com.torvinex.wolf.config.ManaRequirementTO obj, ProtoBuf.ProtoReader reader) {
-        int field;
-        while ((field = reader.ReadFieldHeader()) > 0) {
-            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.ManaRequirementTO(), reader);
-            switch (field) {
-                default: reader.AppendExtensionData(obj); continue;
-            }
-        }
-        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.ManaRequirementTO(), reader);
-        return obj;
-    }
-
-    private static void Write(global::com.torvinex.wolf.config.MapNodeTO obj, ProtoBuf.ProtoWriter writer) {
-        if ((object)((object)obj).GetType() != (object)typeof(global::com.torvinex.wolf.config.MapNodeTO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.wolf.config.MapNodeTO), ((object)obj).GetType());
-        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
-    }
-
-    private static global::com.torvinex.wolf.config.MapNodeTO Read(global::com.torvinex.wolf.config.MapNodeTO obj, ProtoBuf.ProtoReader reader) {
-        int field;
-        while ((field = reader.ReadFieldHeader()) > 0) {
-            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.MapNodeTO(), reader);
-            switch (field) {
-                default: reader.AppendExtensionData(obj); continue;
-            }
-        }
-        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.torvinex.wolf.config.MapNodeTO(), reader);
         return obj;
     }
 }
