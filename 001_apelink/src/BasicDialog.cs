@@ -6,7 +6,7 @@ using UnityEngine;
 /// A plain message dialog: title, headline, body and buttons by label. Pressing a button runs its
 /// action and closes the dialog; without buttons it closes on any press.
 /// </summary>
-public class BasicDialog : MonoBehaviour
+public class BasicDialog : BaseDialog
 {
 	public class DialogData
 	{
@@ -51,6 +51,6 @@ public class BasicDialog : MonoBehaviour
 		{
 			action();
 		}
-		Destroy(gameObject);
+		Close();
 	}
 }
