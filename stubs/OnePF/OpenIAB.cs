@@ -36,18 +36,19 @@ namespace OnePF
 
 		public static void purchaseProduct(string sku, string developerPayload = "")
 		{
-			if (!BillingStandIn.Paid || !skuMap.ContainsKey(sku))
+			if (!BillingStandIn.Paid)
 			{
 				OpenIABEventManager.OnPurchaseFailed(BILLING_RESPONSE_RESULT_ERROR, "Payment not made");
 				return;
 			}
+			string storeSku;
 			var orderId = "order-" + (BillingStandIn.Owned.Count + 1);
 			var purchase = new Purchase
 			{
 				Sku = sku,
 				DeveloperPayload = developerPayload,
 				OrderId = orderId,
-				OriginalJson = JsonSerializer.Serialize(new { orderId, productId = skuMap[sku], developerPayload, purchaseState = 0 }),
+				OriginalJson = JsonSerializer.Serialize(new { orderId, productId = skuMap.TryGetValue(sku, out storeSku) ? storeSku : sku, developerPayload, purchaseState = 0 }),
 			};
 			BillingStandIn.Owned.Add(purchase);
 			OpenIABEventManager.OnPurchaseSucceeded(purchase);
