@@ -87,7 +87,7 @@ public class Part001UiTests
 	{
 		using (var scene = new EngineScene())
 		{
-			UseConfig(to => { });
+			UseConfig(to => to.clientChests.Add(new ClientChestTemplateTO { id = "ch-drop", supplyDrop = true }));
 			var profile = NewProfile();
 			Prefab<RewardDialog>("UI/dialogs/RewardDialog");
 			var log = new List<string>();
@@ -97,7 +97,10 @@ public class Part001UiTests
 			{
 				var quest = new RewardTO { id = "r-quest", rewardTemplate = new BaseRewardTO { sourceType = RewardSourceType.Quest_Battle } };
 				Notifications.Add(new NotificationTO { type = NotificationType.Reward, reward = quest }, NotificationPeriod.Live);
+				var drop = new RewardTO { id = "r-drop", rewardTemplate = new BaseRewardTO { ChestReward = new ChestRewardTO { chestId = "ch-drop" } } };
+				Notifications.Add(new NotificationTO { type = NotificationType.Reward, reward = drop }, NotificationPeriod.Live);
 				Assert.Contains("Claiming r-quest silently.", log);
+				Assert.Contains("Claiming r-drop silently.", log);
 				Assert.Empty(Shown<RewardDialog>());
 
 				// A sync answer: the reward missed while away, then the history repeating it.
@@ -108,7 +111,7 @@ public class Part001UiTests
 				sync.historicNotifications.Add(new NotificationTO { type = NotificationType.Reward, reward = new RewardTO { id = "r-old", claimed = true } });
 				Notifications.Receive(new WolfServiceResp { respSync = sync });
 				Assert.Same(chest, Assert.Single(Shown<RewardDialog>()).Reward);
-				Assert.Equal(new[] { "r-quest", "r-chest", "r-old" }, profile.Records.RecentRewards.Select(r => r.id));
+				Assert.Equal(new[] { "r-quest", "r-drop", "r-chest", "r-old" }, profile.Records.RecentRewards.Select(r => r.id));
 			}
 			finally
 			{
@@ -437,6 +440,9 @@ public class Part001UiTests
 			Assert.True(shop.gameObject.activeSelf);
 			shop.Close();
 			Assert.Null(Session.Instance.Context.Current);
+
+			// A category opened directly takes its dialog prefab from the shop prefab's tile.
+			Assert.Equal("c-gems", ShopDialog.ShowCategory(Config.Shared.shopCategories[1]).Category.id);
 		}
 	}
 
