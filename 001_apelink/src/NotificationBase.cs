@@ -7,11 +7,8 @@ using com.torvinex.wolf.commands;
 /// </summary>
 public abstract class NotificationBase
 {
-	protected NotificationTO notificationTo;
-
 	public virtual void PopulateFromTo(NotificationTO notificationTo)
 	{
-		this.notificationTo = notificationTo;
 	}
 
 	public virtual void OnAdded(NotificationPeriod period)
@@ -34,6 +31,10 @@ public abstract class NotificationBase
 	{
 	}
 
+	/// <summary>
+	/// Fills the toast shown for the notification. Nothing in this fragment shows one: which
+	/// notifications get a toast is not part of it.
+	/// </summary>
 	protected virtual void SetupToast(Toast toast)
 	{
 	}
