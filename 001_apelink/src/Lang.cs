@@ -5,7 +5,7 @@ using com.torvinex.wolf.langconfig;
 /// Translations from the language config: each translation has an id (the key) and one text per
 /// language (its extensions: language id to text). The selected language is the config's
 /// selectedLanguage, else its first language. A key with no text in that language gives the
-/// fallback, or the key itself where none is given. Variables are written {Name} in a text.
+/// fallback, or the key itself where none is given. Variables are written [Name] in a text or fallback.
 /// </summary>
 public static class Lang
 {
@@ -67,14 +67,14 @@ public static class Lang
 		string text;
 		if (key == null || !texts.TryGetValue(key, out text))
 		{
-			return fallback;
+			text = fallback;
 		}
 
-		if (vars != null)
+		if (vars != null && text != null)
 		{
 			foreach (KeyValuePair<string, string> v in vars)
 			{
-				text = text.Replace("{" + v.Key + "}", v.Value);
+				text = text.Replace("[" + v.Key + "]", v.Value);
 			}
 		}
 

@@ -82,6 +82,7 @@ public class Part001Tests : IClassFixture<HostFixture>
 		Assert.Equal("The heart of your base.", EntityConfigUtils.GetDesc(Building("castle-1")));
 		Assert.Equal("Level 2", EntityConfigUtils.GetLevelString(2));
 		Assert.Equal("wall", EntityConfigUtils.GetName(Building("wall-1")));
+		Assert.Equal("Not x", Lang.Tran("no-such-key", "RequirementShortString", "x", "Not [RequirementShortString]"));
 	}
 
 	static void WithConfig(Action<GameConfigTO> setUp, Action check)
