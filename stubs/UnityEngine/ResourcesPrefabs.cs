@@ -2,8 +2,8 @@
 // GameObject asset: out of the scene, given out by Load for its path and copied into the scene with
 // Object.Instantiate. The game's prefabs and art are not part of this fragment: a prefab
 // placeholder is a file "<path>.prefab" in the resource folder whose lines name the components of
-// its root object (blank: an empty object). Place is not engine API: it puts an asset built in
-// code (as the editor would have saved it) under a path.
+// its root object (blank: an empty object); children and field values are added to the asset in
+// code, as the editor would have saved them. Load gives the same asset until it is destroyed.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -22,7 +22,7 @@ namespace UnityEngine
 			return Load<Object>(path);
 		}
 
-		public static void Place(string path, Object asset)
+		static void Place(string path, Object asset)
 		{
 			var go = asset as GameObject;
 			if (go)

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using com.torvinex.wolf.commands;
@@ -43,12 +44,13 @@ public class Part001UiTests
 		return new TroopTemplateTO { id = id, entity = entity, troopUpgradePath = path, offensivePower = power };
 	}
 
-	/// <summary>A prefab asset at the path: an object with the component, out of the scene.</summary>
+	/// <summary>A prefab asset at the path: its placeholder file names the component.</summary>
 	static T Prefab<T>(string path) where T : Component
 	{
-		var component = new GameObject(typeof(T).Name).AddComponent<T>();
-		Resources.Place(path, component.gameObject);
-		return component;
+		var file = Path.Combine(EngineLoop.ResourceFolder, path + ".prefab");
+		Directory.CreateDirectory(Path.GetDirectoryName(file));
+		File.WriteAllText(file, typeof(T).FullName);
+		return Resources.Load<GameObject>(path).GetComponent<T>();
 	}
 
 	static T Child<T>(Component parent, string name) where T : Component
