@@ -3,8 +3,7 @@ using System.Collections.Generic;
 using UnityEngine;
 
 /// <summary>
-/// A plain message dialog: title, headline, body and buttons by label. Pressing a button runs its
-/// action and closes the dialog; without buttons it closes on any press.
+/// A plain message dialog: title, headline, body and buttons by label.
 /// </summary>
 public class BasicDialog : BaseDialog
 {
@@ -39,18 +38,5 @@ public class BasicDialog : BaseDialog
 		BasicDialog dialog = new GameObject("BasicDialog").AddComponent<BasicDialog>();
 		dialog.Data = data;
 		Logger.InfoCh("ui", "Dialog:", data.Title, data.Headline, data.Body);
-	}
-
-	/// <summary>
-	/// The player pressed the button with this label.
-	/// </summary>
-	public void Press(string label)
-	{
-		Action action;
-		if (Data.Buttons != null && Data.Buttons.TryGetValue(label, out action) && action != null)
-		{
-			action();
-		}
-		Close();
 	}
 }

@@ -8,9 +8,6 @@ public class FullscreenBundleDialog : BaseDialog
 {
 	private const string PREFAB_RESOURCE = "UI/dialogs/FullscreenBundleDialog";
 
-	public UserTimeline Timeline { get; private set; }
-	public InAppPurchaseTimelineStepBundle Step { get; private set; }
-
 	private string source;
 
 	public static FullscreenBundleDialog ShowInProgress(UserTimeline timeline, InAppPurchaseTimelineStepBundle step, string timelineId, string source)
@@ -22,8 +19,6 @@ public class FullscreenBundleDialog : BaseDialog
 			return null;
 		}
 		FullscreenBundleDialog dialog = RootUI.AddDialogPrefab<FullscreenBundleDialog>(prefab);
-		dialog.Timeline = timeline;
-		dialog.Step = step;
 		dialog.source = source;
 		return dialog;
 	}

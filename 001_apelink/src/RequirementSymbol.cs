@@ -8,11 +8,8 @@ public class RequirementSymbol : MonoBehaviour
 {
 	public UILabel MessageLabel;
 
-	public BasePredicate Requirements { get; private set; }
-
 	public void SetRequirements(BasePredicate predicate)
 	{
-		Requirements = predicate;
 		RequirementContext context = new RequirementContext(Session.Instance.Profile, null);
 		bool met = predicate.Evaluate(context);
 		PopulateUtil.Populate(MessageLabel, met ? string.Empty : predicate.GetShortMessage(context));
@@ -21,7 +18,6 @@ public class RequirementSymbol : MonoBehaviour
 
 	public void ResetRequirements()
 	{
-		Requirements = null;
 		PopulateUtil.Populate(MessageLabel, string.Empty);
 		SetButtonEnabled(true);
 	}

@@ -11,7 +11,7 @@ public class SAPooledUITable : MonoBehaviour
 {
 	public GameObject DragCollider;
 
-	private readonly List<Component> pool = new List<Component>();
+	private System.Collections.IList pool;
 
 	public bool CreateDragCollider
 	{
@@ -20,30 +20,12 @@ public class SAPooledUITable : MonoBehaviour
 
 	public void Populate<TPanel, TItem>(TPanel prefab, IEnumerable<TItem> items, Action<TPanel, TItem> setup) where TPanel : Component
 	{
-		int used = 0;
-		foreach (TItem item in items)
+		List<TPanel> panels = pool as List<TPanel>;
+		if (panels == null)
 		{
-			TPanel panel = used < pool.Count ? pool[used] as TPanel : null;
-			if (panel == null)
-			{
-				panel = NGUITools.AddChild(gameObject, prefab.gameObject).GetComponent<TPanel>();
-				if (used < pool.Count)
-				{
-					Destroy(pool[used].gameObject);
-					pool[used] = panel;
-				}
-				else
-				{
-					pool.Add(panel);
-				}
-			}
-			panel.gameObject.SetActive(true);
-			setup(panel, item);
-			used++;
+			panels = new List<TPanel>();
+			pool = panels;
 		}
-		for (int i = used; i < pool.Count; i++)
-		{
-			GameObjectUtils.SetActiveIfExists(pool[i], false);
-		}
+		ContentFiller.ContentFill(gameObject, prefab, panels, items, setup);
 	}
 }

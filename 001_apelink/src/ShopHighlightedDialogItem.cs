@@ -8,8 +8,6 @@ public class ShopHighlightedDialogItem : MonoBehaviour
 {
 	public PortraitPanelSymbol Portrait;
 
-	public ShopChestItem Chest { get; private set; }
-
 	public static bool HasValidHighlight()
 	{
 		return GetHighlight() != null;
@@ -18,10 +16,10 @@ public class ShopHighlightedDialogItem : MonoBehaviour
 	public void SetUp()
 	{
 		ShopHighlightedItem highlight = GetHighlight();
-		Chest = highlight == null ? null : highlight.chestId;
-		if (Chest != null && Portrait)
+		ShopChestItem chest = highlight == null ? null : highlight.chestId;
+		if (chest != null && Portrait)
 		{
-			Portrait.SetTemplate(Chest);
+			Portrait.SetTemplate(chest);
 		}
 	}
 

@@ -8,11 +8,8 @@ public class TroopUIAnimation : MonoBehaviour
 {
 	public TroopTemplate Troop { get; private set; }
 
-	public bool Playing { get; private set; }
-
 	public void Setup(TroopTemplate troop, bool play)
 	{
 		Troop = troop;
-		Playing = play;
 	}
 }

@@ -13,11 +13,8 @@ public class WorldEditor
 		this.world = world;
 	}
 
-	public TileWorld.PlacedBuilding Placing { get; private set; }
-
 	public void StartPlacement(BuildingTemplate building, TilePosition origin)
 	{
-		Placing = new TileWorld.PlacedBuilding { Template = building, Origin = origin };
-		world.Buildings.Add(Placing);
+		world.Buildings.Add(new TileWorld.PlacedBuilding { Template = building, Origin = origin });
 	}
 }

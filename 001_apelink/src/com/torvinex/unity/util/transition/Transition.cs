@@ -16,13 +16,6 @@ namespace com.torvinex.unity.util.transition
 
 		public sealed class Lock
 		{
-			internal readonly TransitionType type;
-
-			internal Lock(TransitionType type)
-			{
-				this.type = type;
-			}
-
 			/// <summary>
 			/// Gives the lock back; the last one hides the screen. A second release does nothing.
 			/// </summary>
@@ -53,7 +46,7 @@ namespace com.torvinex.unity.util.transition
 			{
 				shownAt = Time.time;
 			}
-			Lock result = new Lock(type);
+			Lock result = new Lock();
 			locks.Add(result);
 			return result;
 		}
