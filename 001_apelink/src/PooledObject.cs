@@ -1,4 +1,3 @@
-using System;
 using UnityEngine;
 
 /// <summary>
@@ -7,17 +6,8 @@ using UnityEngine;
 /// </summary>
 public class PooledObject : MonoBehaviour
 {
-	/// <summary>
-	/// Called with the object when it goes back to its pool.
-	/// </summary>
-	public event Action<PooledObject> Released;
-
 	public void Release()
 	{
 		gameObject.SetActive(false);
-		if (Released != null)
-		{
-			Released(this);
-		}
 	}
 }

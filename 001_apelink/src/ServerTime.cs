@@ -1,8 +1,7 @@
 using System;
 
 /// <summary>
-/// The game server's clock, as this device reckons it: the device's clock plus the offset last
-/// learnt from the server.
+/// The game server's clock, as this device reckons it (the device's UTC clock).
 /// </summary>
 public class ServerTime
 {
@@ -13,14 +12,9 @@ public class ServerTime
 		get { return instance; }
 	}
 
-	/// <summary>
-	/// Server time minus device time.
-	/// </summary>
-	public TimeSpan Offset = TimeSpan.Zero;
-
 	public DateTime GetCurrentTime()
 	{
-		return DateTime.UtcNow + Offset;
+		return DateTime.UtcNow;
 	}
 
 	/// <summary>
@@ -36,6 +30,6 @@ public class ServerTime
 	/// </summary>
 	public DateTime ServerToLocalTime(long serverTime)
 	{
-		return DateTime.UnixEpoch.AddMilliseconds(serverTime) - Offset;
+		return DateUtils.UnixTimeStampToDateTime(serverTime);
 	}
 }
