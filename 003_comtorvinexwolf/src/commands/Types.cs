@@ -150,7 +150,9 @@ namespace com.torvinex.wolf.commands
             UNUSED_4 = 5,
             [global::ProtoBuf.ProtoEnum(Name=@"UNUSED_5", Value=6)]
             UNUSED_5 = 6,
-            [global::ProtoBuf.ProtoEnum(Name=@"ok", Value=7)]
-            ok = 7,
+            /// <summary>
+            /// The name the client reads for ACCEPTED.
+            /// </summary>
+            ok = ACCEPTED,
     }
 }

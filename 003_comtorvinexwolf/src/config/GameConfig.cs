@@ -102,7 +102,6 @@ public class GameConfig
 	private readonly Dictionary<string, InAppPurchaseTimeline> inAppPurchaseBundleTimelinesById = new Dictionary<string, InAppPurchaseTimeline>();
 	private readonly Dictionary<string, ClientChestTemplate> clientChestsById = new Dictionary<string, ClientChestTemplate>();
 	private readonly Dictionary<string, CampaignGroup> campaignGroupsById = new Dictionary<string, CampaignGroup>();
-	private readonly Dictionary<string, InAppPurchaseTimelineStep> inAppPurchaseBundleTimelineStepsById = new Dictionary<string, InAppPurchaseTimelineStep>();
 	private readonly Dictionary<string, CanvasConfig> canvasesById = new Dictionary<string, CanvasConfig>();
 	private readonly Dictionary<string, TutorialSlide> tutorialSlidesById = new Dictionary<string, TutorialSlide>();
 	private readonly Dictionary<string, AssetPoolConfig> poolsById = new Dictionary<string, AssetPoolConfig>();
@@ -134,14 +133,6 @@ public class GameConfig
 	private UIConfig _uiConfig;
 	private BattleConfig _battleConfig;
 	private SpaceBridgeTemplate _spaceBridge;
-
-	/// <summary>
-	/// A null record gives an empty config: every list is empty and every lookup gives null.
-	/// </summary>
-	public GameConfig(GameConfigTO gameConfigTO)
-	{
-		if (gameConfigTO != null) Populate(gameConfigTO);
-	}
 
 	public GlobalsTO globals
 	{
@@ -185,7 +176,7 @@ public class GameConfig
 
 	public static GameConfig CreateAndPopulate(GameConfigTO gameConfigTO)
 	{
-		GameConfig result = new GameConfig(null);
+		GameConfig result = new GameConfig();
 		result.Populate(gameConfigTO);
 		return result;
 	}
@@ -227,7 +218,7 @@ public class GameConfig
 		Stub(gameConfigTO.pvpBattleConfig, pvpBattleConfig, null, value => value.id, value => PVPBattleConfig.CreateStub(this, null));
 		Stub(gameConfigTO.clientChests, clientChests, clientChestsById, value => value.id, value => ClientChestTemplate.CreateStub(this, null));
 		Stub(gameConfigTO.campaignGroups, campaignGroups, campaignGroupsById, value => value.id, value => CampaignGroup.CreateStub(this, null));
-		Stub(gameConfigTO.inAppPurchaseBundleTimelineSteps, inAppPurchaseBundleTimelineSteps, inAppPurchaseBundleTimelineStepsById, value => value.id, value => InAppPurchaseTimelineStep.CreateStub(this, value));
+		Stub(gameConfigTO.inAppPurchaseBundleTimelineSteps, inAppPurchaseBundleTimelineSteps, null, value => value.id, value => InAppPurchaseTimelineStep.CreateStub(this, value));
 		Stub(gameConfigTO.fonts, fonts, null, value => value.id, value => FontConfig.CreateStub(this, null));
 		Stub(gameConfigTO.canvases, canvases, canvasesById, value => value.id, value => CanvasConfig.CreateStub(this, null));
 		Stub(gameConfigTO.faqCategories, faqCategories, null, value => value.id, value => FaqCategory.CreateStub(this, null));
@@ -455,11 +446,6 @@ public class GameConfig
 	public InAppPurchaseTimeline GetInAppPurchaseBundleTimelineById(string id)
 	{
 		return Find(inAppPurchaseBundleTimelinesById, id);
-	}
-
-	public InAppPurchaseTimelineStep GetInAppPurchaseBundleTimelineStepById(string id)
-	{
-		return Find(inAppPurchaseBundleTimelineStepsById, id);
 	}
 
 	public InAppPurchaseSku GetInAppPurchaseSkuById(string id)

@@ -43,16 +43,6 @@ public class InAppPurchaseTimelineStep
 		return result;
 	}
 
-	/// <summary>
-	/// Same choice as CreateStub, then the virtual Populate of the chosen kind.
-	/// </summary>
-	public static InAppPurchaseTimelineStep CreateAndPopulate(GameConfig root, InAppPurchaseTimelineStepTO inAppPurchaseTimelineStepTO)
-	{
-		InAppPurchaseTimelineStep result = CreateStub(root, inAppPurchaseTimelineStepTO);
-		if (result != null) result.Populate(inAppPurchaseTimelineStepTO);
-		return result;
-	}
-
 	public virtual void Populate(InAppPurchaseTimelineStepTO inAppPurchaseTimelineStepTO)
 	{
 		this.inAppPurchaseTimelineStepTO = inAppPurchaseTimelineStepTO;

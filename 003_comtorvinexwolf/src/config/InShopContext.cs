@@ -18,11 +18,6 @@ public class InShopContext : ClientContext
 		this.root = root;
 	}
 
-	public static InShopContext CreateStub(GameConfig root, ClientContextTO _base)
-	{
-		return new InShopContext(root, _base);
-	}
-
 	public static InShopContext CreateAndPopulate(GameConfig root, ClientContextTO _base)
 	{
 		InShopContext result = new InShopContext(root, _base);

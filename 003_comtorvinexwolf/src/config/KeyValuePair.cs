@@ -18,9 +18,7 @@ public class KeyValuePair
 
 	public static KeyValuePair CreateAndPopulate(GameConfig root, KeyValuePairTO keyValuePairTO)
 	{
-		KeyValuePair result = new KeyValuePair(root, keyValuePairTO);
-		result.Populate(keyValuePairTO);
-		return result;
+		return new KeyValuePair(root, keyValuePairTO);
 	}
 
 	public void Populate(KeyValuePairTO keyValuePairTO)

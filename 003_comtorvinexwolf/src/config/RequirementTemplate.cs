@@ -54,16 +54,6 @@ public class RequirementTemplate
 		return result;
 	}
 
-	/// <summary>
-	/// Same choice as CreateStub, then the virtual Populate of the chosen kind.
-	/// </summary>
-	public static RequirementTemplate CreateAndPopulate(GameConfig root, RequirementTemplateTO requirementTemplateTO)
-	{
-		RequirementTemplate result = CreateStub(root, requirementTemplateTO);
-		if (result != null) result.Populate(requirementTemplateTO);
-		return result;
-	}
-
 	public virtual void Populate(RequirementTemplateTO requirementTemplateTO)
 	{
 		this.requirementTemplateTO = requirementTemplateTO;
