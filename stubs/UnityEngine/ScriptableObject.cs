@@ -13,13 +13,6 @@ namespace UnityEngine
 {
 	public partial class ScriptableObject : Object
 	{
-		public static T CreateInstance<T>() where T : ScriptableObject
-		{
-			var asset = (T)Activator.CreateInstance(typeof(T), true);
-			asset.SendOnEnable();
-			return asset;
-		}
-
 		void SendOnEnable()
 		{
 			for (var t = GetType(); t != null && t != typeof(ScriptableObject); t = t.BaseType)
