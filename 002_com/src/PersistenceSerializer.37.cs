@@ -18,7 +18,7 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
     }
     global::com.torvinex.wolf.config.BooleanOrDontCare underConstruction = instance.underConstruction;
     global::com.torvinex.wolf.config.BooleanOrDontCare obj2;
-    // IGNORE is never written. An absent field 3 leaves underConstruction at the object's initial
+    // False is never written. An absent field 3 leaves underConstruction at the object's initial
     // value on read.
     if (underConstruction != global::com.torvinex.wolf.config.BooleanOrDontCare.False)
     {

@@ -153,19 +153,19 @@ public sealed partial class PersistenceSerializer : TypeModel {
         if((object)obj.GetType() != (object)typeof(EndBattleActionTO))
             TypeModel.ThrowUnexpectedSubtype(typeof(EndBattleActionTO), obj.GetType());
         var __field = obj.attackerWon;
-        // DontCare is the skipped default, so it never reaches the wire; a reader that sees no
-        // field 1 leaves attackerWon at whatever the constructor set, which makes DontCare
-        // round-trip only if that constructor default is DontCare.
+        // True is the skipped default, so it never reaches the wire; a reader that sees no
+        // field 1 leaves attackerWon at whatever the constructor set, which makes True
+        // round-trip only if that constructor default is True.
         if(__field != BooleanOrDontCare.True) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             // Wire numbers are fixed per member, not taken from the enum's underlying values:
-            // False is 0, DontCare 1, True 2. Reordering the enum must not change these numbers.
+            // False is 0, True 1, DontCare 2. Reordering the enum must not change these numbers.
             switch(__field) {
                 case BooleanOrDontCare.False:
                     ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
                     break;
-                // Unreachable while the guard above excludes DontCare; it keeps the wire mapping
-                // symmetric with the reader, where 1 decodes to DontCare.
+                // Unreachable while the guard above excludes True; it keeps the wire mapping
+                // symmetric with the reader, where 1 decodes to True.
                 case BooleanOrDontCare.True:
                     ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
                     break;
