@@ -41,7 +41,7 @@ public class HostFixture : IDisposable
 				Http.GetStringAsync("ListViews/run").Wait();
 				break;
 			}
-			catch (Exception) when (tries < 100)
+			catch (Exception) when (tries < 600)
 			{
 				Thread.Sleep(100);
 			}
