@@ -8,7 +8,8 @@ using com.torvinex.wolf.config;
 public abstract class BasePredicate
 {
 	/// <summary>
-	/// The predicate for a configured requirement; null (with a warning) for a kind that has none.
+	/// The predicate for a configured requirement; null (with a warning) for a kind that has none
+	/// (a requirement the player's profile holds nothing for). A resource requirement is met as a cost is.
 	/// </summary>
 	public static BasePredicate Create(RequirementTemplate requirement)
 	{
@@ -17,11 +18,35 @@ public abstract class BasePredicate
 		{
 			return new PredicateCombinator(combinator);
 		}
+		if (requirement is CastleLevelRequirement)
+		{
+			return new CastleLevelPredicate((CastleLevelRequirement)requirement);
+		}
+		if (requirement is BuildingRequirement)
+		{
+			return new BuildingPredicate((BuildingRequirement)requirement);
+		}
+		if (requirement is ResourceRequirement)
+		{
+			return new CostPredicate(new[] { ((ResourceRequirement)requirement).resource });
+		}
+		if (requirement is TroopRequirement)
+		{
+			return new TroopPredicate((TroopRequirement)requirement);
+		}
 		Logger.WarnCh("config", "No predicate for requirement", requirement == null ? "null" : requirement.id);
 		return null;
 	}
 
 	public abstract bool Evaluate(RequirementContext context);
+
+	/// <summary>
+	/// Whether the value lies in the range, ends included; no range holds every value.
+	/// </summary>
+	protected static bool InRange(IntRange range, int value)
+	{
+		return range == null || (value >= range.min && value <= range.max);
+	}
 
 	/// <summary>
 	/// A non-null answer of overrideRequirement for this predicate stands instead of its own.

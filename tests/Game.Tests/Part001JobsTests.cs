@@ -281,6 +281,35 @@ public class Part001JobsTests
 	}
 
 	[Fact]
+	public void AConfiguredAndOfCastleLevelAndBuildingIsCheckedAgainstTheProfile()
+	{
+		var to = new GameConfigTO();
+		to.requirements.Add(new RequirementTemplateTO { id = "r-and", RequirementCombinator = new RequirementCombinatorTO() });
+		to.requirements[0].RequirementCombinator.requirements.AddRange(new[] { "r-castle", "r-barracks" });
+		to.requirements.Add(new RequirementTemplateTO { id = "r-castle", CastleLevelRequirement = new CastleLevelRequirementTO { minCastleLevel = 2 } });
+		to.requirements.Add(new RequirementTemplateTO { id = "r-barracks", BuildingRequirement = new BuildingRequirementTO
+		{
+			selector = new BuildingSelectorTO { upgradePath = "p-barracks" },
+			quantityRequired = new IntRangeTO { min = 1, max = 2 },
+		} });
+		to.buildingUpgradePaths.Add(new BuildingUpgradePathTO { id = "p-barracks" });
+		to.buildings.Add(new BuildingTemplateTO { id = "b-barracks", buildingUpgradePath = "p-barracks", entity = new EntityTemplateTO { level = 1 } });
+		var config = GameConfig.CreateAndPopulate(to);
+		var profile = new UserProfile { CastleLevel = 1, World = new TileWorld(10, 10) };
+		var context = new RequirementContext(profile, null);
+		var and = BasePredicate.Create(config.GetRequirementById("r-and"));
+
+		Assert.False(and.Evaluate(context));
+		Assert.Equal("Castle level 2 needed", and.GetShortMessage(context));
+		profile.CastleLevel = 2;
+		Assert.False(and.Evaluate(context));
+		Assert.Equal("p-barracks needed", and.GetShortMessage(context));
+		profile.World.Buildings.Add(new TileWorld.PlacedBuilding { Template = config.GetBuildingById("b-barracks") });
+		Assert.True(and.Evaluate(context));
+		Assert.Null(and.GetShortMessage(context));
+	}
+
+	[Fact]
 	public void ABuildingShortOnlyOfItsCostFailsOnCostAlone()
 	{
 		using (new EngineScene())

@@ -16,6 +16,22 @@ public class IntRange
 		if (intRangeTO != null) Populate(intRangeTO);
 	}
 
+	public int min
+	{
+		get
+		{
+			return intRangeTO.min;
+		}
+	}
+
+	public int max
+	{
+		get
+		{
+			return intRangeTO.max;
+		}
+	}
+
 	public static IntRange CreateStub(GameConfig root, IntRangeTO intRangeTO)
 	{
 		return new IntRange(root, intRangeTO);
