@@ -36,8 +36,13 @@ namespace UnityEngine
 			{
 				return null;
 			}
-			return ScriptableObject.Load(type, name, File.ReadAllText(file), (other, otherType) =>
-				typeof(ScriptableObject).IsAssignableFrom(otherType) ? LoadScriptableObject(other, otherType) : Load<Object>(other));
+			return ScriptableObject.Load(type, name, File.ReadAllText(file), FindAsset);
+		}
+
+		/// <summary>The resource a serialized field names by its path.</summary>
+		static Object FindAsset(string path, Type type)
+		{
+			return typeof(ScriptableObject).IsAssignableFrom(type) ? LoadScriptableObject(path, type) : Load<Object>(path);
 		}
 	}
 }

@@ -39,7 +39,7 @@ namespace UnityEngine
 			return asset;
 		}
 
-		static void Fill(object target, JsonElement json, Func<string, Type, Object> findAsset)
+		internal static void Fill(object target, JsonElement json, Func<string, Type, Object> findAsset)
 		{
 			for (var t = target.GetType(); t != null && t != typeof(Object) && t != typeof(object); t = t.BaseType)
 			{
