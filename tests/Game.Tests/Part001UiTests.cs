@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using System.Reflection;
 using com.torvinex.wolf.commands;
@@ -12,59 +11,15 @@ using UnityEngine;
 using Xunit;
 
 /// <summary>
-/// Server notifications from NotificationTOs, and the shop, troop and tutorial dialogs on prefabs
-/// built as the editor would have saved them.
+/// Server notifications from NotificationTOs, and the shop, troop and tutorial dialogs on the
+/// prefabs and the baked config the game ships.
 /// </summary>
 [Collection("Engine")]
 public class Part001UiTests
 {
 	// +-----------------------------------------------+
-	// | Helpers: config, prefabs, fields
+	// | Helpers
 	// +-----------------------------------------------+
-	static GameConfig UseConfig(Action<GameConfigTO> fill)
-	{
-		var to = new GameConfigTO { uiConfig = new UIConfigTO(), feature = new FeatureConfigTO() };
-		fill(to);
-		Config.Shared = GameConfig.CreateAndPopulate(to);
-		return Config.Shared;
-	}
-
-	static void Asset(GameConfigTO to, string id, string path)
-	{
-		to.unityAssets.Add(new UnityAssetTO { id = id, path = path });
-	}
-
-	static TroopTemplateTO Troop(string id, string path, int level, int power, params int[] costs)
-	{
-		var entity = new EntityTemplateTO { level = level, hp = 100 * level, upgradeSecs = 90 };
-		foreach (var cost in costs)
-		{
-			entity.costs.Add(new ResourceTO { amount = cost });
-		}
-		return new TroopTemplateTO { id = id, entity = entity, troopUpgradePath = path, offensivePower = power };
-	}
-
-	/// <summary>A prefab asset at the path: its placeholder file names the component.</summary>
-	static T Prefab<T>(string path) where T : Component
-	{
-		var file = Path.Combine(EngineLoop.ResourceFolder, path + ".prefab");
-		Directory.CreateDirectory(Path.GetDirectoryName(file));
-		File.WriteAllText(file, typeof(T).FullName);
-		return Resources.Load<GameObject>(path).GetComponent<T>();
-	}
-
-	static T Child<T>(Component parent, string name) where T : Component
-	{
-		var go = new GameObject(name);
-		go.transform.parent = parent.transform;
-		return go.AddComponent<T>();
-	}
-
-	static void Set(object target, string field, object value)
-	{
-		target.GetType().GetField(field, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).SetValue(target, value);
-	}
-
 	static T Get<T>(object target, string field)
 	{
 		return (T)target.GetType().GetField(field, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(target);
@@ -89,9 +44,8 @@ public class Part001UiTests
 	{
 		using (var scene = new EngineScene())
 		{
-			UseConfig(to => to.clientChests.Add(new ClientChestTemplateTO { id = "ch-drop", supplyDrop = true }));
+			Config.LoadBaked();
 			var profile = NewProfile();
-			Prefab<RewardDialog>("UI/dialogs/RewardDialog");
 			var log = new List<string>();
 			Application.LogCallback capture = (text, stack, type) => log.Add(text);
 			Application.logMessageReceived += capture;
@@ -99,7 +53,7 @@ public class Part001UiTests
 			{
 				var quest = new RewardTO { id = "r-quest", rewardTemplate = new BaseRewardTO { sourceType = RewardSourceType.Quest_Battle } };
 				Notifications.Add(new NotificationTO { type = NotificationType.Reward, reward = quest }, NotificationPeriod.Live);
-				var drop = new RewardTO { id = "r-drop", rewardTemplate = new BaseRewardTO { ChestReward = new ChestRewardTO { chestId = "ch-drop" } } };
+				var drop = new RewardTO { id = "r-drop", rewardTemplate = new BaseRewardTO { ChestReward = new ChestRewardTO { chestId = "supply-drop" } } };
 				Notifications.Add(new NotificationTO { type = NotificationType.Reward, reward = drop }, NotificationPeriod.Live);
 				Assert.Contains("Claiming r-quest silently.", log);
 				Assert.Contains("Claiming r-drop silently.", log);
@@ -157,14 +111,13 @@ public class Part001UiTests
 	{
 		using (var scene = new EngineScene())
 		{
-			UseConfig(to => to.allianceProjects.Add(new AllianceProjectTemplateTO { id = "p-wall", name = "project-wall", resourceRequired = new ResourceTO { amount = 500 } }));
+			Config.LoadBaked();
 			NewProfile();
 			var alliance = Session.Instance.MyAlliance = new Alliance();
 			alliance.Projects.Load(new AllianceProjectStatusTO[0]);
-			Prefab<AllianceProjectCompleteDialog>("UI/dialogs/AllianceProjectCompleteDialog");
 			Func<string, NotificationTO> status = perk =>
 			{
-				var to = new AllianceProjectStatusTO { projectTemplateId = "p-wall", completed = true };
+				var to = new AllianceProjectStatusTO { projectTemplateId = "project-walls", completed = true };
 				to.currentPerkIds.Add(perk);
 				return new NotificationTO { type = NotificationType.ProjectStatus, projectStatus = to };
 			};
@@ -175,7 +128,7 @@ public class Part001UiTests
 
 			var live = status("perk-walls");
 			Notifications.Add(live, NotificationPeriod.Live);
-			Assert.Same(live.projectStatus, alliance.Projects.GetProject("p-wall"));
+			Assert.Same(live.projectStatus, alliance.Projects.GetProject("project-walls"));
 			Assert.Equal(new[] { "perk-walls" }, alliance.Perks.Ids);
 			Assert.Same(live.projectStatus, Assert.Single(Shown<AllianceProjectCompleteDialog>()).Status);
 		}
@@ -203,54 +156,23 @@ public class Part001UiTests
 	// +-----------------------------------------------+
 	// | Troops
 	// +-----------------------------------------------+
-	static void TroopConfig(GameConfigTO to)
-	{
-		to.troops.Add(Troop("t-archer-1", "p-archer", 1, 10));
-		to.troops.Add(Troop("t-archer-2", "p-archer", 2, 20, 300, 40));
-		to.troops.Add(Troop("t-knight-1", "p-knight", 1, 50));
-		to.troops.Add(Troop("t-knight-2", "p-knight", 2, 60, 700));
-		foreach (var name in new[] { "archer", "knight" })
-		{
-			to.troopUpgradePaths.Add(new TroopUpgradePathTO { id = "p-" + name, troopIdentity = "i-" + name });
-			to.troopIdentities.Add(new TroopIdentityTemplateTO { id = "i-" + name, entityCommon = "e-" + name });
-			to.entityCommonTemplates.Add(new EntityCommonTemplateTO { id = "e-" + name, name = name });
-		}
-	}
-
-	static TroopSelectorGridItem GridItemPrefab()
-	{
-		var item = Prefab<TroopSelectorGridItem>("UI/troops/TroopGridItem");
-		Set(item, "Button", Child<ButtonSymbol>(item, "Button"));
-		var portrait = Child<PortraitPanelSymbol>(item, "Portrait");
-		portrait.NameLabel = Child<UILabel>(portrait, "Name");
-		Set(item, "Portrait", portrait);
-		return item;
-	}
-
 	[Fact]
 	public void TroopGridListsTroopsStrongestFirstAndAPickReachesTheCallbackAndClosesIt()
 	{
 		using (var scene = new EngineScene())
 		{
-			var config = UseConfig(to =>
-			{
-				TroopConfig(to);
-				Asset(to, "a-grid", "UI/troops/TroopGrid");
-				to.uiConfig.troopGridDialog = "a-grid";
-			});
-			var grid = Prefab<TroopSelectorGrid>("UI/troops/TroopGrid");
-			grid.Grid = Child<UIGrid>(grid, "Grid");
-			Set(grid, "itemPrefab", GridItemPrefab());
+			Config.LoadBaked();
+			var soldier = Config.Shared.GetTroopById("soldier-1");
 
 			TroopTemplate picked = null;
-			var dialog = TroopSelectorGrid.Show(t => picked = t, new List<TroopTemplate> { config.GetTroopById("t-archer-1"), config.GetTroopById("t-knight-1") });
+			var dialog = TroopSelectorGrid.Show(t => picked = t, new List<TroopTemplate> { soldier, Config.Shared.GetTroopById("raider-1") });
 			scene.Frames();
 			var items = dialog.Grid.GetComponentsInChildren<TroopSelectorGridItem>();
-			Assert.Equal(new[] { "knight", "archer" }, items.Select(i => Get<PortraitPanelSymbol>(i, "Portrait").NameLabel.text));
+			Assert.Equal(new[] { "Raider", "Soldier" }, items.Select(i => Get<PortraitPanelSymbol>(i, "Portrait").NameLabel.text));
 
 			Get<ButtonSymbol>(items[1], "Button").Click();
 			scene.Frames();
-			Assert.Same(config.GetTroopById("t-archer-1"), picked);
+			Assert.Same(soldier, picked);
 			Assert.False(dialog);
 		}
 	}
@@ -260,33 +182,15 @@ public class Part001UiTests
 	{
 		using (var scene = new EngineScene())
 		{
-			var config = UseConfig(to =>
-			{
-				TroopConfig(to);
-				Asset(to, "a-grid", "UI/troops/TroopGrid");
-				Asset(to, "a-item", "UI/troops/TroopGridItem");
-				Asset(to, "a-team", "UI/troops/TeamBackground");
-				to.uiConfig.troopGridDialog = "a-grid";
-				to.uiConfig.troopGridItem = "a-item";
-				to.uiConfig.teamScreenBackground = "a-team";
-			});
-			NewProfile().Troops.SetUnlocked(new[] { config.GetTroopById("t-archer-1") });
-			var grid = Prefab<TroopSelectorGrid>("UI/troops/TroopGrid");
-			grid.Grid = Child<UIGrid>(grid, "Grid");
-			GridItemPrefab();
-			Prefab<TroopLeftAndCentralBackgroundView>("UI/troops/TeamBackground");
-			Prefab<CharacterDialog>("UI/dialogs/CharacterDialog");
+			Config.LoadBaked();
+			NewProfile().Troops.SetUnlocked(new[] { Config.Shared.GetTroopById("soldier-1") });
 
 			TroopSelectorGrid.ShowTeamScreen();
 			scene.Frames();
 			var dialog = Assert.Single(Shown<TroopSelectorGrid>());
 			Get<ButtonSymbol>(dialog.Grid.GetComponentInChildren<TroopSelectorGridItem>(), "Button").Click();
-			for (int i = 0; i < 100 && Shown<CharacterDialog>().Length == 0; i++)
-			{
-				System.Threading.Thread.Sleep(10);
-				scene.Frames();
-			}
-			Assert.Equal("t-archer-1", Assert.Single(Shown<CharacterDialog>()).Troop.id);
+			scene.FramesUntil(() => Shown<CharacterDialog>().Length > 0);
+			Assert.Equal("Soldier", Assert.Single(Shown<CharacterDialog>()).Details.NameLabel.text);
 			Assert.False(dialog.gameObject.activeSelf);
 			Assert.True(DialogBackgroundSceneView<TroopLeftAndCentralBackgroundView>.Instance);
 			Assert.Equal(Sound.Music.Spaceship, Sound.Current);
@@ -298,7 +202,6 @@ public class Part001UiTests
 
 			// Without a grid prefab in the config the outpost picker is its own dialog.
 			Config.Shared.uiConfig.uIConfigTO.troopGridDialog = null;
-			Prefab<OutpostTroopSelectorDialog>("UI/dialogs/OutpostTroopSelectorDialog");
 			TroopSelectorGrid.ShowForTroopOutpost(t => { });
 			Assert.Single(Shown<OutpostTroopSelectorDialog>());
 		}
@@ -309,48 +212,33 @@ public class Part001UiTests
 	{
 		using (var scene = new EngineScene())
 		{
-			var config = UseConfig(to =>
-			{
-				TroopConfig(to);
-				Asset(to, "a-upgrade", "UI/troops/TroopUpgradeDialog");
-				to.uiConfig.troopUpgradeDialogPrefab = "a-upgrade";
-			});
-			NewProfile().Troops.SetUnlocked(new[] { config.GetTroopById("t-archer-1"), config.GetTroopById("t-knight-1") });
-
-			var prefab = Prefab<TroopUpgradeDialog>("UI/troops/TroopUpgradeDialog");
-			var selector = prefab.gameObject.AddComponent<PanelSelector>();
-			selector.NextButton = Child<ButtonSymbol>(prefab, "Next");
-			var details = Child<TroopDetailPanel>(prefab, "Details");
-			details.NameLabel = Child<UILabel>(details, "Name");
-			Set(prefab, "detailsPanel", details);
-			var upgrade = Child<ButtonSymbol>(prefab, "Upgrade");
-			Child<ResourceAmountSymbol>(upgrade, "Cost1").AmountLabel = Child<UILabel>(upgrade, "Amount1");
-			Child<ResourceAmountSymbol>(upgrade, "Cost2").AmountLabel = Child<UILabel>(upgrade, "Amount2");
-			Set(prefab, "upgradeButton", upgrade);
-			Set(prefab, "upgradeTime", Child<UILabel>(prefab, "Time"));
+			Config.LoadBaked();
+			var profile = NewProfile();
+			profile.Troops.SetUnlocked(new[] { Config.Shared.GetTroopById("soldier-1"), Config.Shared.GetTroopById("raider-1") });
 
 			var slot = new GameObject("Slot").AddComponent<TroopUpgradeSlot>();
-			slot.SetTemplate(config.GetTroopById("t-knight-2"));
+			slot.SetTemplate(Config.Shared.GetTroopById("raider-2"));
 			slot.SlotClicked();
 
 			var dialog = Assert.Single(Shown<TroopUpgradeDialog>());
 			var costs = dialog.GetComponentsInChildren<ResourceAmountSymbol>(true);
-			Assert.Equal("t-knight-2", Get<TroopDetailPanel>(dialog, "detailsPanel").Troop.id);
-			Assert.Equal(new[] { true, false }, costs.Select(c => c.gameObject.activeSelf));
-			Assert.Equal("700", costs[0].AmountLabel.text);
-			Assert.NotEmpty(Get<UILabel>(dialog, "upgradeTime").text);
+			Assert.Equal("raider-2", Get<TroopDetailPanel>(dialog, "detailsPanel").Troop.id);
+			Assert.Equal(new[] { true, true }, costs.Select(c => c.gameObject.activeSelf));
+			Assert.Equal("400", costs[0].AmountLabel.text);
+			Assert.Equal("Upgrade time: 2m", Get<UILabel>(dialog, "upgradeTime").text);
 
 			dialog.GetComponent<PanelSelector>().NextButton.Click();
-			Assert.Equal("t-archer-2", Get<TroopDetailPanel>(dialog, "detailsPanel").Troop.id);
-			Assert.Equal(new[] { true, true }, costs.Select(c => c.gameObject.activeSelf));
+			var soldier = Get<TroopDetailPanel>(dialog, "detailsPanel").Troop;
+			Assert.Equal("soldier-2", soldier.id);
+			Assert.Equal(new[] { true, false }, costs.Select(c => c.gameObject.activeSelf));
 
 			// The upgrade goes ahead (and the dialogs close) only when the costs can be paid.
-			var profile = Session.Instance.Profile;
-			profile.Resources.Set(ResourceType.NA, 200);
-			upgrade = Get<ButtonSymbol>(dialog, "upgradeButton");
+			var cost = soldier.costs[0];
+			profile.Resources.Set(cost.type, cost.amount - 1);
+			var upgrade = Get<ButtonSymbol>(dialog, "upgradeButton");
 			upgrade.Click();
 			Assert.True(dialog.gameObject.activeSelf);
-			profile.Resources.Set(ResourceType.NA, 340);
+			profile.Resources.Set(cost.type, cost.amount);
 			upgrade.Click();
 			Assert.False(dialog.gameObject.activeSelf);
 		}
@@ -361,18 +249,12 @@ public class Part001UiTests
 	{
 		using (var scene = new EngineScene())
 		{
-			UseConfig(to =>
-			{
-				TroopConfig(to);
-				Asset(to, "a-unlock", "UI/troops/UnlockTroopDialog");
-				to.uiConfig.troopUnockDialogPrefab = "a-unlock";
-			});
-			var prefab = Prefab<UnlockTroopDialog>("UI/troops/UnlockTroopDialog");
-			prefab.TroopPreview = Child<TroopUIAnimation>(prefab, "Preview");
+			Config.LoadBaked();
 
-			Assert.Null(UnlockTroopDialog.Show("t-none"));
-			var dialog = UnlockTroopDialog.Show("t-knight-1");
-			Assert.Equal("t-knight-1", dialog.TroopPreview.Troop.id);
+			Assert.Null(UnlockTroopDialog.Show("soldier-9"));
+			var dialog = UnlockTroopDialog.Show("soldier-1");
+			Assert.Equal("Unlocked Soldier!", dialog.Title.text);
+			Assert.Equal("soldier-1", dialog.TroopPreview.Troop.id);
 			Assert.Same(dialog, Assert.Single(Shown<UnlockTroopDialog>()));
 		}
 	}
@@ -380,62 +262,35 @@ public class Part001UiTests
 	// +-----------------------------------------------+
 	// | Shop
 	// +-----------------------------------------------+
-	static void ShopConfig(GameConfigTO to, bool disableIAPs)
-	{
-		to.resourceBundles.Add(new ResourceBundleTO { id = "rb-gold", type = ResourceType.HC, absoluteAmount = 1000, cost = new ResourceTO { type = ResourceType.HC, amount = 10 } });
-		to.inAppPurchaseBundles.Add(new InAppPurchaseBundleTO { id = "iap-gems" });
-		var gold = new ShopCategoryTO { id = "c-gold", name = "Gold" };
-		gold.items.Add(new ShopCategoryItemTO { resourceBundle = "rb-gold" });
-		gold.items.Add(new ShopCategoryItemTO { inAppPurchaseBundle = "iap-gems" });
-		var gems = new ShopCategoryTO { id = "c-gems", name = "Gems" };
-		gems.items.Add(new ShopCategoryItemTO { inAppPurchaseBundle = "iap-gems" });
-		to.shopCategories.Add(gold);
-		to.shopCategories.Add(gems);
-		to.feature.disableIAPs.Add(new EnvironmentBoolTO { value = disableIAPs });
-	}
-
-	/// <summary>The shop prefab: a grid of category tiles, each opening the category dialog.</summary>
-	static void ShopPrefabs()
-	{
-		var item = Prefab<ShopCategoryDialogItem>("UI/shop/Item");
-		item.Portrait = Child<PortraitPanelSymbol>(item, "Portrait");
-		var categoryDialog = Prefab<ShopCategoryDialog>("UI/shop/CategoryDialog");
-		categoryDialog.Grid = Child<UIGrid>(categoryDialog, "Grid");
-		categoryDialog.ItemPrefab = item;
-		var tile = Prefab<ShopDialogCategory>("UI/shop/Category");
-		tile.Portrait = Child<PortraitPanelSymbol>(tile, "Portrait");
-		tile.Portrait.NameLabel = Child<UILabel>(tile.Portrait, "Name");
-		tile.Portrait.Button = Child<ButtonSymbol>(tile.Portrait, "Button");
-		tile.CategoryDialogPrefab = categoryDialog.gameObject;
-		var shop = Prefab<ShopDialog>("UI/dialogs/ShopDialog");
-		shop.WithoutHighlights = Child<UIWidget>(shop, "List").gameObject;
-		Child<UIGrid>(shop.WithoutHighlights.transform, "Grid");
-		shop.CategoryPrefab = tile;
-	}
-
 	[Fact]
 	public void ShopListsTheConfigCategoriesHidingIapOnlyOnesWhenIapsAreDisabledAndOpensOne()
 	{
 		using (var scene = new EngineScene())
 		{
-			NewProfile();
-			ShopPrefabs();
-			UseConfig(to => ShopConfig(to, false));
+			Config.LoadBaked();
+			var profile = NewProfile();
+			profile.World = new TileWorld(20, 20);
+			profile.CastleLevel = 1;
+			profile.Timelines.Timelines.Add(new UserTimeline
+			{
+				Template = Config.Shared.GetInAppPurchaseBundleTimelineById("starter-offer"),
+				StepTemplate = Config.Shared.inAppPurchaseBundleTimelineSteps[0],
+			});
 			var shop = ShopDialog.Show();
-			Assert.Equal(new[] { "Gold", "Gems" }, shop.categoryUis.Select(c => c.Portrait.NameLabel.text));
+			Assert.Equal(new[] { "Buildings", "Resources", "Gems" }, shop.categoryUis.Select(c => c.Portrait.NameLabel.text));
 			shop.Close();
 			scene.Frames();
 
-			UseConfig(to => ShopConfig(to, true));
+			Config.Shared.feature.disableIAPs.Add(new EnvironmentBoolTO { value = true });
 			shop = ShopDialog.Show();
 			Assert.IsType<InShopContext>(Session.Instance.Context.Current);
-			var tile = Assert.Single(shop.categoryUis);
-			Assert.Equal("Gold", tile.Portrait.NameLabel.text);
+			Assert.Equal(new[] { "Buildings", "Resources" }, shop.categoryUis.Select(c => c.Portrait.NameLabel.text));
 
-			tile.Portrait.Button.Click();
+			shop.categoryUis[1].Portrait.Button.Click();
 			var category = Assert.Single(Shown<ShopCategoryDialog>());
-			Assert.Equal("c-gold", category.Category.id);
-			Assert.Equal(2, category.itemUis.Count);
+			Assert.Equal("Resources", category.TitleLabel.text);
+			Assert.Equal(new[] { "Food crate", "Small chest" }, category.itemUis.Select(i => i.Portrait.NameLabel.text));
+			Assert.Equal("1,000", category.itemUis[0].FirstResourceAward.AmountLabel.text);
 			Assert.False(shop.gameObject.activeSelf);
 
 			category.Close();
@@ -444,7 +299,10 @@ public class Part001UiTests
 			Assert.Null(Session.Instance.Context.Current);
 
 			// A category opened directly takes its dialog prefab from the shop prefab's tile.
-			Assert.Equal("c-gems", ShopDialog.ShowCategory(Config.Shared.shopCategories[1]).Category.id);
+			var buildings = ShopDialog.ShowCategory(Config.Shared.shopCategories[0]);
+			Assert.Equal("0 of 1", Get<UILabel>(Assert.Single(buildings.itemUis), "numberBuiltLabel").text);
+			var gems = ShopDialog.ShowCategory(Config.Shared.shopCategories[2]);
+			Assert.Equal(new[] { "gems-small-bundle", "gems-small-bundle" }, gems.itemUis.Select(i => i.Portrait.InAppPurchaseBundle.id));
 		}
 	}
 
@@ -456,30 +314,9 @@ public class Part001UiTests
 	{
 		using (var scene = new EngineScene())
 		{
-			UseConfig(to =>
-			{
-				Asset(to, "a-slide", "UI/tutorial/SlideDialog");
-				Asset(to, "a-panel", "UI/tutorial/SlidePanel");
-				var slide = new TutorialSlideTO { id = "s-build", dialogPrefab = "a-slide", panelPrefab = "a-panel", title = "How to build", cta = "Got it", visibleItems = 2 };
-				foreach (var title in new[] { "Pick", "Place", "Wait" })
-				{
-					slide.items.Add(new TutorialSlideItemTO { title = title, desc = title + " it" });
-				}
-				to.tutorialSlides.Add(slide);
-			});
-			var dialog = Prefab<TutorialSlideDialog>("UI/tutorial/SlideDialog");
-			Set(dialog, "titleLabel", Child<UILabel>(dialog, "Title"));
-			Set(dialog, "button", Child<ButtonSymbol>(dialog, "Button"));
-			var table = Child<SAPooledUITable>(dialog, "Table");
-			table.DragCollider = Child<UIWidget>(table, "Drag").gameObject;
-			table.DragCollider.SetActive(false);
-			Set(dialog, "table", table);
-			var panel = Prefab<TutorialSlidePanel>("UI/tutorial/SlidePanel");
-			Set(panel, "titleLabel", Child<UILabel>(panel, "Title"));
-			Set(panel, "descLabel", Child<UILabel>(panel, "Desc"));
-
+			Config.LoadBaked();
 			var activator = new GameObject("Help").AddComponent<TutorialSlideActivator>();
-			activator.SlideId = "s-build";
+			activator.SlideId = "slide-build";
 			activator.gameObject.SendMessage("OnClick");
 
 			var shown = Assert.Single(Shown<TutorialSlideDialog>());
