@@ -307,20 +307,19 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, writer);
                 switch (value) {
                     case global::com.torvinex.wolf.config.ResourceType.NA: ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
-                    case global::com.torvinex.wolf.config.ResourceType.EnergyGasMining: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
-                    case global::com.torvinex.wolf.config.ResourceType.MineralsDermagen: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+                    case global::com.torvinex.wolf.config.ResourceType.HC: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+                    case global::com.torvinex.wolf.config.ResourceType.ConfigurationPlaceholder: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
                     case global::com.torvinex.wolf.config.ResourceType.FoodEtOlium: ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
                     case global::com.torvinex.wolf.config.ResourceType.Mission: ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
                     case global::com.torvinex.wolf.config.ResourceType.Diuturnity: ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
                     case global::com.torvinex.wolf.config.ResourceType.FlightID: ProtoBuf.ProtoWriter.WriteInt32(6, writer); break;
                     case global::com.torvinex.wolf.config.ResourceType.AmoebaId: ProtoBuf.ProtoWriter.WriteInt32(7, writer); break;
                     case global::com.torvinex.wolf.config.ResourceType.MarketConfID: ProtoBuf.ProtoWriter.WriteInt32(8, writer); break;
-                    case global::com.torvinex.wolf.config.ResourceType.HC: ProtoBuf.ProtoWriter.WriteInt32(9, writer); break;
+                    case global::com.torvinex.wolf.config.ResourceType.RESOURCE_EXPERIENCE: ProtoBuf.ProtoWriter.WriteInt32(9, writer); break;
                     case global::com.torvinex.wolf.config.ResourceType.AdmiralEffect: ProtoBuf.ProtoWriter.WriteInt32(10, writer); break;
                     case global::com.torvinex.wolf.config.ResourceType.LottodroidEffect: ProtoBuf.ProtoWriter.WriteInt32(11, writer); break;
                     case global::com.torvinex.wolf.config.ResourceType.ConsortiumChance: ProtoBuf.ProtoWriter.WriteInt32(12, writer); break;
                     case global::com.torvinex.wolf.config.ResourceType.CentrifugeEffect: ProtoBuf.ProtoWriter.WriteInt32(13, writer); break;
-                    case global::com.torvinex.wolf.config.ResourceType.ConfigurationPlaceholder: ProtoBuf.ProtoWriter.WriteInt32(14, writer); break;
                     default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, value); break;
                 }
             }
@@ -404,13 +403,13 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
                 switch (value) {
                     case global::com.torvinex.wolf.config.BuildingType.UndefinedBuildingType: ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
                     case global::com.torvinex.wolf.config.BuildingType.Trap: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
-                    case global::com.torvinex.wolf.config.BuildingType.WALL: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
-                    case global::com.torvinex.wolf.config.BuildingType.GATE: ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
-                    case global::com.torvinex.wolf.config.BuildingType.BIOME_FIRE_METER: ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
-                    case global::com.torvinex.wolf.config.BuildingType.BIOME_SHIELD_METER: ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
-                    case global::com.torvinex.wolf.config.BuildingType.SHIELD_GENERATOR: ProtoBuf.ProtoWriter.WriteInt32(6, writer); break;
-                    case global::com.torvinex.wolf.config.BuildingType.BIOME_DEPLOY_UNIT: ProtoBuf.ProtoWriter.WriteInt32(7, writer); break;
-                    case global::com.torvinex.wolf.config.BuildingType.BIOME_MELEE_COUNT_METER: ProtoBuf.ProtoWriter.WriteInt32(8, writer); break;
+                    case global::com.torvinex.wolf.config.BuildingType.Obstacle: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+                    case global::com.torvinex.wolf.config.BuildingType.ConfigurationPlaceholder: ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
+                    case global::com.torvinex.wolf.config.BuildingType.Castle: ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
+                    case global::com.torvinex.wolf.config.BuildingType.Resource: ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
+                    case global::com.torvinex.wolf.config.BuildingType.Store: ProtoBuf.ProtoWriter.WriteInt32(6, writer); break;
+                    case global::com.torvinex.wolf.config.BuildingType.Others: ProtoBuf.ProtoWriter.WriteInt32(7, writer); break;
+                    case global::com.torvinex.wolf.config.BuildingType.Military: ProtoBuf.ProtoWriter.WriteInt32(8, writer); break;
                     case global::com.torvinex.wolf.config.BuildingType.BIOME_RANGED_COUNT_METER: ProtoBuf.ProtoWriter.WriteInt32(9, writer); break;
                     case global::com.torvinex.wolf.config.BuildingType.BIOME_MAGE_COUNT_METER: ProtoBuf.ProtoWriter.WriteInt32(10, writer); break;
                     case global::com.torvinex.wolf.config.BuildingType.BIOME_MIXED_COUNT_METER: ProtoBuf.ProtoWriter.WriteInt32(11, writer); break;
@@ -420,13 +419,6 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
                     case global::com.torvinex.wolf.config.BuildingType.BIOME_SUMMON: ProtoBuf.ProtoWriter.WriteInt32(15, writer); break;
                     case global::com.torvinex.wolf.config.BuildingType.BIOME_ROCK: ProtoBuf.ProtoWriter.WriteInt32(16, writer); break;
                     case global::com.torvinex.wolf.config.BuildingType.HEALING: ProtoBuf.ProtoWriter.WriteInt32(17, writer); break;
-                    case global::com.torvinex.wolf.config.BuildingType.Obstacle: ProtoBuf.ProtoWriter.WriteInt32(18, writer); break;
-                    case global::com.torvinex.wolf.config.BuildingType.ConfigurationPlaceholder: ProtoBuf.ProtoWriter.WriteInt32(19, writer); break;
-                    case global::com.torvinex.wolf.config.BuildingType.Castle: ProtoBuf.ProtoWriter.WriteInt32(20, writer); break;
-                    case global::com.torvinex.wolf.config.BuildingType.Resource: ProtoBuf.ProtoWriter.WriteInt32(21, writer); break;
-                    case global::com.torvinex.wolf.config.BuildingType.Store: ProtoBuf.ProtoWriter.WriteInt32(22, writer); break;
-                    case global::com.torvinex.wolf.config.BuildingType.Others: ProtoBuf.ProtoWriter.WriteInt32(23, writer); break;
-                    case global::com.torvinex.wolf.config.BuildingType.Military: ProtoBuf.ProtoWriter.WriteInt32(24, writer); break;
                     default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, value); break;
                 }
             }
@@ -488,20 +480,19 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(30, ProtoBuf.WireType.Variant, writer);
                 switch (value) {
                     case global::com.torvinex.wolf.config.ResourceType.NA: ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
-                    case global::com.torvinex.wolf.config.ResourceType.EnergyGasMining: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
-                    case global::com.torvinex.wolf.config.ResourceType.MineralsDermagen: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+                    case global::com.torvinex.wolf.config.ResourceType.HC: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+                    case global::com.torvinex.wolf.config.ResourceType.ConfigurationPlaceholder: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
                     case global::com.torvinex.wolf.config.ResourceType.FoodEtOlium: ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
                     case global::com.torvinex.wolf.config.ResourceType.Mission: ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
                     case global::com.torvinex.wolf.config.ResourceType.Diuturnity: ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
                     case global::com.torvinex.wolf.config.ResourceType.FlightID: ProtoBuf.ProtoWriter.WriteInt32(6, writer); break;
                     case global::com.torvinex.wolf.config.ResourceType.AmoebaId: ProtoBuf.ProtoWriter.WriteInt32(7, writer); break;
                     case global::com.torvinex.wolf.config.ResourceType.MarketConfID: ProtoBuf.ProtoWriter.WriteInt32(8, writer); break;
-                    case global::com.torvinex.wolf.config.ResourceType.HC: ProtoBuf.ProtoWriter.WriteInt32(9, writer); break;
+                    case global::com.torvinex.wolf.config.ResourceType.RESOURCE_EXPERIENCE: ProtoBuf.ProtoWriter.WriteInt32(9, writer); break;
                     case global::com.torvinex.wolf.config.ResourceType.AdmiralEffect: ProtoBuf.ProtoWriter.WriteInt32(10, writer); break;
                     case global::com.torvinex.wolf.config.ResourceType.LottodroidEffect: ProtoBuf.ProtoWriter.WriteInt32(11, writer); break;
                     case global::com.torvinex.wolf.config.ResourceType.ConsortiumChance: ProtoBuf.ProtoWriter.WriteInt32(12, writer); break;
                     case global::com.torvinex.wolf.config.ResourceType.CentrifugeEffect: ProtoBuf.ProtoWriter.WriteInt32(13, writer); break;
-                    case global::com.torvinex.wolf.config.ResourceType.ConfigurationPlaceholder: ProtoBuf.ProtoWriter.WriteInt32(14, writer); break;
                     default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, value); break;
                 }
             }

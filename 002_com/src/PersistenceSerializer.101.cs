@@ -19,20 +19,19 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
                     int raw = reader.ReadInt32();
                     switch (raw) {
                         case 0: obj.currency = global::com.torvinex.wolf.config.ResourceType.NA; break;
-                        case 1: obj.currency = global::com.torvinex.wolf.config.ResourceType.EnergyGasMining; break;
-                        case 2: obj.currency = global::com.torvinex.wolf.config.ResourceType.MineralsDermagen; break;
+                        case 1: obj.currency = global::com.torvinex.wolf.config.ResourceType.HC; break;
+                        case 2: obj.currency = global::com.torvinex.wolf.config.ResourceType.ConfigurationPlaceholder; break;
                         case 3: obj.currency = global::com.torvinex.wolf.config.ResourceType.FoodEtOlium; break;
                         case 4: obj.currency = global::com.torvinex.wolf.config.ResourceType.Mission; break;
                         case 5: obj.currency = global::com.torvinex.wolf.config.ResourceType.Diuturnity; break;
                         case 6: obj.currency = global::com.torvinex.wolf.config.ResourceType.FlightID; break;
                         case 7: obj.currency = global::com.torvinex.wolf.config.ResourceType.AmoebaId; break;
                         case 8: obj.currency = global::com.torvinex.wolf.config.ResourceType.MarketConfID; break;
-                        case 9: obj.currency = global::com.torvinex.wolf.config.ResourceType.HC; break;
+                        case 9: obj.currency = global::com.torvinex.wolf.config.ResourceType.RESOURCE_EXPERIENCE; break;
                         case 10: obj.currency = global::com.torvinex.wolf.config.ResourceType.AdmiralEffect; break;
                         case 11: obj.currency = global::com.torvinex.wolf.config.ResourceType.LottodroidEffect; break;
                         case 12: obj.currency = global::com.torvinex.wolf.config.ResourceType.ConsortiumChance; break;
                         case 13: obj.currency = global::com.torvinex.wolf.config.ResourceType.CentrifugeEffect; break;
-                        case 14: obj.currency = global::com.torvinex.wolf.config.ResourceType.ConfigurationPlaceholder; break;
                         default: reader.ThrowEnumException(typeof(global::com.torvinex.wolf.config.ResourceType), raw); break;
                     }
                     continue;

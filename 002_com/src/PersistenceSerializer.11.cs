@@ -594,10 +594,10 @@ public sealed partial class PersistenceSerializer : TypeModel
 			case com.torvinex.wolf.config.ResourceType.NA:
 				ProtoWriter.WriteInt32(0, dest);
 				break;
-			case com.torvinex.wolf.config.ResourceType.EnergyGasMining:
+			case com.torvinex.wolf.config.ResourceType.HC:
 				ProtoWriter.WriteInt32(1, dest);
 				break;
-			case com.torvinex.wolf.config.ResourceType.MineralsDermagen:
+			case com.torvinex.wolf.config.ResourceType.ConfigurationPlaceholder:
 				ProtoWriter.WriteInt32(2, dest);
 				break;
 			case com.torvinex.wolf.config.ResourceType.FoodEtOlium:
@@ -673,10 +673,10 @@ public sealed partial class PersistenceSerializer : TypeModel
 						resourceType = com.torvinex.wolf.config.ResourceType.NA;
 						break;
 					case 1:
-						resourceType = com.torvinex.wolf.config.ResourceType.EnergyGasMining;
+						resourceType = com.torvinex.wolf.config.ResourceType.HC;
 						break;
 					case 2:
-						resourceType = com.torvinex.wolf.config.ResourceType.MineralsDermagen;
+						resourceType = com.torvinex.wolf.config.ResourceType.ConfigurationPlaceholder;
 						break;
 					case 3:
 						resourceType = com.torvinex.wolf.config.ResourceType.FoodEtOlium;

@@ -259,12 +259,12 @@ public sealed partial class PersistenceSerializer : TypeModel
                                 }
                                 else
                                 {
-                                    tmp19 = com.torvinex.wolf.config.ResourceType.MineralsDermagen;
+                                    tmp19 = com.torvinex.wolf.config.ResourceType.ConfigurationPlaceholder;
                                 }
                             }
                             else
                             {
-                                tmp19 = com.torvinex.wolf.config.ResourceType.EnergyGasMining;
+                                tmp19 = com.torvinex.wolf.config.ResourceType.HC;
                             }
                         }
                         // The value is assigned only after the code has been mapped successfully.
@@ -505,37 +505,37 @@ public sealed partial class PersistenceSerializer : TypeModel
                                                 }
                                                 else
                                                 {
-                                                    tmp46 = com.torvinex.wolf.config.BuildingType.BIOME_MELEE_COUNT_METER;
+                                                    tmp46 = com.torvinex.wolf.config.BuildingType.Military;
                                                 }
                                             }
                                             else
                                             {
-                                                tmp46 = com.torvinex.wolf.config.BuildingType.BIOME_DEPLOY_UNIT;
+                                                tmp46 = com.torvinex.wolf.config.BuildingType.Others;
                                             }
                                         }
                                         else
                                         {
-                                            tmp46 = com.torvinex.wolf.config.BuildingType.SHIELD_GENERATOR;
+                                            tmp46 = com.torvinex.wolf.config.BuildingType.Store;
                                         }
                                     }
                                     else
                                     {
-                                        tmp46 = com.torvinex.wolf.config.BuildingType.BIOME_SHIELD_METER;
+                                        tmp46 = com.torvinex.wolf.config.BuildingType.Resource;
                                     }
                                 }
                                 else
                                 {
-                                    tmp46 = com.torvinex.wolf.config.BuildingType.BIOME_FIRE_METER;
+                                    tmp46 = com.torvinex.wolf.config.BuildingType.Castle;
                                 }
                             }
                             else
                             {
-                                tmp46 = com.torvinex.wolf.config.BuildingType.GATE;
+                                tmp46 = com.torvinex.wolf.config.BuildingType.ConfigurationPlaceholder;
                             }
                         }
                         else
                         {
-                            tmp46 = com.torvinex.wolf.config.BuildingType.WALL;
+                            tmp46 = com.torvinex.wolf.config.BuildingType.Obstacle;
                         }
                     }
                     else
@@ -742,12 +742,12 @@ public sealed partial class PersistenceSerializer : TypeModel
                             }
                             else
                             {
-                                tmp19 = com.torvinex.wolf.config.ResourceType.MineralsDermagen;
+                                tmp19 = com.torvinex.wolf.config.ResourceType.ConfigurationPlaceholder;
                             }
                         }
                         else
                         {
-                            tmp19 = com.torvinex.wolf.config.ResourceType.EnergyGasMining;
+                            tmp19 = com.torvinex.wolf.config.ResourceType.HC;
                         }
                     }
                     // The value is stored only after the code has been mapped successfully.
@@ -956,37 +956,37 @@ public sealed partial class PersistenceSerializer : TypeModel
                 ProtoWriter.WriteInt32(1, dest);
                 return;
             }
-            if (value == com.torvinex.wolf.config.BuildingType.WALL)
+            if (value == com.torvinex.wolf.config.BuildingType.Obstacle)
             {
                 ProtoWriter.WriteInt32(2, dest);
                 return;
             }
-            if (value == com.torvinex.wolf.config.BuildingType.GATE)
+            if (value == com.torvinex.wolf.config.BuildingType.ConfigurationPlaceholder)
             {
                 ProtoWriter.WriteInt32(3, dest);
                 return;
             }
-            if (value == com.torvinex.wolf.config.BuildingType.BIOME_FIRE_METER)
+            if (value == com.torvinex.wolf.config.BuildingType.Castle)
             {
                 ProtoWriter.WriteInt32(4, dest);
                 return;
             }
-            if (value == com.torvinex.wolf.config.BuildingType.BIOME_SHIELD_METER)
+            if (value == com.torvinex.wolf.config.BuildingType.Resource)
             {
                 ProtoWriter.WriteInt32(5, dest);
                 return;
             }
-            if (value == com.torvinex.wolf.config.BuildingType.SHIELD_GENERATOR)
+            if (value == com.torvinex.wolf.config.BuildingType.Store)
             {
                 ProtoWriter.WriteInt32(6, dest);
                 return;
             }
-            if (value == com.torvinex.wolf.config.BuildingType.BIOME_DEPLOY_UNIT)
+            if (value == com.torvinex.wolf.config.BuildingType.Others)
             {
                 ProtoWriter.WriteInt32(7, dest);
                 return;
             }
-            if (value == com.torvinex.wolf.config.BuildingType.BIOME_MELEE_COUNT_METER)
+            if (value == com.torvinex.wolf.config.BuildingType.Military)
             {
                 ProtoWriter.WriteInt32(8, dest);
                 return;

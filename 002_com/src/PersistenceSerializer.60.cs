@@ -87,7 +87,7 @@ public sealed partial class PersistenceSerializer : TypeModel
 		// The operator is always written, even when it is And (0), so a reader sees the field
 		// explicitly rather than relying on the enum default.
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-		// The wire values are fixed as And=0, Or=1, Xor=2, and Read maps them back the same way;
+		// The wire values are fixed as And=0, Or=1, Not=2, and Read maps them back the same way;
 		// changing the enum's member values does not change the stream, but reordering these cases
 		// would.
 		switch (@operator)
@@ -98,7 +98,7 @@ public sealed partial class PersistenceSerializer : TypeModel
 		case RequirementOperator.OR:
 			ProtoWriter.WriteInt32(1, b);
 			break;
-		case RequirementOperator.Xor:
+		case RequirementOperator.NOT:
 			ProtoWriter.WriteInt32(2, b);
 			break;
 		default:
@@ -158,7 +158,7 @@ public sealed partial class PersistenceSerializer : TypeModel
 					requirementOperator = RequirementOperator.OR;
 					break;
 				case 2:
-					requirementOperator = RequirementOperator.Xor;
+					requirementOperator = RequirementOperator.NOT;
 					break;
 				default:
 					// An integer outside 0..2 is rejected, so a stream written with an operator
@@ -236,7 +236,7 @@ public sealed partial class PersistenceSerializer : TypeModel
 		case RequirementOperator.OR:
 			ProtoWriter.WriteInt32(1, b);
 			break;
-		case RequirementOperator.Xor:
+		case RequirementOperator.NOT:
 			ProtoWriter.WriteInt32(2, b);
 			break;
 		default:
@@ -261,7 +261,7 @@ public sealed partial class PersistenceSerializer : TypeModel
 			result = RequirementOperator.OR;
 			break;
 		case 2:
-			result = RequirementOperator.Xor;
+			result = RequirementOperator.NOT;
 			break;
 		default:
 			b.ThrowEnumException(typeof(RequirementOperator), value);

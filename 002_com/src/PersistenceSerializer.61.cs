@@ -31,8 +31,8 @@ public sealed partial class PersistenceSerializer : TypeModel {
             switch (tmp3)
             {
                 case global::com.torvinex.wolf.config.ResourceType.NA: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
-                case global::com.torvinex.wolf.config.ResourceType.EnergyGasMining: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-                case global::com.torvinex.wolf.config.ResourceType.MineralsDermagen: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+                case global::com.torvinex.wolf.config.ResourceType.HC: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+                case global::com.torvinex.wolf.config.ResourceType.ConfigurationPlaceholder: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
                 case global::com.torvinex.wolf.config.ResourceType.FoodEtOlium: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
                 case global::com.torvinex.wolf.config.ResourceType.Mission: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
                 case global::com.torvinex.wolf.config.ResourceType.Diuturnity: global::ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
@@ -90,8 +90,8 @@ public sealed partial class PersistenceSerializer : TypeModel {
                     switch (tmp7)
                     {
                         case 0: tmp1 = global::com.torvinex.wolf.config.ResourceType.NA; break;
-                        case 1: tmp1 = global::com.torvinex.wolf.config.ResourceType.EnergyGasMining; break;
-                        case 2: tmp1 = global::com.torvinex.wolf.config.ResourceType.MineralsDermagen; break;
+                        case 1: tmp1 = global::com.torvinex.wolf.config.ResourceType.HC; break;
+                        case 2: tmp1 = global::com.torvinex.wolf.config.ResourceType.ConfigurationPlaceholder; break;
                         case 3: tmp1 = global::com.torvinex.wolf.config.ResourceType.FoodEtOlium; break;
                         case 4: tmp1 = global::com.torvinex.wolf.config.ResourceType.Mission; break;
                         case 5: tmp1 = global::com.torvinex.wolf.config.ResourceType.Diuturnity; break;
@@ -189,8 +189,8 @@ public sealed partial class PersistenceSerializer : TypeModel {
             switch (tmp2)
             {
                 case global::com.torvinex.wolf.config.ResourceType.NA: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
-                case global::com.torvinex.wolf.config.ResourceType.EnergyGasMining: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-                case global::com.torvinex.wolf.config.ResourceType.MineralsDermagen: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+                case global::com.torvinex.wolf.config.ResourceType.HC: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+                case global::com.torvinex.wolf.config.ResourceType.ConfigurationPlaceholder: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
                 case global::com.torvinex.wolf.config.ResourceType.FoodEtOlium: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
                 case global::com.torvinex.wolf.config.ResourceType.Mission: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
                 case global::com.torvinex.wolf.config.ResourceType.Diuturnity: global::ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
@@ -391,8 +391,8 @@ public sealed partial class PersistenceSerializer : TypeModel {
                     switch (tmp5)
                     {
                         case 0: tmp1 = global::com.torvinex.wolf.config.ResourceType.NA; break;
-                        case 1: tmp1 = global::com.torvinex.wolf.config.ResourceType.EnergyGasMining; break;
-                        case 2: tmp1 = global::com.torvinex.wolf.config.ResourceType.MineralsDermagen; break;
+                        case 1: tmp1 = global::com.torvinex.wolf.config.ResourceType.HC; break;
+                        case 2: tmp1 = global::com.torvinex.wolf.config.ResourceType.ConfigurationPlaceholder; break;
                         case 3: tmp1 = global::com.torvinex.wolf.config.ResourceType.FoodEtOlium; break;
                         case 4: tmp1 = global::com.torvinex.wolf.config.ResourceType.Mission; break;
                         case 5: tmp1 = global::com.torvinex.wolf.config.ResourceType.Diuturnity; break;

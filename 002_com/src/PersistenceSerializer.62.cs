@@ -28,10 +28,10 @@ public sealed partial class PersistenceSerializer : TypeModel
 			case global::com.torvinex.wolf.config.ResourceType.NA:
 				ProtoWriter.WriteInt32(0, b);
 				break;
-			case global::com.torvinex.wolf.config.ResourceType.EnergyGasMining:
+			case global::com.torvinex.wolf.config.ResourceType.HC:
 				ProtoWriter.WriteInt32(1, b);
 				break;
-			case global::com.torvinex.wolf.config.ResourceType.MineralsDermagen:
+			case global::com.torvinex.wolf.config.ResourceType.ConfigurationPlaceholder:
 				ProtoWriter.WriteInt32(2, b);
 				break;
 			case global::com.torvinex.wolf.config.ResourceType.FoodEtOlium:
@@ -139,10 +139,10 @@ public sealed partial class PersistenceSerializer : TypeModel
 					resourceType = global::com.torvinex.wolf.config.ResourceType.NA;
 					break;
 				case 1:
-					resourceType = global::com.torvinex.wolf.config.ResourceType.EnergyGasMining;
+					resourceType = global::com.torvinex.wolf.config.ResourceType.HC;
 					break;
 				case 2:
-					resourceType = global::com.torvinex.wolf.config.ResourceType.MineralsDermagen;
+					resourceType = global::com.torvinex.wolf.config.ResourceType.ConfigurationPlaceholder;
 					break;
 				case 3:
 					resourceType = global::com.torvinex.wolf.config.ResourceType.FoodEtOlium;
@@ -202,10 +202,10 @@ public sealed partial class PersistenceSerializer : TypeModel
 		case global::com.torvinex.wolf.config.ResourceType.NA:
 			ProtoWriter.WriteInt32(0, b);
 			break;
-		case global::com.torvinex.wolf.config.ResourceType.EnergyGasMining:
+		case global::com.torvinex.wolf.config.ResourceType.HC:
 			ProtoWriter.WriteInt32(1, b);
 			break;
-		case global::com.torvinex.wolf.config.ResourceType.MineralsDermagen:
+		case global::com.torvinex.wolf.config.ResourceType.ConfigurationPlaceholder:
 			ProtoWriter.WriteInt32(2, b);
 			break;
 		case global::com.torvinex.wolf.config.ResourceType.FoodEtOlium:
@@ -256,9 +256,9 @@ public sealed partial class PersistenceSerializer : TypeModel
 		case 0:
 			return global::com.torvinex.wolf.config.ResourceType.NA;
 		case 1:
-			return global::com.torvinex.wolf.config.ResourceType.EnergyGasMining;
+			return global::com.torvinex.wolf.config.ResourceType.HC;
 		case 2:
-			return global::com.torvinex.wolf.config.ResourceType.MineralsDermagen;
+			return global::com.torvinex.wolf.config.ResourceType.ConfigurationPlaceholder;
 		case 3:
 			return global::com.torvinex.wolf.config.ResourceType.FoodEtOlium;
 		case 4:

@@ -280,13 +280,13 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
 		case global::com.torvinex.wolf.model.TimelineStatusTO.Status.ReadyForTable:
 			ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
 			break;
-		case global::com.torvinex.wolf.model.TimelineStatusTO.Status.MatchPending:
+		case global::com.torvinex.wolf.model.TimelineStatusTO.Status.READY_TO_COLLECT:
 			ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
 			break;
-		case global::com.torvinex.wolf.model.TimelineStatusTO.Status.TimeToMigrate:
+		case global::com.torvinex.wolf.model.TimelineStatusTO.Status.IN_PROGRESS:
 			ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
 			break;
-		case global::com.torvinex.wolf.model.TimelineStatusTO.Status.TimelineComplete:
+		case global::com.torvinex.wolf.model.TimelineStatusTO.Status.NOT_IN_PROGRESS:
 			ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
 			break;
 		case global::com.torvinex.wolf.model.TimelineStatusTO.Status.Quarantined:
@@ -341,13 +341,13 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
 					status = global::com.torvinex.wolf.model.TimelineStatusTO.Status.ReadyForTable;
 					break;
 				case 1:
-					status = global::com.torvinex.wolf.model.TimelineStatusTO.Status.MatchPending;
+					status = global::com.torvinex.wolf.model.TimelineStatusTO.Status.READY_TO_COLLECT;
 					break;
 				case 2:
-					status = global::com.torvinex.wolf.model.TimelineStatusTO.Status.TimeToMigrate;
+					status = global::com.torvinex.wolf.model.TimelineStatusTO.Status.IN_PROGRESS;
 					break;
 				case 3:
-					status = global::com.torvinex.wolf.model.TimelineStatusTO.Status.TimelineComplete;
+					status = global::com.torvinex.wolf.model.TimelineStatusTO.Status.NOT_IN_PROGRESS;
 					break;
 				case 4:
 					status = global::com.torvinex.wolf.model.TimelineStatusTO.Status.Quarantined;
@@ -402,13 +402,13 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
 		case global::com.torvinex.wolf.model.TimelineStatusTO.Status.ReadyForTable:
 			ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
 			break;
-		case global::com.torvinex.wolf.model.TimelineStatusTO.Status.MatchPending:
+		case global::com.torvinex.wolf.model.TimelineStatusTO.Status.READY_TO_COLLECT:
 			ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
 			break;
-		case global::com.torvinex.wolf.model.TimelineStatusTO.Status.TimeToMigrate:
+		case global::com.torvinex.wolf.model.TimelineStatusTO.Status.IN_PROGRESS:
 			ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
 			break;
-		case global::com.torvinex.wolf.model.TimelineStatusTO.Status.TimelineComplete:
+		case global::com.torvinex.wolf.model.TimelineStatusTO.Status.NOT_IN_PROGRESS:
 			ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
 			break;
 		case global::com.torvinex.wolf.model.TimelineStatusTO.Status.Quarantined:
@@ -430,13 +430,13 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel {
 			value = global::com.torvinex.wolf.model.TimelineStatusTO.Status.ReadyForTable;
 			break;
 		case 1:
-			value = global::com.torvinex.wolf.model.TimelineStatusTO.Status.MatchPending;
+			value = global::com.torvinex.wolf.model.TimelineStatusTO.Status.READY_TO_COLLECT;
 			break;
 		case 2:
-			value = global::com.torvinex.wolf.model.TimelineStatusTO.Status.TimeToMigrate;
+			value = global::com.torvinex.wolf.model.TimelineStatusTO.Status.IN_PROGRESS;
 			break;
 		case 3:
-			value = global::com.torvinex.wolf.model.TimelineStatusTO.Status.TimelineComplete;
+			value = global::com.torvinex.wolf.model.TimelineStatusTO.Status.NOT_IN_PROGRESS;
 			break;
 		case 4:
 			value = global::com.torvinex.wolf.model.TimelineStatusTO.Status.Quarantined;

@@ -13,15 +13,15 @@ public sealed partial class PersistenceSerializer : TypeModel {
                 switch(irValue)
                 {
                     case (int)com.torvinex.wolf.config.ResourceType.NA: tmpType = com.torvinex.wolf.config.ResourceType.NA; break;
-                    case (int)com.torvinex.wolf.config.ResourceType.EnergyGasMining: tmpType = com.torvinex.wolf.config.ResourceType.EnergyGasMining; break;
-                    case (int)com.torvinex.wolf.config.ResourceType.MineralsDermagen: tmpType = com.torvinex.wolf.config.ResourceType.MineralsDermagen; break;
+                    case (int)com.torvinex.wolf.config.ResourceType.HC: tmpType = com.torvinex.wolf.config.ResourceType.HC; break;
+                    case (int)com.torvinex.wolf.config.ResourceType.ConfigurationPlaceholder: tmpType = com.torvinex.wolf.config.ResourceType.ConfigurationPlaceholder; break;
                     case (int)com.torvinex.wolf.config.ResourceType.FoodEtOlium: tmpType = com.torvinex.wolf.config.ResourceType.FoodEtOlium; break;
                     case (int)com.torvinex.wolf.config.ResourceType.Mission: tmpType = com.torvinex.wolf.config.ResourceType.Mission; break;
                     case (int)com.torvinex.wolf.config.ResourceType.Diuturnity: tmpType = com.torvinex.wolf.config.ResourceType.Diuturnity; break;
                     case (int)com.torvinex.wolf.config.ResourceType.FlightID: tmpType = com.torvinex.wolf.config.ResourceType.FlightID; break;
                     case (int)com.torvinex.wolf.config.ResourceType.AmoebaId: tmpType = com.torvinex.wolf.config.ResourceType.AmoebaId; break;
                     case (int)com.torvinex.wolf.config.ResourceType.MarketConfID: tmpType = com.torvinex.wolf.config.ResourceType.MarketConfID; break;
-                    case (int)com.torvinex.wolf.config.ResourceType.HC: tmpType = com.torvinex.wolf.config.ResourceType.HC; break;
+                    case (int)com.torvinex.wolf.config.ResourceType.RESOURCE_EXPERIENCE: tmpType = com.torvinex.wolf.config.ResourceType.RESOURCE_EXPERIENCE; break;
                     case (int)com.torvinex.wolf.config.ResourceType.AdmiralEffect: tmpType = com.torvinex.wolf.config.ResourceType.AdmiralEffect; break;
                     case (int)com.torvinex.wolf.config.ResourceType.LottodroidEffect: tmpType = com.torvinex.wolf.config.ResourceType.LottodroidEffect; break;
                     case (int)com.torvinex.wolf.config.ResourceType.ConsortiumChance: tmpType = com.torvinex.wolf.config.ResourceType.ConsortiumChance; break;
@@ -129,15 +129,15 @@ public sealed partial class PersistenceSerializer : TypeModel {
                 switch(tmpType)
                 {
                     case com.torvinex.wolf.config.ResourceType.NA: ProtoBuf.ProtoWriter.WriteInt32((int)com.torvinex.wolf.config.ResourceType.NA, dest); break;
-                    case com.torvinex.wolf.config.ResourceType.EnergyGasMining: ProtoBuf.ProtoWriter.WriteInt32((int)com.torvinex.wolf.config.ResourceType.EnergyGasMining, dest); break;
-                    case com.torvinex.wolf.config.ResourceType.MineralsDermagen: ProtoBuf.ProtoWriter.WriteInt32((int)com.torvinex.wolf.config.ResourceType.MineralsDermagen, dest); break;
+                    case com.torvinex.wolf.config.ResourceType.HC: ProtoBuf.ProtoWriter.WriteInt32((int)com.torvinex.wolf.config.ResourceType.HC, dest); break;
+                    case com.torvinex.wolf.config.ResourceType.ConfigurationPlaceholder: ProtoBuf.ProtoWriter.WriteInt32((int)com.torvinex.wolf.config.ResourceType.ConfigurationPlaceholder, dest); break;
                     case com.torvinex.wolf.config.ResourceType.FoodEtOlium: ProtoBuf.ProtoWriter.WriteInt32((int)com.torvinex.wolf.config.ResourceType.FoodEtOlium, dest); break;
                     case com.torvinex.wolf.config.ResourceType.Mission: ProtoBuf.ProtoWriter.WriteInt32((int)com.torvinex.wolf.config.ResourceType.Mission, dest); break;
                     case com.torvinex.wolf.config.ResourceType.Diuturnity: ProtoBuf.ProtoWriter.WriteInt32((int)com.torvinex.wolf.config.ResourceType.Diuturnity, dest); break;
                     case com.torvinex.wolf.config.ResourceType.FlightID: ProtoBuf.ProtoWriter.WriteInt32((int)com.torvinex.wolf.config.ResourceType.FlightID, dest); break;
                     case com.torvinex.wolf.config.ResourceType.AmoebaId: ProtoBuf.ProtoWriter.WriteInt32((int)com.torvinex.wolf.config.ResourceType.AmoebaId, dest); break;
                     case com.torvinex.wolf.config.ResourceType.MarketConfID: ProtoBuf.ProtoWriter.WriteInt32((int)com.torvinex.wolf.config.ResourceType.MarketConfID, dest); break;
-                    case com.torvinex.wolf.config.ResourceType.HC: ProtoBuf.ProtoWriter.WriteInt32((int)com.torvinex.wolf.config.ResourceType.HC, dest); break;
+                    case com.torvinex.wolf.config.ResourceType.RESOURCE_EXPERIENCE: ProtoBuf.ProtoWriter.WriteInt32((int)com.torvinex.wolf.config.ResourceType.RESOURCE_EXPERIENCE, dest); break;
                     case com.torvinex.wolf.config.ResourceType.AdmiralEffect: ProtoBuf.ProtoWriter.WriteInt32((int)com.torvinex.wolf.config.ResourceType.AdmiralEffect, dest); break;
                     case com.torvinex.wolf.config.ResourceType.LottodroidEffect: ProtoBuf.ProtoWriter.WriteInt32((int)com.torvinex.wolf.config.ResourceType.LottodroidEffect, dest); break;
                     case com.torvinex.wolf.config.ResourceType.ConsortiumChance: ProtoBuf.ProtoWriter.WriteInt32((int)com.torvinex.wolf.config.ResourceType.ConsortiumChance, dest); break;
@@ -165,15 +165,15 @@ public sealed partial class PersistenceSerializer : TypeModel {
                 switch(irValue)
                 {
                     case (int)com.torvinex.wolf.config.ResourceType.NA: tmpType = com.torvinex.wolf.config.ResourceType.NA; break;
-                    case (int)com.torvinex.wolf.config.ResourceType.EnergyGasMining: tmpType = com.torvinex.wolf.config.ResourceType.EnergyGasMining; break;
-                    case (int)com.torvinex.wolf.config.ResourceType.MineralsDermagen: tmpType = com.torvinex.wolf.config.ResourceType.MineralsDermagen; break;
+                    case (int)com.torvinex.wolf.config.ResourceType.HC: tmpType = com.torvinex.wolf.config.ResourceType.HC; break;
+                    case (int)com.torvinex.wolf.config.ResourceType.ConfigurationPlaceholder: tmpType = com.torvinex.wolf.config.ResourceType.ConfigurationPlaceholder; break;
                     case (int)com.torvinex.wolf.config.ResourceType.FoodEtOlium: tmpType = com.torvinex.wolf.config.ResourceType.FoodEtOlium; break;
                     case (int)com.torvinex.wolf.config.ResourceType.Mission: tmpType = com.torvinex.wolf.config.ResourceType.Mission; break;
                     case (int)com.torvinex.wolf.config.ResourceType.Diuturnity: tmpType = com.torvinex.wolf.config.ResourceType.Diuturnity; break;
                     case (int)com.torvinex.wolf.config.ResourceType.FlightID: tmpType = com.torvinex.wolf.config.ResourceType.FlightID; break;
                     case (int)com.torvinex.wolf.config.ResourceType.AmoebaId: tmpType = com.torvinex.wolf.config.ResourceType.AmoebaId; break;
                     case (int)com.torvinex.wolf.config.ResourceType.MarketConfID: tmpType = com.torvinex.wolf.config.ResourceType.MarketConfID; break;
-                    case (int)com.torvinex.wolf.config.ResourceType.HC: tmpType = com.torvinex.wolf.config.ResourceType.HC; break;
+                    case (int)com.torvinex.wolf.config.ResourceType.RESOURCE_EXPERIENCE: tmpType = com.torvinex.wolf.config.ResourceType.RESOURCE_EXPERIENCE; break;
                     case (int)com.torvinex.wolf.config.ResourceType.AdmiralEffect: tmpType = com.torvinex.wolf.config.ResourceType.AdmiralEffect; break;
                     case (int)com.torvinex.wolf.config.ResourceType.LottodroidEffect: tmpType = com.torvinex.wolf.config.ResourceType.LottodroidEffect; break;
                     case (int)com.torvinex.wolf.config.ResourceType.ConsortiumChance: tmpType = com.torvinex.wolf.config.ResourceType.ConsortiumChance; break;
@@ -228,15 +228,15 @@ public sealed partial class PersistenceSerializer : TypeModel {
                 switch(tmpType)
                 {
                     case com.torvinex.wolf.config.ResourceType.NA: ProtoBuf.ProtoWriter.WriteInt32((int)com.torvinex.wolf.config.ResourceType.NA, dest); break;
-                    case com.torvinex.wolf.config.ResourceType.EnergyGasMining: ProtoBuf.ProtoWriter.WriteInt32((int)com.torvinex.wolf.config.ResourceType.EnergyGasMining, dest); break;
-                    case com.torvinex.wolf.config.ResourceType.MineralsDermagen: ProtoBuf.ProtoWriter.WriteInt32((int)com.torvinex.wolf.config.ResourceType.MineralsDermagen, dest); break;
+                    case com.torvinex.wolf.config.ResourceType.HC: ProtoBuf.ProtoWriter.WriteInt32((int)com.torvinex.wolf.config.ResourceType.HC, dest); break;
+                    case com.torvinex.wolf.config.ResourceType.ConfigurationPlaceholder: ProtoBuf.ProtoWriter.WriteInt32((int)com.torvinex.wolf.config.ResourceType.ConfigurationPlaceholder, dest); break;
                     case com.torvinex.wolf.config.ResourceType.FoodEtOlium: ProtoBuf.ProtoWriter.WriteInt32((int)com.torvinex.wolf.config.ResourceType.FoodEtOlium, dest); break;
                     case com.torvinex.wolf.config.ResourceType.Mission: ProtoBuf.ProtoWriter.WriteInt32((int)com.torvinex.wolf.config.ResourceType.Mission, dest); break;
                     case com.torvinex.wolf.config.ResourceType.Diuturnity: ProtoBuf.ProtoWriter.WriteInt32((int)com.torvinex.wolf.config.ResourceType.Diuturnity, dest); break;
                     case com.torvinex.wolf.config.ResourceType.FlightID: ProtoBuf.ProtoWriter.WriteInt32((int)com.torvinex.wolf.config.ResourceType.FlightID, dest); break;
                     case com.torvinex.wolf.config.ResourceType.AmoebaId: ProtoBuf.ProtoWriter.WriteInt32((int)com.torvinex.wolf.config.ResourceType.AmoebaId, dest); break;
                     case com.torvinex.wolf.config.ResourceType.MarketConfID: ProtoBuf.ProtoWriter.WriteInt32((int)com.torvinex.wolf.config.ResourceType.MarketConfID, dest); break;
-                    case com.torvinex.wolf.config.ResourceType.HC: ProtoBuf.ProtoWriter.WriteInt32((int)com.torvinex.wolf.config.ResourceType.HC, dest); break;
+                    case com.torvinex.wolf.config.ResourceType.RESOURCE_EXPERIENCE: ProtoBuf.ProtoWriter.WriteInt32((int)com.torvinex.wolf.config.ResourceType.RESOURCE_EXPERIENCE, dest); break;
                     case com.torvinex.wolf.config.ResourceType.AdmiralEffect: ProtoBuf.ProtoWriter.WriteInt32((int)com.torvinex.wolf.config.ResourceType.AdmiralEffect, dest); break;
                     case com.torvinex.wolf.config.ResourceType.LottodroidEffect: ProtoBuf.ProtoWriter.WriteInt32((int)com.torvinex.wolf.config.ResourceType.LottodroidEffect, dest); break;
                     case com.torvinex.wolf.config.ResourceType.ConsortiumChance: ProtoBuf.ProtoWriter.WriteInt32((int)com.torvinex.wolf.config.ResourceType.ConsortiumChance, dest); break;
@@ -314,15 +314,15 @@ public sealed partial class PersistenceSerializer : TypeModel {
                 switch(irValue)
                 {
                     case (int)com.torvinex.wolf.config.ResourceType.NA: tmpType = com.torvinex.wolf.config.ResourceType.NA; break;
-                    case (int)com.torvinex.wolf.config.ResourceType.EnergyGasMining: tmpType = com.torvinex.wolf.config.ResourceType.EnergyGasMining; break;
-                    case (int)com.torvinex.wolf.config.ResourceType.MineralsDermagen: tmpType = com.torvinex.wolf.config.ResourceType.MineralsDermagen; break;
+                    case (int)com.torvinex.wolf.config.ResourceType.HC: tmpType = com.torvinex.wolf.config.ResourceType.HC; break;
+                    case (int)com.torvinex.wolf.config.ResourceType.ConfigurationPlaceholder: tmpType = com.torvinex.wolf.config.ResourceType.ConfigurationPlaceholder; break;
                     case (int)com.torvinex.wolf.config.ResourceType.FoodEtOlium: tmpType = com.torvinex.wolf.config.ResourceType.FoodEtOlium; break;
                     case (int)com.torvinex.wolf.config.ResourceType.Mission: tmpType = com.torvinex.wolf.config.ResourceType.Mission; break;
                     case (int)com.torvinex.wolf.config.ResourceType.Diuturnity: tmpType = com.torvinex.wolf.config.ResourceType.Diuturnity; break;
                     case (int)com.torvinex.wolf.config.ResourceType.FlightID: tmpType = com.torvinex.wolf.config.ResourceType.FlightID; break;
                     case (int)com.torvinex.wolf.config.ResourceType.AmoebaId: tmpType = com.torvinex.wolf.config.ResourceType.AmoebaId; break;
                     case (int)com.torvinex.wolf.config.ResourceType.MarketConfID: tmpType = com.torvinex.wolf.config.ResourceType.MarketConfID; break;
-                    case (int)com.torvinex.wolf.config.ResourceType.HC: tmpType = com.torvinex.wolf.config.ResourceType.HC; break;
+                    case (int)com.torvinex.wolf.config.ResourceType.RESOURCE_EXPERIENCE: tmpType = com.torvinex.wolf.config.ResourceType.RESOURCE_EXPERIENCE; break;
                     case (int)com.torvinex.wolf.config.ResourceType.AdmiralEffect: tmpType = com.torvinex.wolf.config.ResourceType.AdmiralEffect; break;
                     case (int)com.torvinex.wolf.config.ResourceType.LottodroidEffect: tmpType = com.torvinex.wolf.config.ResourceType.LottodroidEffect; break;
                     case (int)com.torvinex.wolf.config.ResourceType.ConsortiumChance: tmpType = com.torvinex.wolf.config.ResourceType.ConsortiumChance; break;

@@ -48,7 +48,7 @@ public class Part001Tests : IClassFixture<HostFixture>
 		Assert.Null(EntityConfigUtils.FindNextLevel(Building("beacon-1")));
 		Assert.Same(Building("beacon-2"), EntityConfigUtils.FindNextLevel(Building("beacon-1"), true));
 
-		// Obstacles have none (a type the serializer cannot read, so not in the baked config).
+		// Obstacles have none.
 		WithConfig(to =>
 		{
 			to.buildingUpgradePaths.Add(new BuildingUpgradePathTO { id = "rock" });
@@ -62,7 +62,7 @@ public class Part001Tests : IClassFixture<HostFixture>
 	[Fact]
 	public void InfoTemplateFallsBackToOthers()
 	{
-		Assert.Equal("wall-info", EntityConfigUtils.FindInfoTemplate(Building("wall-1")).buildingInfoTemplateTO.id);
+		Assert.Equal("barracks-info", EntityConfigUtils.FindInfoTemplate(Building("barracks-1")).buildingInfoTemplateTO.id);
 		Assert.Equal("others-info", EntityConfigUtils.FindInfoTemplate(Building("castle-1")).buildingInfoTemplateTO.id);
 		Assert.Equal("others-info", EntityConfigUtils.FindInfoTemplate(BuildingType.ConfigurationPlaceholder).buildingInfoTemplateTO.id);
 	}

@@ -60,7 +60,7 @@ public class SerializerTests
 	public void GameConfigKeepsNestedListsAndSubMessages()
 	{
 		var config = new GameConfigTO { version = "cms-7" };
-		var bundle = new ResourceBundleTO { id = "b1", name = "crate", cost = new ResourceTO { type = ResourceType.MineralsDermagen, amount = 250 }, type = ResourceType.FoodEtOlium, percentageFill = 0.5f, absoluteAmount = -3 };
+		var bundle = new ResourceBundleTO { id = "b1", name = "crate", cost = new ResourceTO { type = ResourceType.AmoebaId, amount = 250 }, type = ResourceType.FoodEtOlium, percentageFill = 0.5f, absoluteAmount = -3 };
 		bundle.extensions.Add(new StringKeyStringValuePairTO { key = "k", value = "v" });
 		config.resourceBundles.Add(bundle);
 		config.resourceBundles.Add(new ResourceBundleTO { id = "b2" });
@@ -68,6 +68,11 @@ public class SerializerTests
 		combinator.requirements.Add("r1");
 		combinator.requirements.Add("r2");
 		config.requirements.Add(new RequirementTemplateTO { id = "req", RequirementCombinator = combinator });
+		// names the game's code compares (castle, NOT, a cost in HC) travel in the baked config
+		var castle = new BuildingTemplateTO { id = "castle-1", type = BuildingType.Castle, entity = new EntityTemplateTO() };
+		castle.entity.costs.Add(new ResourceTO { type = ResourceType.HC, amount = 7 });
+		config.buildings.Add(castle);
+		config.requirements.Add(new RequirementTemplateTO { id = "not", RequirementCombinator = new RequirementCombinatorTO { Operator = RequirementOperator.NOT } });
 
 		var back = RoundTrip(config);
 
@@ -75,14 +80,18 @@ public class SerializerTests
 		Assert.Equal(new[] { "b1", "b2" }, back.resourceBundles.Select(b => b.id));
 		var b1 = back.resourceBundles[0];
 		Assert.Equal("crate", b1.name);
-		Assert.Equal(ResourceType.MineralsDermagen, b1.cost.type);
+		Assert.Equal(ResourceType.AmoebaId, b1.cost.type);
 		Assert.Equal(250, b1.cost.amount);
 		Assert.Equal(ResourceType.FoodEtOlium, b1.type);
 		Assert.Equal(0.5f, b1.percentageFill);
 		Assert.Equal(-3, b1.absoluteAmount);
 		Assert.Equal("v", b1.extensions.Single(e => e.key == "k").value);
 		Assert.Null(back.resourceBundles[1].cost);
-		var backCombinator = back.requirements.Single().RequirementCombinator;
+		var backCastle = back.buildings.Single();
+		Assert.Equal(BuildingType.Castle, backCastle.type);
+		Assert.Equal(ResourceType.HC, backCastle.entity.costs.Single().type);
+		Assert.Equal(RequirementOperator.NOT, back.requirements[1].RequirementCombinator.Operator);
+		var backCombinator = back.requirements[0].RequirementCombinator;
 		Assert.Equal(RequirementOperator.OR, backCombinator.Operator);
 		Assert.Equal(new[] { "r1", "r2" }, backCombinator.requirements);
 		Assert.Equal("no", backCombinator.failText);

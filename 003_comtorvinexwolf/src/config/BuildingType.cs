@@ -9,20 +9,20 @@ namespace com.torvinex.wolf.config
 		UndefinedBuildingType = 0,
 		[ProtoEnum(Name=@"Trap", Value=1)]
 		Trap = 1,
-		[ProtoEnum(Name=@"WALL", Value=2)]
-		WALL = 2,
-		[ProtoEnum(Name=@"GATE", Value=3)]
-		GATE = 3,
-		[ProtoEnum(Name=@"BIOME_FIRE_METER", Value=4)]
-		BIOME_FIRE_METER = 4,
-		[ProtoEnum(Name=@"BIOME_SHIELD_METER", Value=5)]
-		BIOME_SHIELD_METER = 5,
-		[ProtoEnum(Name=@"SHIELD_GENERATOR", Value=6)]
-		SHIELD_GENERATOR = 6,
-		[ProtoEnum(Name=@"BIOME_DEPLOY_UNIT", Value=7)]
-		BIOME_DEPLOY_UNIT = 7,
-		[ProtoEnum(Name=@"BIOME_MELEE_COUNT_METER", Value=8)]
-		BIOME_MELEE_COUNT_METER = 8,
+		[ProtoEnum(Name=@"Obstacle", Value=2)]
+		Obstacle = 2,
+		[ProtoEnum(Name=@"ConfigurationPlaceholder", Value=3)]
+		ConfigurationPlaceholder = 3,
+		[ProtoEnum(Name=@"Castle", Value=4)]
+		Castle = 4,
+		[ProtoEnum(Name=@"Resource", Value=5)]
+		Resource = 5,
+		[ProtoEnum(Name=@"Store", Value=6)]
+		Store = 6,
+		[ProtoEnum(Name=@"Others", Value=7)]
+		Others = 7,
+		[ProtoEnum(Name=@"Military", Value=8)]
+		Military = 8,
 		[ProtoEnum(Name=@"BIOME_RANGED_COUNT_METER", Value=9)]
 		BIOME_RANGED_COUNT_METER = 9,
 		[ProtoEnum(Name=@"BIOME_MAGE_COUNT_METER", Value=10)]
@@ -41,19 +41,5 @@ namespace com.torvinex.wolf.config
 		BIOME_ROCK = 16,
 		[ProtoEnum(Name=@"HEALING", Value=17)]
 		HEALING = 17,
-		[ProtoEnum(Name=@"Obstacle", Value=18)]
-		Obstacle = 18,
-		[ProtoEnum(Name=@"ConfigurationPlaceholder", Value=19)]
-		ConfigurationPlaceholder = 19,
-		[ProtoEnum(Name=@"Castle", Value=20)]
-		Castle = 20,
-		[ProtoEnum(Name=@"Resource", Value=21)]
-		Resource = 21,
-		[ProtoEnum(Name=@"Store", Value=22)]
-		Store = 22,
-		[ProtoEnum(Name=@"Others", Value=23)]
-		Others = 23,
-		[ProtoEnum(Name=@"Military", Value=24)]
-		Military = 24,
 	}
 }

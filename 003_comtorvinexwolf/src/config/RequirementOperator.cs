@@ -9,9 +9,7 @@ namespace com.torvinex.wolf.config
 		AND = 0,
 		[ProtoEnum(Name=@"OR", Value=1)]
 		OR = 1,
-		[ProtoEnum(Name=@"Xor", Value=2)]
-		Xor = 2,
-		[ProtoEnum(Name=@"NOT", Value=3)]
-		NOT = 3,
+		[ProtoEnum(Name=@"NOT", Value=2)]
+		NOT = 2,
 	}
 }

@@ -7,10 +7,10 @@ namespace com.torvinex.wolf.config
 	{
 		[ProtoEnum(Name=@"NA", Value=0)]
 		NA = 0,
-		[ProtoEnum(Name=@"EnergyGasMining", Value=1)]
-		EnergyGasMining = 1,
-		[ProtoEnum(Name=@"MineralsDermagen", Value=2)]
-		MineralsDermagen = 2,
+		[ProtoEnum(Name=@"HC", Value=1)]
+		HC = 1,
+		[ProtoEnum(Name=@"ConfigurationPlaceholder", Value=2)]
+		ConfigurationPlaceholder = 2,
 		[ProtoEnum(Name=@"FoodEtOlium", Value=3)]
 		FoodEtOlium = 3,
 		[ProtoEnum(Name=@"Mission", Value=4)]
@@ -23,8 +23,8 @@ namespace com.torvinex.wolf.config
 		AmoebaId = 7,
 		[ProtoEnum(Name=@"MarketConfID", Value=8)]
 		MarketConfID = 8,
-		[ProtoEnum(Name=@"HC", Value=9)]
-		HC = 9,
+		[ProtoEnum(Name=@"RESOURCE_EXPERIENCE", Value=9)]
+		RESOURCE_EXPERIENCE = 9,
 		[ProtoEnum(Name=@"AdmiralEffect", Value=10)]
 		AdmiralEffect = 10,
 		[ProtoEnum(Name=@"LottodroidEffect", Value=11)]
@@ -33,7 +33,5 @@ namespace com.torvinex.wolf.config
 		ConsortiumChance = 12,
 		[ProtoEnum(Name=@"CentrifugeEffect", Value=13)]
 		CentrifugeEffect = 13,
-		[ProtoEnum(Name=@"ConfigurationPlaceholder", Value=14)]
-		ConfigurationPlaceholder = 14,
 	}
 }

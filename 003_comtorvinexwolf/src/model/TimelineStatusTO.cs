@@ -14,20 +14,14 @@ namespace com.torvinex.wolf.model
 		{
 			[ProtoEnum(Name=@"ReadyForTable", Value=0)]
 			ReadyForTable = 0,
-			[ProtoEnum(Name=@"MatchPending", Value=1)]
-			MatchPending = 1,
-			[ProtoEnum(Name=@"TimeToMigrate", Value=2)]
-			TimeToMigrate = 2,
-			[ProtoEnum(Name=@"TimelineComplete", Value=3)]
-			TimelineComplete = 3,
+			[ProtoEnum(Name=@"READY_TO_COLLECT", Value=1)]
+			READY_TO_COLLECT = 1,
+			[ProtoEnum(Name=@"IN_PROGRESS", Value=2)]
+			IN_PROGRESS = 2,
+			[ProtoEnum(Name=@"NOT_IN_PROGRESS", Value=3)]
+			NOT_IN_PROGRESS = 3,
 			[ProtoEnum(Name=@"Quarantined", Value=4)]
 			Quarantined = 4,
-			[ProtoEnum(Name=@"READY_TO_COLLECT", Value=5)]
-			READY_TO_COLLECT = 5,
-			[ProtoEnum(Name=@"IN_PROGRESS", Value=6)]
-			IN_PROGRESS = 6,
-			[ProtoEnum(Name=@"NOT_IN_PROGRESS", Value=7)]
-			NOT_IN_PROGRESS = 7,
 		}
 
 		private string _timelineId = "";

@@ -18,25 +18,25 @@ using com.torvinex.wolf.config;
         y = com.torvinex.wolf.config.BuildingType.Trap;
         break;
       case (int)2:
-        y = com.torvinex.wolf.config.BuildingType.WALL;
+        y = com.torvinex.wolf.config.BuildingType.Obstacle;
         break;
       case (int)3:
-        y = com.torvinex.wolf.config.BuildingType.GATE;
+        y = com.torvinex.wolf.config.BuildingType.ConfigurationPlaceholder;
         break;
       case (int)4:
-        y = com.torvinex.wolf.config.BuildingType.BIOME_FIRE_METER;
+        y = com.torvinex.wolf.config.BuildingType.Castle;
         break;
       case (int)5:
-        y = com.torvinex.wolf.config.BuildingType.BIOME_SHIELD_METER;
+        y = com.torvinex.wolf.config.BuildingType.Resource;
         break;
       case (int)6:
-        y = com.torvinex.wolf.config.BuildingType.SHIELD_GENERATOR;
+        y = com.torvinex.wolf.config.BuildingType.Store;
         break;
       case (int)7:
-        y = com.torvinex.wolf.config.BuildingType.BIOME_DEPLOY_UNIT;
+        y = com.torvinex.wolf.config.BuildingType.Others;
         break;
       case (int)8:
-        y = com.torvinex.wolf.config.BuildingType.BIOME_MELEE_COUNT_METER;
+        y = com.torvinex.wolf.config.BuildingType.Military;
         break;
       case (int)9:
         y = com.torvinex.wolf.config.BuildingType.BIOME_RANGED_COUNT_METER;
