@@ -226,6 +226,8 @@ public class Part001UiTests
 			Assert.Equal(new[] { true, true }, costs.Select(c => c.gameObject.activeSelf));
 			Assert.Equal("400", costs[0].AmountLabel.text);
 			Assert.Equal("Upgrade time: 2m", Get<UILabel>(dialog, "upgradeTime").text);
+			var hp = dialog.GetComponentsInChildren<StatBarSymbol>(true)[0];
+			Assert.Equal("Hit points 90 +40", hp.NameLabel.text + " " + hp.ValueLabel.text + " " + hp.UpgradeLabel.text);
 
 			dialog.GetComponent<PanelSelector>().NextButton.Click();
 			var soldier = Get<TroopDetailPanel>(dialog, "detailsPanel").Troop;
