@@ -22,6 +22,16 @@ public class App : MonoBehaviour
 		WolfDevice.UpdateDeviceDetails();
 		WolfDevice.UpdateUsingConfig();
 
+		// The player: the session syncs with the game server, whose answer gives the profile.
+		if (string.IsNullOrEmpty(GameNetwork.ServerUrl))
+		{
+			Logger.WarnCh("session", "No game server set (WOLF_SERVER): the game is offline, without a player.");
+		}
+		else
+		{
+			Session.Instance.Sync();
+		}
+
 		// The debug service keeps itself across scene loads, so a restart finds it running.
 		if (!(ApeLink.Instance as ApeLink))
 		{

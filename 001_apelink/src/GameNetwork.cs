@@ -10,9 +10,10 @@ using UnityEngine;
 /// <summary>
 /// The session's line to the game server. Requests queue up and go out in order at the next flush
 /// (FLUSH_SECONDS after the first is queued, or sooner after FlushASAP), each posted to the server
-/// as a serialized WolfServiceReq and answered with a WolfServiceResp; the answer, or the failure,
-/// goes to the request's handlers on the main thread, after Notifications has taken the
-/// notifications it brings. The server's address is the setting WOLF_SERVER (for example
+/// as a WolfServiceReq and answered with a WolfServiceResp, both through PersistenceSerializer (the
+/// game's model); the answer, or the failure, goes to the request's handlers on the main thread, and
+/// then the notifications it brings to Notifications (so a sync's handler has set the profile they
+/// act on). The server's address is the setting WOLF_SERVER (for example
 /// http://127.0.0.1:8091/); without one the game is offline and every request fails.
 /// </summary>
 public class GameNetwork
@@ -30,6 +31,7 @@ public class GameNetwork
 	}
 
 	private static readonly HttpClient http = new HttpClient();
+	private static readonly PersistenceSerializer model = new PersistenceSerializer();
 
 	private readonly List<Pending> queued = new List<Pending>();
 	private readonly ConcurrentQueue<Action> answers = new ConcurrentQueue<Action>();
@@ -90,17 +92,17 @@ public class GameNetwork
 				throw new InvalidOperationException("offline: no game server set (WOLF_SERVER)");
 			}
 			MemoryStream body = new MemoryStream();
-			ProtoBuf.Serializer.Serialize(body, pending.Request);
+			model.Serialize(body, pending.Request);
 			HttpResponseMessage reply = http.PostAsync(server, new ByteArrayContent(body.ToArray())).Result;
 			reply.EnsureSuccessStatusCode();
-			WolfServiceResp response = ProtoBuf.Serializer.Deserialize<WolfServiceResp>(reply.Content.ReadAsStreamAsync().Result);
+			WolfServiceResp response = (WolfServiceResp)model.Deserialize(reply.Content.ReadAsStreamAsync().Result, null, typeof(WolfServiceResp));
 			answers.Enqueue(() =>
 			{
-				Notifications.Receive(response);
 				if (pending.OnResponse != null)
 				{
 					pending.OnResponse(response);
 				}
+				Notifications.Receive(response);
 			});
 		}
 		catch (Exception e)

@@ -1,11 +1,14 @@
 using System;
 
 /// <summary>
-/// The game server's clock, as this device reckons it (the device's UTC clock).
+/// The game server's clock, as this device reckons it: the device's UTC clock, set to the server's
+/// time at each sync.
 /// </summary>
 public class ServerTime
 {
 	private static readonly ServerTime instance = new ServerTime();
+
+	private TimeSpan offset;
 
 	public static ServerTime Instance
 	{
@@ -14,7 +17,15 @@ public class ServerTime
 
 	public DateTime GetCurrentTime()
 	{
-		return DateTime.UtcNow;
+		return DateTime.UtcNow + offset;
+	}
+
+	/// <summary>
+	/// The server's time now (milliseconds since 1970), as a sync answer gives it.
+	/// </summary>
+	public void SetServerTime(long serverTime)
+	{
+		offset = DateUtils.UnixTimeStampToDateTime(serverTime) - DateTime.UtcNow;
 	}
 
 	/// <summary>

@@ -1,3 +1,6 @@
+using System.Linq;
+using com.torvinex.wolf.commands;
+using com.torvinex.wolf.model;
 using UnityEngine;
 
 /// <summary>
@@ -41,6 +44,58 @@ public class Session : MonoBehaviour
 	private void Awake()
 	{
 		instance = this;
+	}
+
+	/// <summary>
+	/// Syncs with the game server at once: the answer gives the player's profile, the alliance and
+	/// the server's time; the notifications it brings then go to Notifications.
+	/// </summary>
+	public void Sync()
+	{
+		Network.Enqueue(new WolfServiceReq { type = ReqRepType.Sync, reqSync = new ReqSync() }, OnSync, () => Logger.WarnCh("session", "Sync failed"));
+		Network.FlushASAP();
+	}
+
+	private void OnSync(WolfServiceResp response)
+	{
+		RespSync sync = response.respSync;
+		if (sync == null || sync.player == null)
+		{
+			Logger.WarnCh("session", "Sync brought no player", response.status, response.errorMessage);
+			return;
+		}
+		ServerTime.Instance.SetServerTime(sync.serverTime);
+		UserProfile profile = new UserProfile();
+		profile.PopulateFromTo(sync.player, Config.Shared);
+		if (sync.shieldExpiry > 0)
+		{
+			profile.Records.ShieldExpiryTime = DateUtils.UnixTimeStampToDateTime(sync.shieldExpiry);
+		}
+		Profile = profile;
+		MyAlliance = sync.player.alliance == null ? null : JoinAlliance(sync.player.alliance);
+		Logger.InfoCh("session", "Synced player", profile.Clide + ", resources:",
+			string.Join(" ", sync.player.profile.resources.Select(r => r.type + "=" + r.amount)) + ", troops:",
+			string.Join(" ", profile.Troops.GetTroopsUnlocked().Select(t => t.id)) + ", alliance:",
+			sync.player.alliance == null ? "none" : sync.player.alliance.id);
+	}
+
+	/// <summary>
+	/// The player's alliance with its perks; its projects are asked for at once and loaded when they come.
+	/// </summary>
+	private Alliance JoinAlliance(AllianceTO allianceTo)
+	{
+		Alliance alliance = new Alliance();
+		alliance.Perks.Add(allianceTo.perkIds);
+		Network.Enqueue(new WolfServiceReq { type = ReqRepType.GetAllianceProjects, getAllianceProjects = new ReqGetAllianceProjects { allianceId = allianceTo.id } }, response =>
+		{
+			if (response.getAllianceProjects != null)
+			{
+				alliance.Projects.Load(response.getAllianceProjects.projects);
+				Logger.InfoCh("session", "Alliance", allianceTo.id, "projects:", string.Join(" ", response.getAllianceProjects.projects.Select(p => p.projectTemplateId)));
+			}
+		}, null);
+		Network.FlushASAP();
+		return alliance;
 	}
 
 	private void Update()

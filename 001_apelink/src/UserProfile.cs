@@ -1,3 +1,7 @@
+using System.Linq;
+using com.torvinex.wolf.config;
+using com.torvinex.wolf.model;
+
 /// <summary>
 /// The signed-in player's profile.
 /// </summary>
@@ -28,4 +32,35 @@ public class UserProfile
 	public TileWorld World;
 
 	public int CastleLevel;
+
+	/// <summary>
+	/// Takes the player as the server sends it: client id, resources, stats, the unlocked troops
+	/// (config troops by id; ids the config lacks are left out), when each scheduled shop item was
+	/// last bought, and the village. The village layout's
+	/// entities carry no fields on the game's wire, so the village starts empty, its castle at level 0.
+	/// </summary>
+	public void PopulateFromTo(PlayerTO player, GameConfig config)
+	{
+		Clide = player.profile.clide;
+		foreach (ResourceTO resource in player.profile.resources)
+		{
+			Resources.Set(resource.type, resource.amount);
+		}
+		foreach (StatTO stat in player.stats)
+		{
+			Stats.AddStat(stat.id, (int)stat.sum);
+		}
+		if (player.troopLevels != null)
+		{
+			Troops.SetUnlocked(player.troopLevels.levels.Select(level => config.GetTroopById(level.troopId)).Where(troop => troop != null));
+		}
+		if (player.profileExtra != null)
+		{
+			foreach (ScheduledChestRewardClaimTO claim in player.profileExtra.claimedItems)
+			{
+				ScheduledItems.RecordPurchase(claim.itemId, claim.lastClaimTime);
+			}
+		}
+		World = new TileWorld(0, 0);
+	}
 }
