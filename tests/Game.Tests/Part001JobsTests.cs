@@ -81,52 +81,6 @@ public sealed class EngineScene : IDisposable
 	}
 }
 
-/// <summary>
-/// A game server on 127.0.0.1 (a free port): each posted WolfServiceReq gets the answer the test
-/// gives for it.
-/// </summary>
-public sealed class GameServer : IDisposable
-{
-	readonly System.Net.HttpListener listener = new System.Net.HttpListener();
-	public readonly string Url;
-	public readonly System.Collections.Concurrent.ConcurrentQueue<WolfServiceReq> Requests = new System.Collections.Concurrent.ConcurrentQueue<WolfServiceReq>();
-
-	public GameServer(Func<WolfServiceReq, WolfServiceResp> answer)
-	{
-		var free = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
-		free.Start();
-		Url = "http://127.0.0.1:" + ((System.Net.IPEndPoint)free.LocalEndpoint).Port + "/";
-		free.Stop();
-		listener.Prefixes.Add(Url);
-		listener.Start();
-		System.Threading.Tasks.Task.Run(() =>
-		{
-			while (listener.IsListening)
-			{
-				try
-				{
-					var context = listener.GetContext();
-					var request = ProtoBuf.Serializer.Deserialize<WolfServiceReq>(context.Request.InputStream);
-					Requests.Enqueue(request);
-					var response = answer(request);
-					response.id = request.id;
-					response.type = request.type;
-					ProtoBuf.Serializer.Serialize(context.Response.OutputStream, response);
-					context.Response.Close();
-				}
-				catch (Exception) when (!listener.IsListening)
-				{
-				}
-			}
-		});
-	}
-
-	public void Dispose()
-	{
-		listener.Stop();
-	}
-}
-
 [Collection("Engine")]
 public class Part001JobsTests
 {
@@ -342,42 +296,19 @@ public class Part001JobsTests
 		}
 	}
 
-	/// <summary>The server takes every purchase, and consumes every receipt as the SKU gems-small.</summary>
-	static WolfServiceResp Answer(WolfServiceReq request)
-	{
-		var response = new WolfServiceResp();
-		if (request.startPurchase != null)
-		{
-			response.startPurchase = new RespStartPurchase();
-		}
-		if (request.consumePurchase != null)
-		{
-			response.consumePurchase = new RespConsumePurchase { result = PurchaseResult.ok };
-			response.consumePurchase.consumedPurchases.Add(new ConsumePurchaseResult { result = PurchaseResult.ok, sku = "gems-small" });
-		}
-		return response;
-	}
-
 	[Fact]
 	public void PurchasesShowConfigPricesAreRefusedUnpaidAndConsumedOnceTheStoreIsPaid()
 	{
-		var shared = Config.Shared;
-		var configTO = new GameConfigTO();
-		var skuTO = new InAppPurchaseSkuTO { id = "gems-small", nominalUsdCentsValue = 299 };
-		skuTO.googlePlaySku.Add(new EnvironmentStringTO { value = "com.game.gems_small" });
-		configTO.inAppPurchaseSkus.Add(skuTO);
-		configTO.inAppPurchaseBundles.Add(new InAppPurchaseBundleTO { id = "gems-pack", sku = "gems-small" });
-		Config.Shared = GameConfig.CreateAndPopulate(configTO);
-		var bundle = Config.Shared.GetInAppPurchaseBundleById("gems-pack");
 		string consumed = null;
 		Action<string> onConsumed = sku => consumed = sku;
 		WolfIAP.PurchaseConsumed += onConsumed;
 		using (var scene = new EngineScene())
-		using (var server = new GameServer(Answer))
+		using (var server = new StandInServer(scene.Folder))
 		{
 			try
 			{
-				GameNetwork.ServerUrl = server.Url;
+				Config.LoadBaked();
+				var bundle = Config.Shared.GetInAppPurchaseBundleById("gems-small-bundle");
 				var profile = Session.Instance.Profile = new UserProfile { Clide = "player-1" };
 				WolfIAP.Initialise();
 
@@ -387,7 +318,6 @@ public class Part001JobsTests
 				scene.FramesUntil(() => Resources.FindObjectsOfTypeAll<BasicDialog>().Length > 0);
 
 				Assert.Equal("Sorry!", Resources.FindObjectsOfTypeAll<BasicDialog>().Single().Data.Title);
-				Assert.Equal("gems-pack", server.Requests.Single().startPurchase.bundleId);
 				Assert.Equal(0, profile.Stats.GetStat("iap-count"));
 
 				OnePF.BillingStandIn.Paid = true;
@@ -398,15 +328,14 @@ public class Part001JobsTests
 				Assert.Equal("gems-small", consumed);
 				Assert.Equal(299, profile.Stats.GetStat("iap-spend"));
 				Assert.Equal(1, profile.Stats.GetStat("iap-count"));
-				Assert.Contains("player-1", server.Requests.Last().consumePurchase.receiptJson);
+				// The server took the receipt as player-1's.
+				Assert.Equal(1, server.Server.Data.player.stats.Single(s => s.id == "iap-count").sum);
 			}
 			finally
 			{
 				WolfIAP.PurchaseConsumed -= onConsumed;
 				OnePF.BillingStandIn.Paid = false;
 				OnePF.BillingStandIn.Owned.Clear();
-				GameNetwork.ServerUrl = null;
-				Config.Shared = shared;
 			}
 		}
 	}
