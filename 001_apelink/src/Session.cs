@@ -73,10 +73,10 @@ public class Session : MonoBehaviour
 		}
 		Profile = profile;
 		MyAlliance = sync.player.alliance == null ? null : JoinAlliance(sync.player.alliance);
-		Logger.InfoCh("session", "Synced player", profile.Clide + ", resources:",
-			string.Join(" ", sync.player.profile.resources.Select(r => r.type + "=" + r.amount)) + ", troops:",
-			string.Join(" ", profile.Troops.GetTroopsUnlocked().Select(t => t.id)) + ", alliance:",
-			sync.player.alliance == null ? "none" : sync.player.alliance.id);
+		Logger.InfoCh("session", "Synced player " + profile.Clide
+			+ ", resources: " + string.Join(" ", sync.player.profile.resources.Select(r => r.type + "=" + r.amount))
+			+ ", troops: " + string.Join(" ", profile.Troops.GetTroopsUnlocked().Select(t => t.id))
+			+ ", alliance: " + (sync.player.alliance == null ? "none" : sync.player.alliance.id));
 	}
 
 	/// <summary>
