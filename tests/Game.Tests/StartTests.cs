@@ -61,7 +61,7 @@ public class StartTests
 
 			var profile = Session.Instance.Profile;
 			Assert.Equal("player-1", profile.Clide);
-			Assert.Equal(1200, profile.Resources.Get(ResourceType.EnergyGasMining));
+			Assert.Equal(1200, profile.Resources.Get(ResourceType.HC));
 			Assert.Equal(4, profile.Stats.GetStat("battles-won"));
 			Assert.Equal(new[] { "soldier-2", "raider-1" }, profile.Troops.GetTroopsUnlocked().Select(t => t.id));
 			Assert.Equal(new[] { "perk-gather" }, Session.Instance.MyAlliance.Perks.Ids);
