@@ -76,6 +76,7 @@ public class Session : MonoBehaviour
 		Logger.InfoCh("session", "Synced player " + profile.Clide
 			+ ", resources: " + string.Join(" ", sync.player.profile.resources.Select(r => r.type + "=" + r.amount))
 			+ ", troops: " + string.Join(" ", profile.Troops.GetTroopsUnlocked().Select(t => t.id))
+			+ ", castle level " + profile.CastleLevel + " of " + profile.World.Buildings.Count + " buildings"
 			+ ", alliance: " + (sync.player.alliance == null ? "none" : sync.player.alliance.id));
 	}
 

@@ -34,10 +34,15 @@ public class UserProfile
 	public int CastleLevel;
 
 	/// <summary>
+	/// Tiles along each side of the village; the game's wire carries no size for it.
+	/// </summary>
+	public const int VillageTiles = 40;
+
+	/// <summary>
 	/// Takes the player as the server sends it: client id, resources, stats, the unlocked troops
 	/// (config troops by id; ids the config lacks are left out), when each scheduled shop item was
-	/// last bought, and the village. The village layout's
-	/// entities carry no fields on the game's wire, so the village starts empty, its castle at level 0.
+	/// last bought, and the village: each layout entity that names a config building stands at its
+	/// tile, and the castle among them gives the castle level.
 	/// </summary>
 	public void PopulateFromTo(PlayerTO player, GameConfig config)
 	{
@@ -61,6 +66,22 @@ public class UserProfile
 				ScheduledItems.RecordPurchase(claim.itemId, claim.lastClaimTime);
 			}
 		}
-		World = new TileWorld(0, 0);
+		World = new TileWorld(VillageTiles, VillageTiles);
+		if (player.villageLayout != null)
+		{
+			foreach (LayoutEntityTO entity in player.villageLayout.entities)
+			{
+				BuildingTemplate building = config.GetBuildingById(entity.id);
+				if (building == null)
+				{
+					continue;
+				}
+				World.Buildings.Add(new TileWorld.PlacedBuilding { Template = building, Origin = new TilePosition(entity.x, entity.y) });
+				if (EntityConfigUtils.GetBuildingType(building) == BuildingType.Castle)
+				{
+					CastleLevel = building.level;
+				}
+			}
+		}
 	}
 }
