@@ -41,8 +41,9 @@ public class UserProfile
 	/// <summary>
 	/// Takes the player as the server sends it: client id, resources, stats, the unlocked troops
 	/// (config troops by id; ids the config lacks are left out), when each scheduled shop item was
-	/// last bought, and the village: each layout entity that names a config building stands at its
-	/// tile, and the castle among them gives the castle level.
+	/// last bought, the config's purchase timelines with their step and status, and the village:
+	/// each layout entity that names a config building stands at its tile, and the castle among
+	/// them gives the castle level.
 	/// </summary>
 	public void PopulateFromTo(PlayerTO player, GameConfig config)
 	{
@@ -64,6 +65,20 @@ public class UserProfile
 			foreach (ScheduledChestRewardClaimTO claim in player.profileExtra.claimedItems)
 			{
 				ScheduledItems.RecordPurchase(claim.itemId, claim.lastClaimTime);
+			}
+			foreach (TimelineStatusTO status in player.profileExtra.timelineStatuses)
+			{
+				InAppPurchaseTimeline timeline = config.GetInAppPurchaseBundleTimelineById(status.timelineId);
+				if (timeline != null)
+				{
+					Timelines.Timelines.Add(new UserTimeline
+					{
+						Template = timeline,
+						StepTemplate = config.inAppPurchaseBundleTimelineSteps.FirstOrDefault(step => step.id == status.timelineStepId),
+						StepStatus = status.status,
+						LastUpdate = status.stepStartTime,
+					});
+				}
 			}
 		}
 		World = new TileWorld(VillageTiles, VillageTiles);
