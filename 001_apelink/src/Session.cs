@@ -47,8 +47,9 @@ public class Session : MonoBehaviour
 	}
 
 	/// <summary>
-	/// Syncs with the game server at once: the answer gives the player's profile, the alliance and
-	/// the server's time; the notifications it brings then go to Notifications.
+	/// Syncs with the game server at once: the answer gives the player's profile (its village shown by
+	/// the WorldView), the alliance and the server's time; the notifications it brings then go to
+	/// Notifications.
 	/// </summary>
 	public void Sync()
 	{
@@ -72,6 +73,9 @@ public class Session : MonoBehaviour
 			profile.Records.ShieldExpiryTime = DateUtils.UnixTimeStampToDateTime(sync.shieldExpiry);
 		}
 		Profile = profile;
+		// The village's view shows the player's world: new buildings are placed on it.
+		WorldView view = WorldView.Current ? WorldView.Current : new GameObject("World").AddComponent<WorldView>();
+		view.World = profile.World;
 		MyAlliance = sync.player.alliance == null ? null : JoinAlliance(sync.player.alliance);
 		Logger.InfoCh("session", "Synced player " + profile.Clide
 			+ ", resources: " + string.Join(" ", sync.player.profile.resources.Select(r => r.type + "=" + r.amount))

@@ -303,6 +303,10 @@ public class Part001UiTests
 			// A category opened directly takes its dialog prefab from the shop prefab's tile.
 			var buildings = ShopDialog.ShowCategory(Config.Shared.shopCategories[0]);
 			Assert.Equal("0 of 1", Get<UILabel>(Assert.Single(buildings.itemUis), "numberBuiltLabel").text);
+			// Bought, the building is placed on the village the world view shows.
+			new GameObject("World").AddComponent<WorldView>().World = profile.World;
+			buildings.itemUis[0].Portrait.Button.Click();
+			Assert.Equal("barracks-1", Assert.Single(profile.World.Buildings).Template.id);
 			var gems = ShopDialog.ShowCategory(Config.Shared.shopCategories[2]);
 			Assert.Equal(new[] { "gems-small-bundle", "gems-small-bundle" }, gems.itemUis.Select(i => i.Portrait.InAppPurchaseBundle.id));
 		}

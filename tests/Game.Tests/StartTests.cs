@@ -66,6 +66,7 @@ public class StartTests
 			Assert.Equal(new[] { "soldier-2", "raider-1" }, profile.Troops.GetTroopsUnlocked().Select(t => t.id));
 			Assert.Equal(new[] { "castle-2", "barracks-1", "wall-1" }, profile.World.Buildings.Select(b => b.Template.id));
 			Assert.Equal(2, profile.CastleLevel);
+			Assert.Same(profile.World, WorldView.Current.World);
 			Assert.Equal("gems-small-bundle", profile.Timelines.GetInProgressTimelineWithSKU("gems-small").Bundle.id);
 			Assert.Equal(new[] { "perk-gather" }, Session.Instance.MyAlliance.Perks.Ids);
 			Assert.Equal(300, Session.Instance.MyAlliance.Projects.GetProject("project-walls").totalDonated);
