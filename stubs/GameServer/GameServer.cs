@@ -5,12 +5,12 @@
 // GetAllianceProjects, StartPurchase, ConsumePurchase, ClaimReward, BuyResource and BuyChest,
 // applying each to that player in memory. Each request is a posted WolfServiceReq and each answer a
 // WolfServiceResp, both through PersistenceSerializer, the game's model. It reads the game's baked
-// config (config/gameconfig.bytes in the resource folder) for the bundles and SKUs it sells.
+// config (001_apelink/Resources/config/gameconfig.bytes, copied beside the program at its build)
+// for the bundles and SKUs it sells.
 // Settings, from arguments or else the environment:
 //   --port <n> / WOLF_SERVER_PORT           the port on 127.0.0.1 (default 8091)
 //   --data <file> / WOLF_PLAYER             the player's data file (default player.json beside the program)
-//   --resources <folder> / WOLF_RESOURCES   the game's resource folder (default 001_apelink/Resources,
-//                                           looked for upward from here and from the program)
+//   --config <file> / WOLF_CONFIG           the baked config (default gameconfig.bytes beside the program)
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -45,14 +45,14 @@ public sealed class GameServer : IDisposable
 	{
 		var port = int.Parse(Setting(args, "--port", "WOLF_SERVER_PORT") ?? "8091");
 		var data = Setting(args, "--data", "WOLF_PLAYER") ?? Path.Combine(AppContext.BaseDirectory, "player.json");
-		var resources = Setting(args, "--resources", "WOLF_RESOURCES") ?? FindResources();
+		var configFile = Setting(args, "--config", "WOLF_CONFIG") ?? Path.Combine(AppContext.BaseDirectory, "gameconfig.bytes");
 		var stopped = new ManualResetEventSlim();
 		Console.CancelKeyPress += (sender, e) =>
 		{
 			e.Cancel = true;
 			stopped.Set();
 		};
-		using (var server = new GameServer(port, data, Path.Combine(resources, "config", "gameconfig.bytes")))
+		using (var server = new GameServer(port, data, configFile))
 		{
 			Console.WriteLine("Game server stand-in on http://127.0.0.1:" + port + "/ with player " + server.Data.player.profile.clide + " from " + data);
 			stopped.Wait();
@@ -270,21 +270,5 @@ public sealed class GameServer : IDisposable
 	{
 		var i = Array.IndexOf(args, argument);
 		return i >= 0 && i + 1 < args.Length ? args[i + 1] : Environment.GetEnvironmentVariable(variable);
-	}
-
-	static string FindResources()
-	{
-		foreach (var start in new[] { Directory.GetCurrentDirectory(), AppContext.BaseDirectory })
-		{
-			for (var dir = new DirectoryInfo(start); dir != null; dir = dir.Parent)
-			{
-				var candidate = Path.Combine(dir.FullName, "001_apelink", "Resources");
-				if (Directory.Exists(candidate))
-				{
-					return candidate;
-				}
-			}
-		}
-		return Path.Combine("001_apelink", "Resources");
 	}
 }

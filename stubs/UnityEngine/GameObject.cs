@@ -64,14 +64,7 @@ namespace UnityEngine
 
 		public T GetComponent<T>()
 		{
-			foreach (var component in components)
-			{
-				if (component is T found && component)
-				{
-					return found;
-				}
-			}
-			return default(T);
+			return (T)(object)FindComponent(typeof(T));
 		}
 
 		public T GetComponentInChildren<T>()

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Net;
 using System.Net.Http;
-using System.Net.Sockets;
 using System.Text.Json;
 using System.Threading;
 using System.Threading.Tasks;
@@ -26,10 +25,7 @@ public class HostFixture : IDisposable
 
 	public HostFixture()
 	{
-		var free = new TcpListener(IPAddress.Loopback, 0);
-		free.Start();
-		var port = ((IPEndPoint)free.LocalEndpoint).Port;
-		free.Stop();
+		var port = StandInServer.FreePort();
 		Http.BaseAddress = new Uri("http://127.0.0.1:" + port + "/");
 
 		host = new Thread(() => Program.Main(new[] { "--port", port.ToString() })) { IsBackground = true };

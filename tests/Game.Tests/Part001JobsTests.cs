@@ -15,15 +15,21 @@ public sealed class EngineScene : IDisposable
 	readonly string resourceFolder = EngineLoop.ResourceFolder;
 	public readonly string Folder = Directory.CreateTempSubdirectory("wolf-").FullName;
 
-	/// <summary>The folder holds a copy of the game's resources.</summary>
-	public EngineScene()
+	/// <summary>The game's resource folder, found upward from the tests.</summary>
+	public static string GameResources()
 	{
 		var dir = new DirectoryInfo(AppContext.BaseDirectory);
 		while (!Directory.Exists(Path.Combine(dir.FullName, "001_apelink", "Resources")))
 		{
 			dir = dir.Parent;
 		}
-		Copy(Path.Combine(dir.FullName, "001_apelink", "Resources"), Folder);
+		return Path.Combine(dir.FullName, "001_apelink", "Resources");
+	}
+
+	/// <summary>The folder holds a copy of the game's resources.</summary>
+	public EngineScene()
+	{
+		Copy(GameResources(), Folder);
 		EngineLoop.ResourceFolder = Folder;
 	}
 

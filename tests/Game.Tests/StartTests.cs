@@ -46,12 +46,7 @@ public class StartTests
 	[Fact]
 	public void StartSyncsThePlayerAndAllianceFromTheGameServer()
 	{
-		var dir = new DirectoryInfo(AppContext.BaseDirectory);
-		while (!Directory.Exists(Path.Combine(dir.FullName, "001_apelink", "Resources")))
-		{
-			dir = dir.Parent;
-		}
-		using (new StandInServer(Path.Combine(dir.FullName, "001_apelink", "Resources")))
+		using (new StandInServer(EngineScene.GameResources()))
 		using (new HostFixture())
 		{
 			for (var tries = 0; !(Session.HasProfile && Session.Instance.MyAlliance.Projects.Loaded) && tries < 100; tries++)
