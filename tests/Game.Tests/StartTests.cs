@@ -49,7 +49,7 @@ public class StartTests
 		using (new StandInServer(EngineScene.GameResources()))
 		using (new HostFixture())
 		{
-			for (var tries = 0; !(Session.HasProfile && Session.Instance.MyAlliance.Projects.Loaded) && tries < 100; tries++)
+			for (var tries = 0; !(Session.HasProfile && Session.Instance.MyAlliance != null && Session.Instance.MyAlliance.Projects.Loaded) && tries < 100; tries++)
 			{
 				System.Threading.Thread.Sleep(100);
 			}
