@@ -214,9 +214,9 @@ public sealed class BundleLoader : MonoBehaviour
         if (UseAssetBundles())
         {
             var possibleLoadedAssetBundleNames = BundlesDescription.GetAssetBundleNames(assetId);
-            // Throws if the asset is in no bundle, because the name list is then null;
+            // An asset in no bundle has a null name list, which is treated as empty;
             // bundleStates also has to exist already.
-            foreach (var possibleLoadedAssetBundleName in possibleLoadedAssetBundleNames)
+            foreach (var possibleLoadedAssetBundleName in possibleLoadedAssetBundleNames ?? new string[0])
             {
                 AssetBundleStatus abs;
                 if (bundleStates.TryGetValue(possibleLoadedAssetBundleName, out abs) && abs.IsLoaded)
