@@ -79,7 +79,7 @@ public class ProjectStatusNotification : NotificationBase
 	protected override void SetupToast(Toast toast)
 	{
 		// Congratulations! [ProjectName]
-		if (toast.Labels)
+		if (toast.Labels && template != null)
 		{
 			var vars = new Dictionary<string, string>
 			{
