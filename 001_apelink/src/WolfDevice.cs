@@ -280,7 +280,10 @@ public class WolfDevice
                     // On unity 5.4 this is the most usefull platform indepent information for devices
                     // Note if we are in the HQ editor we have no native way to get information about the device we are running on
                     // so use SystemInfo.deviceModel
-                    _model = SystemInfo.deviceModel;
+                    if (_model == null)
+                    {
+                        _model = SystemInfo.deviceModel;
+                    }
                 }
                 catch (Exception)
                 {
