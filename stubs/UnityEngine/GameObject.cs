@@ -1,5 +1,5 @@
 // Stands in for UnityEngine.GameObject of the game engine: components (AddComponent runs Awake),
-// its Transform, SetActive/activeSelf/activeInHierarchy and component lookups.
+// its Transform, its scene, SetActive/activeSelf/activeInHierarchy and component lookups.
 using System;
 using System.Collections.Generic;
 
@@ -31,6 +31,11 @@ namespace UnityEngine
 		public GameObject gameObject
 		{
 			get { return this; }
+		}
+
+		public UnityEngine.SceneManagement.Scene scene
+		{
+			get { return new UnityEngine.SceneManagement.Scene(!ownTransform.root.gameObject.isAsset); }
 		}
 
 		public bool activeSelf { get; private set; } = true;

@@ -79,6 +79,11 @@ namespace UnityEngine
 
 		List<Transform> Siblings()
 		{
+			if (ReferenceEquals(parentTransform, null) && gameObject.isAsset)
+			{
+				// An asset's root has no siblings.
+				return new List<Transform> { this };
+			}
 			return ReferenceEquals(parentTransform, null) ? sceneRoots : parentTransform.children;
 		}
 

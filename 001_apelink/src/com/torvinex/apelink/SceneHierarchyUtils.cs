@@ -8,7 +8,7 @@ namespace com.torvinex.apelink
 	public static class SceneHierarchyUtils
 	{
 		/// <summary>
-		/// Keeps unhidden root objects that can be reordered among siblings. This is meant to leave
+		/// Keeps unhidden root objects that sit in a loaded scene or can be reordered among siblings. This is meant to leave
 		/// out prefabs and assets that FindObjectsOfTypeAll also returns.
 		/// </summary>
 		public static IList<GameObject> GetRoots()
@@ -34,7 +34,7 @@ namespace com.torvinex.apelink
 							// must test
 							t.SetSiblingIndex (index + 1);
 
-							if (t.GetSiblingIndex () == index + 1) 
+							if (t.GetSiblingIndex () == index + 1 || go.scene.isLoaded) 
 							{
 								isSceneObject = true;
 							}
