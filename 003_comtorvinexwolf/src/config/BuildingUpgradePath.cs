@@ -92,13 +92,14 @@ namespace com.torvinex.wolf.config {
             return new BuildingUpgradePath(root, buildingUpgradePathTO);
         }
         /// <summary>
-        /// When the new record has no baseDamageStat, the value built for an earlier record is kept
-        /// and is filled again from null.
+        /// When the new record has no baseDamageStat, the value built for an earlier record is cleared.
         /// </summary>
         public void Populate(BuildingUpgradePathTO buildingUpgradePathTO) {
             this.buildingUpgradePathTO = buildingUpgradePathTO;
             if ((buildingUpgradePathTO.baseDamageStat != null)) {
                 this._baseDamageStat = FloatRange.CreateStub(this.root, buildingUpgradePathTO.baseDamageStat);
+            } else {
+                this._baseDamageStat = null;
             }
             // Filled right after it is created, from the same record.
             if ((this._baseDamageStat != null)) {
