@@ -86,14 +86,14 @@ namespace com.torvinex.wolf.config {
             campaignNodes.Clear();
             campaignGroupTO.campaignNodes.ForEach(value => campaignNodes.Add(CampaignNode.CreateAndPopulate(root, value)));
             // The cost is created as a stub first and filled in at the end; a previous _battleCost
-            // is kept when the new transfer object has none.
+            // is cleared when the new transfer object has none.
             if (campaignGroupTO.battleCost != null) {
                 _battleCost = Resource.CreateStub(root, campaignGroupTO.battleCost);
+            } else {
+                _battleCost = null;
             }
             uiImageByFaction.Clear();
             campaignGroupTO.uiImageByFaction.ForEach(value => uiImageByFaction.Add(FactionScalingSprite.CreateAndPopulate(root, value)));
-            // Guarded by _battleCost rather than the transfer field, so a cost kept from an
-            // earlier call is populated again with a null transfer object.
             if (_battleCost != null) {
                 _battleCost.Populate(campaignGroupTO.battleCost);
             }
