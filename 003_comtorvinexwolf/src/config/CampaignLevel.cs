@@ -76,9 +76,11 @@ namespace com.torvinex.wolf.config {
             triggers.Clear();
             campaignLevelTO.triggers.ForEach(value => triggers.Add(WorldTrigger.CreateAndPopulate(root, value)));
             // The layout is created as a stub and populated after the loot; a layout from an
-            // earlier call is kept when the new transfer object has none.
+            // earlier call is cleared when the new transfer object has none.
             if (campaignLevelTO.layout != null) {
                 _layout = VillageLayout.CreateStub(root, campaignLevelTO.layout);
+            } else {
+                _layout = null;
             }
             loot.Clear();
             campaignLevelTO.loot.ForEach(value => loot.Add(Resource.CreateAndPopulate(root, value)));
