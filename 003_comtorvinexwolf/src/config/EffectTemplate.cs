@@ -164,9 +164,31 @@ namespace com.torvinex.wolf.config
 			// later throws.
 			this.effectTemplateTO = effectTemplateTO;
 			
-			// Fields are assigned only when present. Calling Populate again with a transfer object
-			// missing a sub-effect keeps the previous wrapper, which is still populated from the
-			// old data in the second pass.
+			// Fields are assigned only when present. Wrappers from an earlier call are cleared
+			// first, so a sub-effect missing from the new transfer object reads as null.
+			_effectTime = null;
+			_tickingEffect = null;
+			_dmgProductionModifier = null;
+			_dmgReceivingModifier = null;
+			_areaEffect = null;
+			_stunEffect = null;
+			_speedEffect = null;
+			_resistEffect = null;
+			_preferenceEffect = null;
+			_abilityOnDestroyEffect = null;
+			_elementalEffect = null;
+			_timedAbilityEffect = null;
+			_abilityOnHealthEffect = null;
+			_switchOwnerEffect = null;
+			_modifyTagEffect = null;
+			_reflectDmgEffect = null;
+			_sleepingGuardEffect = null;
+			_disruptEffect = null;
+			_bombRunnerEffect = null;
+			_bonusHealth = null;
+			_absorbSpellCast = null;
+			_sleep = null;
+			
 			if (effectTemplateTO.effectTime != null)
 				_effectTime = FloatRange.CreateStub(root, effectTemplateTO.effectTime);
 			
