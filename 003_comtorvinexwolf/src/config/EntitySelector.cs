@@ -55,8 +55,8 @@ namespace com.torvinex.wolf.config
             
             // The stub is populated on the following line, so here BuildingSelector.Populate is
             // reached twice for a single record.
-            if (entitySelectorTO.building != null) this._building = BuildingSelector.CreateStub(this.root, entitySelectorTO.building);
-            // If a later record has no building, _building is not cleared and the previous
+            this._building = entitySelectorTO.building != null ? BuildingSelector.CreateStub(this.root, entitySelectorTO.building) : null;
+            // If a later record has no building, _building is cleared and no previous
             // selector remains.
             if (this._building != null) this._building.Populate(entitySelectorTO.building);
         }
