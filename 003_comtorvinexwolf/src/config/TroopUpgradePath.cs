@@ -158,10 +158,11 @@ namespace com.torvinex.wolf.config {
         /// </summary>
         public void Populate(TroopUpgradePathTO troopUpgradePathTO) {
             this.troopUpgradePathTO = troopUpgradePathTO;
-            // When the new record has no range, the range built from an earlier record stays in
-            // place.
+            // When the new record has no range, the range built from an earlier record is cleared.
             if ((troopUpgradePathTO.baseDamageStat != null)) {
                 this._baseDamageStat = FloatRange.CreateStub(root, troopUpgradePathTO.baseDamageStat);
+            } else {
+                this._baseDamageStat = null;
             }
             // The stub is populated again from the same range record.
             if ((this._baseDamageStat != null)) {
