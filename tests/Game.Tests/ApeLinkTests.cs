@@ -158,3 +158,25 @@ public class ApeLinkTests : IClassFixture<HostFixture>
 		Assert.Equal(1, names.Count(n => n == "ApeLink"));
 	}
 }
+
+[Collection("Engine")]
+public class SceneRootTests
+{
+	[Fact]
+	public void GetRootsKeepsALoneSceneRootAndLeavesOutALoadedPrefab()
+	{
+		using (new EngineScene())
+		{
+			foreach (var go in Resources.FindObjectsOfTypeAll<GameObject>())
+			{
+				UnityEngine.Object.Destroy(go);
+			}
+			EngineLoop.RunFrame();
+			var lone = new GameObject("Lone");
+			var prefab = Resources.Load<GameObject>("UI/shop/Item");
+
+			Assert.Equal(new[] { lone }, com.torvinex.apelink.SceneHierarchyUtils.GetRoots());
+			Assert.NotNull(prefab);
+		}
+	}
+}
