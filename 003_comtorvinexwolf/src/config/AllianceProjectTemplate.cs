@@ -49,7 +49,7 @@ public class AllianceProjectTemplate
 	public void Populate(AllianceProjectTemplateTO allianceProjectTemplateTO)
 	{
 		this.allianceProjectTemplateTO = allianceProjectTemplateTO;
-		if (allianceProjectTemplateTO.resourceRequired != null) _resourceRequired = Resource.CreateStub(root, allianceProjectTemplateTO.resourceRequired);
+		_resourceRequired = allianceProjectTemplateTO.resourceRequired != null ? Resource.CreateStub(root, allianceProjectTemplateTO.resourceRequired) : null;
 		if (_resourceRequired != null) _resourceRequired.Populate(allianceProjectTemplateTO.resourceRequired);
 	}
 

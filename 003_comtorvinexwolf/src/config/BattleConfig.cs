@@ -256,11 +256,9 @@ namespace com.torvinex.wolf.config
 		{
 			this.battleConfigTO = battleConfigTO;
 			// Cost stubs are created only when the TO holds a cost. Otherwise an earlier stub from
-			// a prior Populate stays in place.
-			if (battleConfigTO.battleCost != null)
-				_battleCost = Resource.CreateStub(this.root, battleConfigTO.battleCost);
-			if (battleConfigTO.campaignBattleCost != null)
-				_campaignBattleCost = Resource.CreateStub(this.root, battleConfigTO.campaignBattleCost);
+			// a prior Populate is cleared.
+			_battleCost = battleConfigTO.battleCost != null ? Resource.CreateStub(this.root, battleConfigTO.battleCost) : null;
+			_campaignBattleCost = battleConfigTO.campaignBattleCost != null ? Resource.CreateStub(this.root, battleConfigTO.campaignBattleCost) : null;
 			
 			// Each collection is cleared before it is refilled. Without this, calling Populate
 			// again would duplicate entries.
@@ -268,9 +266,8 @@ namespace com.torvinex.wolf.config
 			battleConfigTO.construction.ForEach(value => construction.Add(FactionPrefab.CreateAndPopulate(root, value)));
 			landingPads.Clear();
 			battleConfigTO.landingPads.ForEach(value => landingPads.Add(LandingPadTemplate.CreateAndPopulate(root, value)));
-			// The stubs are populated after they are created, so a cost that survived from an
-			// earlier call is updated to the new TO. When the new TO lacks that cost, it is
-			// populated with null.
+			// The stubs are populated after they are created. When the new TO lacks a cost, that
+			// stub is null and is skipped.
 			if(_battleCost != null) _battleCost.Populate(battleConfigTO.battleCost);
 			if(_campaignBattleCost != null) _campaignBattleCost.Populate(battleConfigTO.campaignBattleCost);
 			targetedOverlays.Clear();

@@ -45,8 +45,8 @@ namespace com.torvinex.wolf.config
         public void Populate(BuildingRequirementTO buildingRequirementTO)
         {
             this.buildingRequirementTO = buildingRequirementTO;
-            if (buildingRequirementTO.selector != null) _selector = BuildingSelector.CreateStub(root, buildingRequirementTO.selector);
-            if (buildingRequirementTO.quantityRequired != null) _quantityRequired = IntRange.CreateStub(root, buildingRequirementTO.quantityRequired);
+            _selector = buildingRequirementTO.selector != null ? BuildingSelector.CreateStub(root, buildingRequirementTO.selector) : null;
+            _quantityRequired = buildingRequirementTO.quantityRequired != null ? IntRange.CreateStub(root, buildingRequirementTO.quantityRequired) : null;
             
             if (_selector != null) _selector.Populate(buildingRequirementTO.selector);
             if (_quantityRequired != null) _quantityRequired.Populate(buildingRequirementTO.quantityRequired);

@@ -40,13 +40,13 @@ namespace com.torvinex.wolf.config
         }
 
         /// <summary>
-        /// _levelRange keeps its previous wrapper if the new message has no levelRange.
+        /// _levelRange is cleared if the new message has no levelRange.
         /// </summary>
         public void Populate(BuildingSelectorTO buildingSelectorTO)
         {
             this.buildingSelectorTO = buildingSelectorTO;
             // Stub created then populated, matching the pattern used by the other wrappers.
-            if (buildingSelectorTO.levelRange != null) _levelRange = IntRange.CreateStub(root, buildingSelectorTO.levelRange);
+            _levelRange = buildingSelectorTO.levelRange != null ? IntRange.CreateStub(root, buildingSelectorTO.levelRange) : null;
             if (_levelRange != null) _levelRange.Populate(buildingSelectorTO.levelRange);
         }
     }
