@@ -242,10 +242,11 @@ namespace com.torvinex.wolf.config {
                 base.Populate(buildingTemplateTO.entity);
             }
             this.buildingTemplateTO = buildingTemplateTO;
-            // When the new record has no entity, the entity built for an earlier record is kept
-            // and is not refreshed.
+            // When the new record has no entity, the entity built for an earlier record is cleared.
             if ((buildingTemplateTO.entity != null)) {
                 this._entity = EntityTemplate.CreateStub(this.root, buildingTemplateTO.entity);
+            } else {
+                this._entity = null;
             }
             this.charges.Clear();
             buildingTemplateTO.charges.ForEach(delegate (BuildingChargeTO value) {

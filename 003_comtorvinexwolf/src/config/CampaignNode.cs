@@ -86,8 +86,8 @@ namespace com.torvinex.wolf.config {
         }
 
         /// <summary>
-        /// Every dialog stub is created before any is populated, and a dialog kept from an earlier
-        /// call is populated again even when its new transfer field is null.
+        /// Every dialog stub is created before any is populated, and a dialog from an earlier call
+        /// is cleared when its new transfer field is null.
         /// </summary>
         public void Populate(CampaignNodeTO campaignNodeTO) {
             this.campaignNodeTO = campaignNodeTO;
@@ -95,12 +95,18 @@ namespace com.torvinex.wolf.config {
             campaignNodeTO.winRewards.ForEach(value => winRewards.Add(BaseReward.CreateAndPopulate(root, value)));
             if (campaignNodeTO.startDialog != null) {
                 _startDialog = DialogScript.CreateStub(root, campaignNodeTO.startDialog);
+            } else {
+                _startDialog = null;
             }
             if (campaignNodeTO.endWinDialog != null) {
                 _endWinDialog = DialogScript.CreateStub(root, campaignNodeTO.endWinDialog);
+            } else {
+                _endWinDialog = null;
             }
             if (campaignNodeTO.endLoseDialog != null) {
                 _endLoseDialog = DialogScript.CreateStub(root, campaignNodeTO.endLoseDialog);
+            } else {
+                _endLoseDialog = null;
             }
             if (_startDialog != null) {
                 _startDialog.Populate(campaignNodeTO.startDialog);

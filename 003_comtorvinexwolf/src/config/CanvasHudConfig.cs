@@ -50,7 +50,7 @@ public class CanvasHudConfig
 		// The button is created as a stub first and filled in on the next step. This keeps
 		// construction and population as two separate phases, the same pattern used for nested
 		// objects elsewhere.
-		if (canvasHudConfigTO.spaceshipButton != null) _spaceshipButton = Vector2f.CreateStub(root, canvasHudConfigTO.spaceshipButton);
+		_spaceshipButton = canvasHudConfigTO.spaceshipButton != null ? Vector2f.CreateStub(root, canvasHudConfigTO.spaceshipButton) : null;
 
 		if (_spaceshipButton != null) _spaceshipButton.Populate(canvasHudConfigTO.spaceshipButton);
 

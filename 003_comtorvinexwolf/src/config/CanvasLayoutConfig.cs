@@ -217,12 +217,12 @@ public class CanvasLayoutConfig
 
 		// Every path is stubbed before any path is populated. This two-phase order matches how the
 		// other config objects build nested children.
-		if (canvasLayoutConfigTO.approachToHoldingPoint != null) _approachToHoldingPoint = TimedPath.CreateStub(root, canvasLayoutConfigTO.approachToHoldingPoint);
-		if (canvasLayoutConfigTO.homeCanvasBattlePath != null) _homeCanvasBattlePath = TimedPath.CreateStub(root, canvasLayoutConfigTO.homeCanvasBattlePath);
-		if (canvasLayoutConfigTO.homeCanvasReturnPath != null) _homeCanvasReturnPath = TimedPath.CreateStub(root, canvasLayoutConfigTO.homeCanvasReturnPath);
+		_approachToHoldingPoint = canvasLayoutConfigTO.approachToHoldingPoint != null ? TimedPath.CreateStub(root, canvasLayoutConfigTO.approachToHoldingPoint) : null;
+		_homeCanvasBattlePath = canvasLayoutConfigTO.homeCanvasBattlePath != null ? TimedPath.CreateStub(root, canvasLayoutConfigTO.homeCanvasBattlePath) : null;
+		_homeCanvasReturnPath = canvasLayoutConfigTO.homeCanvasReturnPath != null ? TimedPath.CreateStub(root, canvasLayoutConfigTO.homeCanvasReturnPath) : null;
 
 		// Populate is only called for paths that exist. A path that is absent from this record
-		// keeps whatever value an earlier Populate call assigned.
+		// has been cleared to null above.
 		if (_approachToHoldingPoint != null) _approachToHoldingPoint.Populate(canvasLayoutConfigTO.approachToHoldingPoint);
 		if (_homeCanvasBattlePath != null) _homeCanvasBattlePath.Populate(canvasLayoutConfigTO.homeCanvasBattlePath);
 		if (_homeCanvasReturnPath != null) _homeCanvasReturnPath.Populate(canvasLayoutConfigTO.homeCanvasReturnPath);
