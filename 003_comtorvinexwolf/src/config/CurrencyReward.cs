@@ -44,7 +44,7 @@ public class CurrencyReward : BaseReward
 	public void Populate(CurrencyRewardTO currencyRewardTO)
 	{
 		this.currencyRewardTO = currencyRewardTO;
-		if (currencyRewardTO.resource != null) _resource = Resource.CreateStub(root, currencyRewardTO.resource);
+		_resource = currencyRewardTO.resource != null ? Resource.CreateStub(root, currencyRewardTO.resource) : null;
 		if (_resource != null) _resource.Populate(currencyRewardTO.resource);
 	}
 

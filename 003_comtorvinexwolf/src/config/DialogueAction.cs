@@ -44,7 +44,7 @@ public class DialogueAction : BaseAction
 	public void Populate(DialogueActionTO dialogueActionTO)
 	{
 		this.dialogueActionTO = dialogueActionTO;
-		if (dialogueActionTO.dialogueScript != null) _dialogueScript = DialogScript.CreateStub(root, dialogueActionTO.dialogueScript);
+		_dialogueScript = dialogueActionTO.dialogueScript != null ? DialogScript.CreateStub(root, dialogueActionTO.dialogueScript) : null;
 		if (_dialogueScript != null) _dialogueScript.Populate(dialogueActionTO.dialogueScript);
 	}
 

@@ -35,7 +35,7 @@ public class InAppPurchaseBundleItem
 	public void Populate(InAppPurchaseBundleItemTO inAppPurchaseBundleItemTO)
 	{
 		this.inAppPurchaseBundleItemTO = inAppPurchaseBundleItemTO;
-		if (inAppPurchaseBundleItemTO.reward != null) _reward = BaseReward.CreateStub(root, inAppPurchaseBundleItemTO.reward);
+		_reward = inAppPurchaseBundleItemTO.reward != null ? BaseReward.CreateStub(root, inAppPurchaseBundleItemTO.reward) : null;
 		if (_reward != null) _reward.Populate(inAppPurchaseBundleItemTO.reward);
 	}
 
