@@ -63,10 +63,9 @@ namespace com.torvinex.wolf.config
 			this.resourceBundleTO = resourceBundleTO;
 
 			// A bundle without a cost leaves _cost null, so callers of cost must handle null.
-			if(resourceBundleTO.cost != null)
-				this._cost = Resource.CreateStub(root, resourceBundleTO.cost);
+			this._cost = resourceBundleTO.cost != null ? Resource.CreateStub(root, resourceBundleTO.cost) : null;
 
-			// On repopulate with a record that has no cost, the previous _cost stays in place.
+			// On repopulate with a record that has no cost, the previous _cost is cleared.
 			if(_cost != null)
 				_cost.Populate(resourceBundleTO.cost);
 

@@ -50,10 +50,9 @@ namespace com.torvinex.wolf.config
 		{
 			this.resourceRangeTO = resourceRangeTO;
 
-			// The stub is created first and populated afterwards. A missing range leaves the
-			// earlier value in place.
-			if(resourceRangeTO.range != null)
-				this._range = IntRange.CreateStub(root, resourceRangeTO.range);
+			// The stub is created first and populated afterwards. A missing range clears the
+			// earlier value.
+			this._range = resourceRangeTO.range != null ? IntRange.CreateStub(root, resourceRangeTO.range) : null;
 
 			if(_range != null)
 				_range.Populate(resourceRangeTO.range);

@@ -71,8 +71,7 @@ namespace com.torvinex.wolf.config
 			this.resourceRequirementTO = resourceRequirementTO;
 
 			// A requirement without a resource leaves _resource null.
-			if(resourceRequirementTO.resource != null)
-				this._resource = Resource.CreateStub(root, resourceRequirementTO.resource);
+			this._resource = resourceRequirementTO.resource != null ? Resource.CreateStub(root, resourceRequirementTO.resource) : null;
 
 			if(_resource != null)
 				_resource.Populate(resourceRequirementTO.resource);

@@ -43,10 +43,8 @@ namespace com.torvinex.wolf.config
 			// The record is replaced first, and then the wrappers are rebuilt from it.
 			this.rewardsPerResourceTO = rewardsPerResourceTO;
 
-			// Without a fraction, _donationFraction keeps its earlier value, which is null on the
-			// first populate.
-			if(rewardsPerResourceTO.donationFraction != null)
-				this._donationFraction = Resource.CreateStub(root, rewardsPerResourceTO.donationFraction);
+			// Without a fraction, _donationFraction is null, also on a repopulate.
+			this._donationFraction = rewardsPerResourceTO.donationFraction != null ? Resource.CreateStub(root, rewardsPerResourceTO.donationFraction) : null;
 
 			// Populate collections
 

@@ -48,9 +48,8 @@ namespace com.torvinex.wolf.config
 		{
 			this.scalingSpriteTO = scalingSpriteTO;
 
-			// Missing bounds leave _bounds null, or at its earlier value on a repopulate.
-			if(scalingSpriteTO.bounds != null)
-				this._bounds = Bounds.CreateStub(root, scalingSpriteTO.bounds);
+			// Missing bounds leave _bounds null, also on a repopulate.
+			this._bounds = scalingSpriteTO.bounds != null ? Bounds.CreateStub(root, scalingSpriteTO.bounds) : null;
 
 			if(_bounds != null)
 				_bounds.Populate(scalingSpriteTO.bounds);
