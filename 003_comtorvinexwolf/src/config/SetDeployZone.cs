@@ -44,8 +44,8 @@ namespace com.torvinex.wolf.config
 		/// </summary>
 		public void Populate (SetDeployZoneTO setDeployZoneTO) {
 			this.setDeployZoneTO = setDeployZoneTO;
-			if (setDeployZoneTO.x != null) _x = IntRange.CreateStub (root, setDeployZoneTO.x);
-			if (setDeployZoneTO.y != null) _y = IntRange.CreateStub (root, setDeployZoneTO.y);
+			_x = setDeployZoneTO.x != null ? IntRange.CreateStub (root, setDeployZoneTO.x) : null;
+			_y = setDeployZoneTO.y != null ? IntRange.CreateStub (root, setDeployZoneTO.y) : null;
 			if (_x != null) _x.Populate (setDeployZoneTO.x);
 			if (_y != null) _y.Populate (setDeployZoneTO.y);
 		}

@@ -38,8 +38,8 @@ namespace com.torvinex.wolf.config
 		public void Populate (ShopChestItemTO shopChestItemTO) {
 			this.shopChestItemTO = shopChestItemTO;
 			// The cost is rebuilt only when the TO has one. Repopulating with a TO that has no
-			// cost keeps the previous _cost.
-			if (shopChestItemTO.cost != null) _cost = Resource.CreateStub (root, shopChestItemTO.cost);
+			// cost clears the previous _cost.
+			_cost = shopChestItemTO.cost != null ? Resource.CreateStub (root, shopChestItemTO.cost) : null;
 			if (_cost != null) _cost.Populate (shopChestItemTO.cost);
 		}
 	}

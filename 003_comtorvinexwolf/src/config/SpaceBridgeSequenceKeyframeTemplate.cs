@@ -89,8 +89,7 @@ namespace com.torvinex.wolf.config
       this.spaceBridgeSequenceKeyframeTemplateTO = spaceBridgeSequenceKeyframeTemplateTO;
       // A fresh stub is made only when the transfer object has a camera move; it is then filled
       // with the same data.
-      if (spaceBridgeSequenceKeyframeTemplateTO.moveCamera != null)
-        _moveCamera = MoveCameraSpaceBridgeAction.CreateStub(root, spaceBridgeSequenceKeyframeTemplateTO.moveCamera);
+      _moveCamera = spaceBridgeSequenceKeyframeTemplateTO.moveCamera != null ? MoveCameraSpaceBridgeAction.CreateStub(root, spaceBridgeSequenceKeyframeTemplateTO.moveCamera) : null;
       if (_moveCamera != null)
         _moveCamera.Populate(spaceBridgeSequenceKeyframeTemplateTO.moveCamera);
     }

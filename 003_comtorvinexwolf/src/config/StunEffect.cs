@@ -27,9 +27,9 @@ namespace com.torvinex.wolf.config
         public void Populate(StunEffectTO stunEffectTO)
         {
             this.stunEffectTO = stunEffectTO;
-            // With no knockback in the record, an earlier range is kept rather than cleared if
-            // Populate is called again.
-            if (stunEffectTO.knockback != null) _knockback = FloatRange.CreateStub(root, stunEffectTO.knockback);
+            // With no knockback in the record, an earlier range is cleared if Populate is called
+            // again.
+            _knockback = stunEffectTO.knockback != null ? FloatRange.CreateStub(root, stunEffectTO.knockback) : null;
             // The range is populated after it is created, because a stub holds no values.
             if (_knockback != null) _knockback.Populate(stunEffectTO.knockback);
         }

@@ -50,8 +50,8 @@ namespace com.torvinex.wolf.config
             // Clearing before refilling keeps repeated Populate calls from adding duplicate costs.
             costsPerSparkToReach.Clear();
             techniqueLevelTemplateTO.costsPerSparkToReach.ForEach(value => costsPerSparkToReach.Add(Resource.CreateAndPopulate(root, value)));
-            // Without a modifier in the record, any earlier modifier is kept.
-            if (techniqueLevelTemplateTO.modifier != null) _modifier = CastModifier.CreateStub(root, techniqueLevelTemplateTO.modifier);
+            // Without a modifier in the record, any earlier modifier is cleared.
+            _modifier = techniqueLevelTemplateTO.modifier != null ? CastModifier.CreateStub(root, techniqueLevelTemplateTO.modifier) : null;
             costsPerStep.Clear();
             techniqueLevelTemplateTO.costsPerStep.ForEach(value => costsPerStep.Add(Resource.CreateAndPopulate(root, value)));
             // The modifier is populated only after the stub is created, because a stub holds no
