@@ -55,7 +55,7 @@ namespace com.torvinex.wolf.config {
       
       // The damage wrapper is created only when damage data exists. The Populate call is guarded
       // because _damage may still be null.
-      if(tickingEffectTO.damage != null) this._damage = DamageInfo.CreateStub(this.root, tickingEffectTO.damage);
+      this._damage = tickingEffectTO.damage != null ? DamageInfo.CreateStub(this.root, tickingEffectTO.damage) : null;
       if(this._damage != null) this._damage.Populate(tickingEffectTO.damage);
       this.abilities.Clear();
       // Each id is resolved through GetAbilityById, in the original order, and duplicates are

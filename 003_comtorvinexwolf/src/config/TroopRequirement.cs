@@ -73,10 +73,10 @@ namespace com.torvinex.wolf.config
 			this.troopRequirementTO = troopRequirementTO;
 		
 			// Each range wrapper is created only when its message is present. Otherwise the
-			// wrapper kept from an earlier call remains.
-			if(troopRequirementTO.quantityRequired != null) _quantityRequired = IntRange.CreateStub(root, troopRequirementTO.quantityRequired);
-			if(troopRequirementTO.levelRangeRequired != null) _levelRangeRequired = IntRange.CreateStub(root, troopRequirementTO.levelRangeRequired);
-			if(troopRequirementTO.rarityStarRequired != null) _rarityStarRequired = IntRange.CreateStub(root, troopRequirementTO.rarityStarRequired);
+			// wrapper from an earlier call is cleared.
+			_quantityRequired = troopRequirementTO.quantityRequired != null ? IntRange.CreateStub(root, troopRequirementTO.quantityRequired) : null;
+			_levelRangeRequired = troopRequirementTO.levelRangeRequired != null ? IntRange.CreateStub(root, troopRequirementTO.levelRangeRequired) : null;
+			_rarityStarRequired = troopRequirementTO.rarityStarRequired != null ? IntRange.CreateStub(root, troopRequirementTO.rarityStarRequired) : null;
 		
 			// The ranges are populated in a second pass, after all three wrappers exist.
 			if(_quantityRequired != null) _quantityRequired.Populate(troopRequirementTO.quantityRequired);

@@ -107,13 +107,17 @@ namespace com.torvinex.wolf.config {
                 base.Populate(troopTemplateTO.entity);
             }
             this.troopTemplateTO = troopTemplateTO;
-            // These stubs are only replaced when the new record has the part. A record without
-            // entity or troopStage keeps the objects built from an earlier record.
+            // These stubs are only built when the new record has the part. A record without
+            // entity or troopStage clears the objects built from an earlier record.
             if ((troopTemplateTO.entity != null)) {
                 this._entity = EntityTemplate.CreateStub(root, troopTemplateTO.entity);
+            } else {
+                this._entity = null;
             }
             if ((troopTemplateTO.troopStage != null)) {
                 this._troopStage = TroopStage.CreateStub(root, troopTemplateTO.troopStage);
+            } else {
+                this._troopStage = null;
             }
             // Cleared before refilling so repeated Populate calls do not append duplicates. An
             // empty list in the record leaves this list empty.
