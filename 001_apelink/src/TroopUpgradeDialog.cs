@@ -31,9 +31,7 @@ public class TroopUpgradeDialog : BaseDialog
 
 		Object uiPrefab = ResourceLoader.Instance.Load(uiAsset);
 
-		TroopUpgradeDialog dialog = RootUI.AddDialogPrefab<TroopUpgradeDialog>(uiPrefab);
-
-		return dialog;
+		return RootUI.AddDialogPrefab<TroopUpgradeDialog>(uiPrefab);
 	}
 
 	public void Awake()
