@@ -20,7 +20,7 @@ public class DialogBackgroundSceneView<T> : MonoBehaviour where T : DialogBackgr
 		GameObject prefab = ResourceLoader.Instance.Load(asset) as GameObject;
 		if (prefab)
 		{
-			Instance = ((GameObject)Instantiate(prefab)).GetComponent<T>();
+			Instance = Instantiate(prefab).GetComponent<T>();
 		}
 	}
 
