@@ -553,7 +553,7 @@ public class ShopCategoryDialogItem : MonoBehaviour
 					// time elapsed, e.g. 24 h with 23.5 h elapsed gives 86400 - 84600 = 1800.
 					int remainingInSecs = ((int)cooldown * 3600) - (int)timeSinceLastOpen.TotalSeconds;
 					string timeString = DateUtils.CreateFriendlyTimeSpanString(remainingInSecs);
-					var dict = new Dictionary<string, string> { { "time", timeString.ToString() } };
+					var dict = new Dictionary<string, string> { { "time", timeString } };
 					var predicate = new FalseDummyPredicate(SALang.Tran("scheduled-chest-in-cooldown", dict, "Next Available in [time]"));
 					requirementSymbol.SetRequirements(predicate);
 				}
