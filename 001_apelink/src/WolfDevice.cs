@@ -163,10 +163,10 @@ public class WolfDevice
 
     // Given a list of device expressions that can have * wildcards evaluates if the current 
     // device can match it
-    private static bool MatchesDeviceExpression(ICollection<string> lowLodDeviceExpressions)
+    private static bool MatchesDeviceExpression(ICollection<string> deviceExpressions)
     {
         string deviceModel = Model.ToLower();
-        foreach (string unTrimmedDeviceExpression in lowLodDeviceExpressions)
+        foreach (string unTrimmedDeviceExpression in deviceExpressions)
         {
             if (unTrimmedDeviceExpression == null)
             {

@@ -141,7 +141,7 @@ public class SerializerTests
 		// TimelineStatusTO field 2 (status) carrying 99, a number no Status member has
 		var e = Assert.Throws<ProtoException>(() => Read<TimelineStatusTO>(new byte[] { 0x10, 99 }));
 		Assert.Contains("99", e.Message);
-		// the same in a Read that no piece held (PersistenceSerializer.95.cs): NotificationTO field 2 (type) carrying 120
+		// the same in a Read that no piece held (PersistenceSerializer.AdminRequestsAndCommandsNToP.cs): NotificationTO field 2 (type) carrying 120
 		Assert.Throws<ProtoException>(() => Read<NotificationTO>(new byte[] { 0x10, 120 }));
 	}
 
