@@ -73,8 +73,7 @@ namespace com.torvinex.wolf.config {
         }
 
         public static CampaignGroup CreateStub(GameConfig root, CampaignGroupTO campaignGroupTO) {
-            CampaignGroup campaignGroup = new CampaignGroup(root, campaignGroupTO);
-            return campaignGroup;
+            return new CampaignGroup(root, campaignGroupTO);
         }
 
         /// <summary>

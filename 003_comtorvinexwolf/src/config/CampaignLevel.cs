@@ -67,8 +67,7 @@ namespace com.torvinex.wolf.config {
         }
 
         public static CampaignLevel CreateStub(GameConfig root, CampaignLevelTO campaignLevelTO) {
-            CampaignLevel campaignLevel = new CampaignLevel(root, campaignLevelTO);
-            return campaignLevel;
+            return new CampaignLevel(root, campaignLevelTO);
         }
 
         public void Populate(CampaignLevelTO campaignLevelTO) {

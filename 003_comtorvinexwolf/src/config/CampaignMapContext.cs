@@ -37,8 +37,7 @@ namespace com.torvinex.wolf.config {
         }
 
         public static CampaignMapContext CreateStub(GameConfig root, ClientContextTO _base) {
-            CampaignMapContext campaignMapContext = new CampaignMapContext(root, _base);
-            return campaignMapContext;
+            return new CampaignMapContext(root, _base);
         }
 
         /// <summary>

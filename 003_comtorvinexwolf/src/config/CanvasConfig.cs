@@ -27,8 +27,7 @@ namespace com.torvinex.wolf.config {
         }
 
         public static CanvasConfig CreateStub(GameConfig root, CanvasConfigTO canvasConfigTO) {
-            CanvasConfig canvasConfig = new CanvasConfig(root, canvasConfigTO);
-            return canvasConfig;
+            return new CanvasConfig(root, canvasConfigTO);
         }
 
         /// <summary>

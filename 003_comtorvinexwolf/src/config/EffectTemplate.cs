@@ -150,8 +150,7 @@ namespace com.torvinex.wolf.config
 		/// </summary>
 		public static EffectTemplate CreateStub(GameConfig root, EffectTemplateTO effectTemplateTO)
 		{
-			EffectTemplate effectTemplate = new EffectTemplate(root, effectTemplateTO);
-			return effectTemplate;
+			return new EffectTemplate(root, effectTemplateTO);
 		}
 		
 		/// <summary>

@@ -41,8 +41,7 @@ namespace com.torvinex.wolf.config
 		
 		public static ElementalEffect CreateStub(GameConfig root, ElementalEffectTO elementalEffectTO)
 		{
-			ElementalEffect elementalEffect = new ElementalEffect(root, elementalEffectTO);
-			return elementalEffect;
+			return new ElementalEffect(root, elementalEffectTO);
 		}
 		
 		public void Populate(ElementalEffectTO elementalEffectTO)

@@ -21,8 +21,7 @@ namespace com.torvinex.wolf.config
         }
 		public static PVPBattleConfig CreateStub(GameConfig root, PVPBattleConfigTOInternal pVPBattleConfigTO)
 		{
-			PVPBattleConfig founded = new PVPBattleConfig(root, pVPBattleConfigTO);
-			return founded;
+			return new PVPBattleConfig(root, pVPBattleConfigTO);
 		}
 		public void Populate(PVPBattleConfigTOInternal pVPBattleConfigTO)
 		{

@@ -32,8 +32,7 @@ namespace com.torvinex.wolf.config
 		/// </summary>
 		public  static PromptAction CreateStub( GameConfig root, BaseActionTO _base )
 		{
-            PromptAction founded = new PromptAction( root, _base);
-			return founded;
+            return new PromptAction( root, _base);
 		}
 		public static PromptAction CreateAndPopulate( GameConfig root, BaseActionTO _base )
 		{

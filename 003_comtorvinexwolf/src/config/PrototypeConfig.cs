@@ -24,8 +24,7 @@ namespace com.torvinex.wolf.config
         }
 		public static PrototypeConfig CreateStub(GameConfig root, PrototypeConfigTOInternal prototypeConfigTO)
 		{
-			PrototypeConfig founded = new PrototypeConfig(root, prototypeConfigTO);
-			return founded;
+			return new PrototypeConfig(root, prototypeConfigTO);
 		}
 		public void Populate(PrototypeConfigTOInternal prototypeConfigTO)
 		{

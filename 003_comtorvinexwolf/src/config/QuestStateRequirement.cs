@@ -23,8 +23,7 @@ namespace com.torvinex.wolf.config
         }
 		public  static QuestStateRequirement CreateStub( GameConfig root, RequirementTemplateTO _base )
 		{
-            QuestStateRequirement founded = new QuestStateRequirement(root,_base);
-			return founded;
+            return new QuestStateRequirement(root,_base);
 		}
 		/// <summary>
 		/// Runs the base population first. The quest-state part is stored only when _base and its
